@@ -1,0 +1,28 @@
+using System.Windows.Forms;
+
+
+namespace CSharpDialogs.NewWiz
+{    
+    /// <summary>
+    /// Button label sets the wizard can show for its navigation buttons.
+    /// </summary>
+    internal enum ButtonText
+    {
+        BackNext,
+        DiscardAdd,
+        DiscardCommit,
+        Hide,
+    }
+    internal enum AddressActions
+    {
+        Read,
+        Write,
+        Verify
+    }
+
+    public enum ShowSpecial
+    {
+        ShowAll,
+        ShowDevicesPanel
+    }
+}
