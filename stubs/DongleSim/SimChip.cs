@@ -1,0 +1,170 @@
+// Stands in for one PMBus power controller behind the dongle: its PAGE register, its registers per (page, command) and its identification.
+using System;
+using System.Collections.Generic;
+using System.Text;
+
+namespace DongleSim
+{
+    /// <summary>
+    /// A register holds the bytes last written to it (low byte first; a block as count then data),
+    /// else its reset value. Its width is the length of that value; an untouched register is a word,
+    /// or a byte/send-byte for the standard PMBus byte commands on pages below 0x20. A write one
+    /// byte longer than the width carries PEC; a bad PEC is not acknowledged (for an untouched
+    /// register, whose width is a guess, the write is taken as a wider value instead).
+    /// </summary>
+    public class SimChip
+    {
+        const int KeyExtended = 0x100;      // FE-extended command: 0xFE, cmd
+        const int KeyAlertMask = 0x200;     // SMBALERT_MASK (0x1B) per sub-command
+        const int AnyPage = -1;
+
+        static readonly byte[] ByteCommands = {
+            0x01, 0x02, 0x04, 0x10, 0x13, 0x14, 0x17, 0x18, 0x19, 0x20, 0x41, 0x45, 0x47, 0x49, 0x4C, 0x50,
+            0x54, 0x56, 0x5A, 0x5C, 0x63, 0x69, 0x78, 0x7A, 0x7B, 0x7C, 0x7D, 0x7E, 0x7F, 0x80, 0x81, 0x82, 0x98 };
+        static readonly byte[] SendByteCommands = { 0x03, 0x11, 0x12, 0x15, 0x16 };
+
+        readonly Dictionary<long, byte[]> regs = new Dictionary<long, byte[]>();
+        readonly Dictionary<long, byte[]> resets = new Dictionary<long, byte[]>();
+
+        public byte Address { get; }
+        public string Type { get; }
+        public byte Page { get; private set; }
+
+        /// <param name="address">8-bit slave address (write form)</param>
+        /// <param name="type">part name with silicon letter, e.g. E1610A</param>
+        public SimChip(byte address, string type)
+        {
+            Address = address;
+            Type = type.Trim().ToUpperInvariant();
+            if (Type.Length != 6 || "ECMP".IndexOf(Type[0]) < 0)
+                throw new ArgumentException("chip type must be a part name and a silicon letter, e.g. E1610A: " + type);
+
+            // Identification, answered on every page: 0xFD class ID (E, C, M, P = 0xB0..0xB3),
+            // 0xAD IC_DEVICE_ID block with the part name; ic_version (page 0x30, cmd 0x01) holds the
+            // silicon revision in bits 8..11 (A = 0).
+            resets[Key(AnyPage, 0xFD)] = new byte[] { (byte)(0xB0 + "ECMP".IndexOf(Type[0])), 0 };
+            byte[] name = Encoding.ASCII.GetBytes(Type.Substring(0, 5));
+            byte[] id = new byte[name.Length + 1];
+            id[0] = (byte)name.Length;
+            name.CopyTo(id, 1);
+            resets[Key(AnyPage, 0xAD)] = id;
+            resets[Key(0x30, 0x01)] = new byte[] { 0, (byte)((Type[5] - 'A') & 0x0F) };
+            // VOUT_MODE: linear, exponent -12.
+            for (int loop = 0; loop < 3; ++loop)
+                resets[Key(loop, 0x20)] = new byte[] { 0x14 };
+        }
+
+        static long Key(int page, int key) { return ((long)page << 16) | (uint)key; }
+
+        /// <summary>Splits a message (the bytes after the address) into register key and the rest.</summary>
+        static int Split(byte[] msg, bool readPointer, out int rest)
+        {
+            if (msg[0] == 0xFE && msg.Length >= 2) { rest = 2; return KeyExtended | msg[1]; }
+            // SMBALERT_MASK: written as 1B, sub, mask; read as 1B, 01 (count), sub, then a block read.
+            if (msg[0] == 0x1B && readPointer && msg.Length >= 3) { rest = 3; return KeyAlertMask | msg[2]; }
+            if (msg[0] == 0x1B && !readPointer && msg.Length >= 2) { rest = 2; return KeyAlertMask | msg[1]; }
+            rest = 1;
+            return msg[0];
+        }
+
+        /// <summary>What was written to the register, else its reset value, else null.</summary>
+        byte[] Stored(int key)
+        {
+            if (key == 0)
+                return new byte[] { Page };
+            byte[] v;
+            if (regs.TryGetValue(Key(Page, key), out v)
+                || resets.TryGetValue(Key(Page, key), out v)
+                || resets.TryGetValue(Key(AnyPage, key), out v))
+                return v;
+            return null;
+        }
+
+        /// <summary>An untouched register reads as zeros of its width.</summary>
+        byte[] Value(int key)
+        {
+            byte[] v = Stored(key);
+            if (v != null)
+                return v;
+            if (key >= KeyAlertMask)
+                return new byte[1];
+            if (key < KeyExtended && Page < 0x20 && Array.IndexOf(SendByteCommands, (byte)key) >= 0)
+                return new byte[0];
+            if (key < KeyExtended && Page < 0x20 && Array.IndexOf(ByteCommands, (byte)key) >= 0)
+                return new byte[1];
+            return new byte[2];
+        }
+
+        public static byte Crc8(byte crc, byte b)
+        {
+            crc ^= b;
+            for (int i = 0; i < 8; ++i)
+                crc = (byte)((crc & 0x80) != 0 ? (crc << 1) ^ 0x07 : crc << 1);
+            return crc;
+        }
+
+        static byte Crc8(byte crc, IEnumerable<byte> bytes)
+        {
+            foreach (byte b in bytes)
+                crc = Crc8(crc, b);
+            return crc;
+        }
+
+        /// <summary>
+        /// The bytes the chip sends for a read whose command bytes were msg (empty for a receive
+        /// byte): the value, then its PEC over the whole transaction.
+        /// </summary>
+        public byte[] Read(byte[] msg, byte addrWrite, byte addrRead)
+        {
+            List<byte> value = new List<byte>();
+            if (msg.Length > 0)
+            {
+                int rest;
+                int key = Split(msg, true, out rest);
+                if (key >= KeyAlertMask)
+                    value.Add(1);
+                value.AddRange(Value(key));
+            }
+            byte pec = Crc8(msg.Length > 0 ? Crc8(Crc8(0, addrWrite), msg) : (byte)0, addrRead);
+            value.Add(Crc8(pec, value));
+            return value.ToArray();
+        }
+
+        /// <summary>
+        /// A write message ended by a stop or a repeated start. False when its PEC is wrong (the
+        /// chip does not acknowledge the PEC byte and keeps the old value).
+        /// </summary>
+        public bool Write(byte[] msg, byte addrWrite)
+        {
+            int rest;
+            int key = Split(msg, false, out rest);
+            byte[] data = new byte[msg.Length - rest];
+            Array.Copy(msg, rest, data, 0, data.Length);
+            int width = Value(key).Length;
+            bool known = Stored(key) != null;
+
+            byte[] covered = new byte[msg.Length - 1];
+            Array.Copy(msg, covered, covered.Length);
+            bool crcOk = Crc8(Crc8(0, addrWrite), covered) == msg[msg.Length - 1];
+            if (data.Length == width + 1)
+            {
+                if (!crcOk && known)
+                    return false;
+                if (crcOk)
+                    Array.Resize(ref data, data.Length - 1);
+            }
+            else if (data.Length != width && data.Length >= 2 && data[0] == data.Length - 2 && crcOk)
+            {
+                // a block of another length: count, data, PEC
+                Array.Resize(ref data, data.Length - 1);
+            }
+            if (data.Length == 0)
+                return true;    // send byte: a command with no data
+            if (key == 0)
+                Page = data[0];
+            else
+                regs[Key(Page, key)] = data;
+            return true;
+        }
+    }
+}
