@@ -5,10 +5,9 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using DiPolCore;
 using Microsoft.Win32;  // To access the registry
 using Taldelix.Core;
-using GraphControl;
+using Taldelix.GraphControl;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using C_CoreTypes;
-using C_SystemFile;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Taldelix.XMLLib;

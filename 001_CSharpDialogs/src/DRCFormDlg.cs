@@ -8,11 +8,9 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Card.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using PowerCodeGUI;
 using Taldelix;
 using Taldelix.Core;
 using Taldelix.PMBServer;
-using Taldelix.SiliconSense;
 
 namespace CSharpDialogs
 {

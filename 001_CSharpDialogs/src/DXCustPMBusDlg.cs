@@ -8,15 +8,7 @@ using System.Collections;
 using System.Collections.Generic;
 using Taldelix;
 using Taldelix.Core;
-using Taldelix.Core.Chip;
 
-using Velvibex.SimLib;
-using DiPol2.PowerCalc.Constants.V1p1;
-using CsDiPol;
-using Taldelix.Core.Device;
-using CsDiPol.Device;
-using CsDiPol.Chip;
-using CsDiPol.Topology;
 
 namespace CSharpDialogs
 {

@@ -1,6 +1,4 @@
-using PowerIG;
 using Taldelix.Core;
-using Taldelix.PowerImpact.Core;
 
 namespace CSharpDialogs
 {

@@ -3,9 +3,7 @@ using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using PowerIG;
 using Taldelix.Core;
-using Taldelix.PowerImpact.Core;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors;
 

@@ -16,7 +16,7 @@ namespace CSharpDialogs
     /// <remarks>
     /// Allows immediate reads and writes to any slave address.
     /// </remarks>
-    public partial class DXDirectAccessDlg : PowerCode.UI.PCXtraForm
+    public partial class DXDirectAccessDlg : PCXtraForm
     {
         private Context context = new Context();
         private enum DisplayFormats { Unknown, Binary, Decimal, Hex, Linear, Literal, ASCII, VOUT_MODE };

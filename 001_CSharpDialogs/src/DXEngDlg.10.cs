@@ -8,10 +8,7 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraTabbedMdi;
-using Common;
-using DiPolCore;
-using PMBServer;
-using MathLib;
+using Taldelix.PMBServer;
 
 
 namespace CSharpDialogs

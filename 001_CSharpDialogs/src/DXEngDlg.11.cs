@@ -20,7 +20,6 @@ using DevExpress.XtraGrid.Views;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Base;
 
-using DiPoLCore;
 namespace CSharpDialogs
 {
 	/// <summary>

@@ -4,9 +4,7 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using DiPol;
-using MathLib;
-using PMBServer;
+using Taldelix.PMBServer;
 using DevExpress.XtraEditors;
 
 namespace CSharpDialogs

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DevExpress;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
-using PMDlg;
 
 #endregion
 

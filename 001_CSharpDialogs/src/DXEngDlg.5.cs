@@ -7,8 +7,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
 
-using PMBServer;
-using DiPolCore;
+using Taldelix.PMBServer;
 
 namespace CSharpDialogs
 {

@@ -3,17 +3,11 @@ using System.Collections;
 using System.ComponentModel.Design;
 using System.Drawing;
 using System.Windows.Forms;
-using Resources;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTab;
 
-using EventSystem;
-using MPLViewDataManager;
-using ConfigurationFileReader;
-using EventSoundManager;
-using CFGFileStructs;
 
 namespace CSharpDialogs
 {

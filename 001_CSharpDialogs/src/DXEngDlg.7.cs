@@ -2,9 +2,8 @@ using System.Drawing;
 using System.Data;
 using System.ComponentModel;
 using System.Windows.Forms;
-using PMBServer;
-using GraphControl;
-using CSCSi2c;
+using Taldelix.PMBServer;
+using Taldelix.GraphControl;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;

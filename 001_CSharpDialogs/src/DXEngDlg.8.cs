@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DiPol.Base.DLL;
-using UCCS.DVA;
 
 namespace CSharpDialogs
 {

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using PMBServer;
+using Taldelix.PMBServer;
 
 namespace CSharpDialogs
 {

@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
-using Taldelix.Dialogs;
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
 using Taldelix.Core;
-using Taldelix.Logging;
-using Taldelix.Licensing;
 using DevExpress.XtraEditors.Controls;
 using System.Collections;
 

@@ -7,7 +7,6 @@ namespace CSharpDialogs
     using DevExpress.Utils;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.DXErrorProvider;
-    using DiPol;
 
 	public partial class DXFaultPinsDlg : PCXtraRailForm
 	{

@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 
-using Common;
-using DiPolCore;
 
 namespace CSharpDialogs
 {

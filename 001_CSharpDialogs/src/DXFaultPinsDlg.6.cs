@@ -7,9 +7,7 @@ using System.ComponentModel;
 using System.Drawing;
 
 using Taldelix.Core;
-using MathLib;
 using DevExpress.XtraEditors;
-using Taldelix.PWS;
 
 namespace CSharpDialogs
 {

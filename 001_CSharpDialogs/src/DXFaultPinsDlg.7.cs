@@ -6,19 +6,17 @@ using System.Windows;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
-using DiPolCore;
 using DevExpress.Data;
 #region DevExpress
 using System.Management;
 using SpreadsheetGear;
-using PowerPlatformBroker;
 #endregion DevExpress
 #endregion using
 
 namespace CSharpDialogs // '''ScriptStart'''
 {
 
-public class DXFaultPinsDlg : PCXtraRailForm {
+public partial class DXFaultPinsDlg : PCXtraRailForm {
 #region VariableDeclarations
 private DevExpress.XtraEditors.ComboBoxEdit vidPinSelCombo;
 private DevExpress.XtraEditors.ComboBoxEdit pvidFuncCombo;

@@ -1,7 +1,5 @@
 using System.Windows.Forms;
-using PMBTable;
 using DevExpress.XtraEditors;
-using DiPolCore;
 
 namespace CSharpDialogs
 {

@@ -4,14 +4,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
 
-using PMBLib;
-using PMBLib.GateControl;
-using PMBLib.DCDCConfiguration.P8024;
-using PMBLib.DCDCConfiguration.P8026;
-using PMBLib.DCDCConfiguration.P8031;
-using PMBLib.DCDCConfiguration.P8040S;
-using PMBLib.DCDCConfiguration.P8034S;
-using PMBLib.DCDCConfiguration.P8024S;
 
 namespace CSharpDialogs
 {

@@ -3,7 +3,6 @@ using System;
 using DevExpress.XtraEditors.Controls;
 
 using Taldelix.Core;
-using Taldelix.PowerCodeCommon;
 
 namespace CSharpDialogs
 {
@@ -188,7 +187,7 @@ namespace CSharpDialogs
 		}
 
 		#region construction
-		public DXFaultPinsDlg(System.Windows.Forms.Form mainDlg, PowerCode.PowerCodeCallBacks callbacks, System.Collections.ArrayList regsWritten, bool internalFeatures) : base(mainDlg, callbacks, true, regsWritten, true)
+		public DXFaultPinsDlg(System.Windows.Forms.Form mainDlg, PowerCodeCallBacks callbacks, System.Collections.ArrayList regsWritten, bool internalFeatures) : base(mainDlg, callbacks, true, regsWritten, true)
 		{
 			this.internalFeatures = internalFeatures;
 			InitializeComponent();

@@ -7,9 +7,6 @@ using System.Windows.Forms;
 
 using DevExpress.XtraGrid.Columns;
 
-using Dipol.Macros;
-using Dipol.Data;
-using Dipol.Graphing;
 
 namespace CSharpDialogs
 {

@@ -12,9 +12,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using Controls = DevExpress.XtraEditors.Controls;
-using DiPolCore;
 using Directory = System.IO.Directory;
-using MathLib;
 
 namespace CSharpDialogs
 {

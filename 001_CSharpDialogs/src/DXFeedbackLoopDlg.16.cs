@@ -9,12 +9,9 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.Utils;
 
-using DataConv;
-using PcSupport;
 using SpreadsheetGear;
-using GraphControl;
+using Taldelix.GraphControl;
 
-using CsTransFcns;
 #pragma warning disable 0618
 
 namespace CSharpDialogs

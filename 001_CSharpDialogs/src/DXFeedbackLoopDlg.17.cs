@@ -3,11 +3,9 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Net.Mail;
-using DiPolCore;
 using SpreadsheetGear;
-using PMBServer;
-using GraphControl;
-using MathLib;
+using Taldelix.PMBServer;
+using Taldelix.GraphControl;
 
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;

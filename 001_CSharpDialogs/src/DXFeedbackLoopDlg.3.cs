@@ -1,8 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using PMBServer;
-using Taldelix.BenchMate;
+using Taldelix.PMBServer;
 using Taldelix.Functions;
 
 

@@ -2,12 +2,7 @@ using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using Taldelix.Core;
-using Taldelix.ProductEngine;
-using Taldelix.DB;
-using Taldelix.Interop;
-using Taldelix.AMLPageViewer;
-using MathLib;
-using GraphControl;
+using Taldelix.GraphControl;
 
 namespace CSharpDialogs
 {

@@ -4,13 +4,9 @@ using System.Drawing.Drawing2D;
                                 
 using System.Windows.Forms;
 
-using OpusSoap;
-using PhaseSim;
 using Taldelix;
 using Taldelix.Functions;
 
-using Taldelix.OPUS;
-using OPUSUSB;
 
 using DevExpress.XtraEditors;
 

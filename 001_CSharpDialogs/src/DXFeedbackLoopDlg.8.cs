@@ -15,8 +15,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
 using DevExpress.Utils.Menu;
 
-using MathLib;
-using GraphControl;
+using Taldelix.GraphControl;
 
 using Taldelix.Functions;
 

@@ -1,11 +1,10 @@
 using System;
 using System.Windows.Forms;
 
-using PMBServer;
+using Taldelix.PMBServer;
 
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
-using MathLib;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;

@@ -1,4 +1,3 @@
-using BaseDialog;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.DXErrorProvider;
 using System;

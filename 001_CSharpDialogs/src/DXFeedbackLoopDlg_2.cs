@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
-using AspireADemoTool;
 
 namespace CSharpDialogs
 {

@@ -3,13 +3,8 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using PMBServer;
-using PowerArchitectImpl;
+using Taldelix.PMBServer;
 using Taldelix.Core;
-using Taldelix.PowerArchitect.DALRest.Service;
-using Taldelix.PowerArchitect.DiPolCore;
-using Taldelix.PowerArchitect.Dynamic.Model;
-using Taldelix.PowerArchitect.Service;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 

@@ -12,8 +12,7 @@ namespace CSharpDialogs {
     using DevExpress.XtraGrid.Views.Grid.ViewInfo;
     using System.Collections.Generic;
     using DevExpress.XtraTab;
-    using PMBServer;
-    using MathLib;
+    using Taldelix.PMBServer;
 
     public partial class DXFeedbackOtherDlg : PCXtraRailForm {
 

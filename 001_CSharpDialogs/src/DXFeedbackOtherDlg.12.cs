@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
-using PrimDxFeedback;
 using DevExpress.XtraLayout;
 using Taldelix.Core;
-using Taldelix.Globals;
 using DevExpress.XtraEditors;
 using System.Resources;
 
@@ -15,7 +13,7 @@ namespace CSharpDialogs
     /// unless uOpus is set, lp2. Each loop is written in the same order, so a change to one loop's
     /// block usually has to be repeated in the other two.
     /// </summary>
-    public class DXFeedbackOtherDlg : PCXtraRailForm
+    public partial class DXFeedbackOtherDlg : PCXtraRailForm
     {
         /// <summary>
         /// Copies every control on the form into its named register. Chip-variant flags decide

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Management;
 using System.Linq;
 
-using GfxSG;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;

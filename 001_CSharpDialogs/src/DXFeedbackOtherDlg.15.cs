@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using PMBServer;
+using Taldelix.PMBServer;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.ViewInfo;
 

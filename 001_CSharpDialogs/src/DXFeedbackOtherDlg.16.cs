@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using PCMotorBoost;
 using SpreadsheetGear;
 using SpreadsheetGear.Drawing;
 using SpreadsheetGear.Windows.Forms;

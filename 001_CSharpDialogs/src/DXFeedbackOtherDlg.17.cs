@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using DiPolCore;
-using PmbLib;
 using DevExpress.XtraGrid;
 
 namespace CSharpDialogs

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 
-using DiPol;
-using PMBServer;
+using Taldelix.PMBServer;
 using DevExpress;
 using DevExpress.XtraGrid.Views.Grid;
 

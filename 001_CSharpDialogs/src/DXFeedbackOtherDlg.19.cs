@@ -1,8 +1,6 @@
 namespace CSharpDialogs
 {
-    using CSSupportFunctions;
     using DevExpress.XtraEditors;
-    using DiPolCore;
     using System;
     using System.ComponentModel;
     using System.Windows.Forms;

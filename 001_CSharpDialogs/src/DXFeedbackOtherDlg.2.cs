@@ -5,7 +5,6 @@ using System.ComponentModel;
 using DevExpress;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using PClient;
 
 
 namespace CSharpDialogs

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using DiPOL_Classes;
 using SpreadsheetGear;
 
 namespace CSharpDialogs

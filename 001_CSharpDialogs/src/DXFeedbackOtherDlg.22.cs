@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DiPol;
 
 namespace CSharpDialogs {
     public partial class DXFeedbackOtherDlg : PCXtraRailForm {

@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using PMBServer;
+using Taldelix.PMBServer;
 
 namespace CSharpDialogs
 {

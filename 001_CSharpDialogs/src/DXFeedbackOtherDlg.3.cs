@@ -6,8 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
-using DiPol.DataModule;
-using DiPol.XtraEditors;
 
 #endregion
 

@@ -7,9 +7,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 
-using DiPol480Controls;
-using DiPolDMMLib;
-using DiPol480Protocol;
 
 
 namespace CSharpDialogs

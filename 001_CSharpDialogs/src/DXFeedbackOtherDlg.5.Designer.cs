@@ -1,4 +1,3 @@
-using CSharpUtilities;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using System.Collections.Generic;

@@ -11,17 +11,7 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Controls;
 
 // Import Interop Classes
-using DiPol;
 using SpreadsheetGear;
-using Calcs;
-using Ctrlr;
-using Perfecs;
-using PolDevices;
-using FileRoutines;
-using PeRLib;
-using DataModel;
-using Utility;
-using PeRConstants;
 
 namespace CSharpDialogs
 {

@@ -7,7 +7,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Layout;
-using PMBServer;
+using Taldelix.PMBServer;
 
 namespace CSharpDialogs
 {

@@ -8,9 +8,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.Data.Filtering;
 using DevExpress.Utils;
-using DiPolCore;
-using MathLib;
-using GraphControl;
+using Taldelix.GraphControl;
 
 namespace CSharpDialogs
 {

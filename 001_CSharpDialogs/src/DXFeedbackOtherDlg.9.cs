@@ -12,9 +12,6 @@ using DevExpress.Data;
 using DevExpress.XtraEditors.Controls;
 
 
-using PowerControl;
-using MathLib;
-using DiPol;
 
 namespace CSharpDialogs
 {

@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Resources;
 using System.Windows.Forms;
-using IntegraDLL_Wrapper;
-using CSApp;
 
 namespace CSharpDialogs
 {

@@ -1,15 +1,10 @@
 using System.Windows.Forms;
-using PMBServer;
-using PMBServer.ValueLibrary;
-using PMBServer.DataBlocks;
-using DiPolCore;
-using DiPolCore.Properties;
+using Taldelix.PMBServer;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.Utils;
 using System.Timers;
 using SpreadsheetGear;
-using PMBServer.Filing;
 
 namespace CSharpDialogs
 {

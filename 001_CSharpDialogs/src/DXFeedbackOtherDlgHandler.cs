@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Taldelix.Functions;
-using DiPol.PMB;
-using PCXaml.Core;
 
 namespace CSharpDialogs
 {

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using MathLibrary;
-using DiPol;
 
 namespace CSharpDialogs
 {

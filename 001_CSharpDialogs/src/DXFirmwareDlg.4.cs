@@ -5,7 +5,6 @@ using DevExpress.Skins;
 using System.Windows.Forms;
 using Taldelix.PMBServer;
 using Taldelix.Core;
-using Taldelix.Rail;
 using System.Threading;
 
 namespace CSharpDialogs

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Taldelix.Core;
-using Taldelix.PMBusDrv;
-using Taldelix.PMBusApi;
 using DevExpress.XtraEditors;
 using System.Threading;
 

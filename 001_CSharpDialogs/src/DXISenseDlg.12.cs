@@ -1,10 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using PowerController;
-using PowerController.PCTypes;
-using PowerController.PCUtilities;
-using PowerController.PCXtraFormHelpers;
 
 namespace CSharpDialogs
 {

@@ -4,17 +4,13 @@ using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors;
 using Taldelix.Core;
-using Taldelix.Database;
 
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Controls;
-using Taldelix.Common;
 using DevExpress.XtraPrinting;
-using Taldelix.Database.DB;
-using Taldelix.Reporting;
 using DevExpress.XtraCharts;
 using Taldelix.PMBServer;
 using DevExpress.Data.Filtering;

@@ -1,6 +1,6 @@
 namespace CSharpDialogs
 {
-    partial class DXISenseDlg : DiPol2.Classes.Controls.PCXtraRailForm
+    partial class DXISenseDlg : PCXtraRailForm
     {
     
 

@@ -4,11 +4,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Xml.XPath;
-using DipolCore;
-using MathLib;
-using GraphControl;
-using MainDlgs;
-using PMBServer;
+using Taldelix.GraphControl;
+using Taldelix.PMBServer;
 
 using DevExpress.Utils;
 using DevExpress.XtraEditors;

@@ -2,7 +2,6 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraTab;
-using PExpertsCWrapper;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

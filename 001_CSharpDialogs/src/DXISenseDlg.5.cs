@@ -5,10 +5,8 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.Utils;
 
 using SpreadsheetGear;
-using PCDesign;                         // For properties
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using CSharpUtilities;
 
 namespace CSharpDialogs
 {

@@ -11,10 +11,9 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
-using DiPoLCore;
-using PMBServer;
+using Taldelix.PMBServer;
 
-using GraphControl;
+using Taldelix.GraphControl;
 
 namespace CSharpDialogs
 {

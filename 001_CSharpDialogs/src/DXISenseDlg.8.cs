@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using Taldelix.Core;
-using Taldelix.Core.Display;
 using Taldelix;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;

@@ -2,14 +2,14 @@ using System;
 using System.Windows.Forms;
 using System.ComponentModel;
 
-using GraphControl;
+using Taldelix.GraphControl;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraTab;
 
-using PMBServer;
+using Taldelix.PMBServer;
 using Taldelix.Core;
 using CSharpDialogs;
 

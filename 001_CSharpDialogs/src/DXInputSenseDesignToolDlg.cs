@@ -6,7 +6,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using PowerCodeDialogs;
 using DevExpress.XtraEditors;
 
 using DevExpress.XtraEditors.Repository;

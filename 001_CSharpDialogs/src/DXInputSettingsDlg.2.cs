@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
-using DiPOLCore;
-using DiPOLCore.UITools;
 using DevExpress.XtraEditors.DXErrorProvider;
 
 namespace CSharpDialogs

@@ -2,11 +2,8 @@ using System;
 using System.Windows.Forms;
 
 using Taldelix.Core;
-using Taldelix.Core.PMBus;
-using PEMapper = Taldelix.Core.PowerElementXMLMapper;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using Taldelix.Core.DataMapping;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Columns;

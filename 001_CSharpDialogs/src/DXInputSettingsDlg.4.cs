@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using ValmeRenCore;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors;
 using System.Drawing;

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 
-using PowerCoderNativeTypes;
 
 namespace CSharpDialogs
 {

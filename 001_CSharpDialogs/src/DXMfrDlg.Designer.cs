@@ -162,7 +162,7 @@ namespace CSharpDialogs
             //B46590: Make the checksum calculation in a single bundle
             bool bBundle = Dongle.hPmbServer.setBundle(false);
             uint checksum = 0;
-            Taldelix.Utilities.CheckSum.CalculateChecksums(CurrentContext.FirstChipHandle(), out checksum, isOpusA11, isUOPUS);
+            CheckSum.CalculateChecksums(CurrentContext.FirstChipHandle(), out checksum, isOpusA11, isUOPUS);
             checkSum0RegisterText.Text = checksum.ToString("X8");
 
             uint download_config_0_crc_15_0 = 0;

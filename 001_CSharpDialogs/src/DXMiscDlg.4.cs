@@ -10,17 +10,11 @@ using DevExpress.XtraTab;
 using DevExpress.XtraTab.ViewInfo;
 
 using Taldelix.Core;
-using Taldelix.MappedRegister;
-using Taldelix.Server;
-using Taldelix.Calculators;
-using Taldelix.FileManager;
-using Taldelix.InputParse;
 using Taldelix;
 
 
 namespace CSharpDialogs
 {
-    using Commands = IDictionary<string, TableCommand>;
     using PageMap = IDictionary<string, IDictionary<string, string>>;
 
     ///<summary>

@@ -4,7 +4,6 @@ using System.Collections;
 using System.Data;
 using System.IO;
 using System.Management;
-using Taldelix.OS;
 using Taldelix.XMLLib;
 using Taldelix.Core;
 

@@ -8,13 +8,10 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Layout;
-using DiPol;
 using Taldelix.Core;
-using Taldelix.XML;
-using Taldelix.XMLConfig;
 using Taldelix.XMLLib;
-using PMBServer;
-using GraphControl;
+using Taldelix.PMBServer;
+using Taldelix.GraphControl;
 using SpreadsheetGear;
 
 namespace CSharpDialogs

@@ -8,15 +8,12 @@ using System.Data;
 using System.Management;
 using System.Collections.Generic;
 using SpreadsheetGear;
-using Taldelix.Utilities;
-using Taldelix.ExcelLib;
 using Taldelix.Core;
 using Taldelix.XMLLib;
 
 using DevExpress.XtraEditors;
 
-using MathLib;
-using GraphControl;
+using Taldelix.GraphControl;
 
 namespace CSharpDialogs {
 public partial class DXMultiConfigDlg : DevExpress.XtraEditors.XtraForm {
@@ -412,17 +409,6 @@ public partial class DXMultiConfigDlg : DevExpress.XtraEditors.XtraForm {
         fileBrowseButton.Enabled = true;
         loadDataButton.Enabled = true;
         closeButton.Enabled = true;
-    }
-
-    /// <summary>
-    /// Doubles single quotes so a value can sit inside a quoted DataTable.Select filter. A null
-    /// value is returned as is.
-    /// </summary>
-    private static String escapeFilterValue(String value) {
-        if (value == null) {
-            return value;
-        }
-        return value.Replace("'", "''");
     }
 
     public DataStatus loadMultiConfiguration() {

@@ -7,9 +7,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Taldelix.Core;
 using Taldelix.XMLLib;
-using PMBusDataModel;
 using System.IO;
-using Taldelix.OTPData;
 
 
 namespace CSharpDialogs

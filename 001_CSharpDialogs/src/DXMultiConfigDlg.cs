@@ -12,7 +12,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 
 using Taldelix.Core;
-using Taldelix.PMBusDevice;
 using Taldelix.XMLLib;
 using SpreadsheetGear;
 

@@ -7,7 +7,6 @@ using System.Threading;
 using System.Windows.Forms;
 using System.IO;
 using Taldelix.Core;
-using PowerCodeUtils;
 
 using DevExpress.Utils;
 using DevExpress.XtraEditors;

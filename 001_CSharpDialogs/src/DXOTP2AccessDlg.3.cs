@@ -1,8 +1,5 @@
 using DevExpress.XtraGrid.Views.Layout;
-using PatchCreator;
 using Taldelix.Core;
-using Taldelix.Utilities.HexTools;
-using PrimPMbus;
 using System;
 using System.Globalization;
 using System.Threading;

@@ -4,7 +4,7 @@ namespace CSharpDialogs
     {
         private void InitializeComponent()
         {
-            this.fwTabControl = new CSharp.ExpressTabControl();
+            this.fwTabControl = new ExpressTabControl();
             this.page80Tab = new DevExpress.XtraTab.XtraTabPage();
             this.multiConfigGroup = new DevExpress.XtraEditors.GroupControl();
             this.uploadPmfButton = new System.Windows.Forms.Button();

@@ -7,8 +7,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
 
-using DiPol;
-using PMBServerInterface;
 using SpreadsheetGear;
 using DevExpress.XtraTab;
 using DevExpress.XtraGrid.Columns;

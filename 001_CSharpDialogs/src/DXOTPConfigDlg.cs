@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Collections;
-using DiPol.Core;
-using DXOTPDialogs;
 using DevExpress.XtraEditors;
 
 namespace CSharpDialogs

@@ -1,10 +1,5 @@
 using System;
 using System.Text.RegularExpressions;
-using Taldelix.Qualify.Vivace.DAO;
-using Taldelix.Qualify.Vivace.Registers;
-using Taldelix.Rails.ID;
-using Taldelix.Qualify.Vivace.Services;
-using Taldelix.Hardware;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
@@ -15,7 +10,7 @@ namespace CSharpDialogs
     /// the displayed rates and Vboot; WriteData puts the control states back into registers and
     /// marks the rail dirty.
     /// </summary>
-    public class DXOnOffDlg : PCXtraRailForm
+    public partial class DXOnOffDlg : PCXtraRailForm
     {
         protected override void ReadData()
         {

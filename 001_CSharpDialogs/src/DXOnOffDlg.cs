@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using PowerCodeLib;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraLayout.Utils;
 

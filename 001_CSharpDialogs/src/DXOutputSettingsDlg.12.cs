@@ -7,8 +7,6 @@ namespace CSharpDialogs
     using System.Windows.Forms;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
-    using DiPOLCore;
-    using PMBSERVERLib;
     using System.Management;
     using DevExpress.XtraEditors.Repository;
 

@@ -4,14 +4,11 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using DevExpress.XtraEditors;
-using WinFormsUI.Forms;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.Utils;
 using DevExpress.Utils.Drawing;
 using DevExpress.XtraEditors.ViewInfo;
 using System.CodeDom.Compiler;
-using DiPol;
-using DiPol.Properties;
 using System.Windows.Forms;
 using System.ComponentModel;
 

@@ -1,12 +1,8 @@
 using System;
 using System.Windows.Forms;
-using DiPol;
-using DiPolFunctions;
 using Microsoft.Win32;
-using MathLibrary;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using Printing;
 
 namespace CSharpDialogs
 {

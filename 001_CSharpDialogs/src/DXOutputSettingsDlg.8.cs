@@ -8,7 +8,6 @@ using DevExpress.XtraTabs;
 using DevExpress.XtraEditors.Controls;
 using SpreadsheetGear;
 using DevExpress.XtraGrid.Views.Grid;
-using TI.UtilityClasses.ExcelImport;
 
 namespace CSharpDialogs
 {

@@ -7,7 +7,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
-using CSharpSupplementalDialogs;
 
 
 namespace CSharpDialogs

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using CommonGUI;
-using DiPol;
 using DevExpress.XtraEditors.Controls;
 
 namespace CSharpDialogs
@@ -448,13 +446,7 @@ namespace CSharpDialogs
         private DevExpress.XtraEditors.LabelControl loopCpowerStageResponseLabel;
         #endregion
 
-        #region Constructor
-        public DXOutputSettingsDlg()
-        {
-            InitializeComponent();
-        }
-        #endregion
-
+#if TIENDA // foreign code: calls another product's library (UITienda, pcxMgr, CSHelper, HardCoderPlatform, Utils) and no job reaches it; see README
         #region Events
         /// <summary>
         /// Closes the dialog when no library is loaded. Otherwise it sets the title, sets the model
@@ -688,6 +680,7 @@ namespace CSharpDialogs
             loopCindText.Focus();
         }
         #endregion
+#endif
 
         #region IMAX
         /// <summary>

@@ -2,17 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Sample;
 using System.Drawing;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 
 using Taldelix.Core;
-using Taldelix.Parameters;
-using Taldelix.Algorithms;
 
-using PMBServer;
+using Taldelix.PMBServer;
 
 namespace CSharpDialogs
 {

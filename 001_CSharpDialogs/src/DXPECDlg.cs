@@ -8,7 +8,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 
 using Taldelix.Core; 
-using Taldelix.Core.Util;
 
 namespace CSharpDialogs
 {

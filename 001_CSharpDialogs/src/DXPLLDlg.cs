@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Taldelix.Utility;
 using Taldelix.Core;
 
 namespace CSharpDialogs

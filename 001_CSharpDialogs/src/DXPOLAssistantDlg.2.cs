@@ -4,8 +4,6 @@ using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using System.Data;
-using PMBServer.Model;
-using PMBServer.ModelAccessor;
 using Taldelix.Core;
 using Taldelix.XMLLib;
 

@@ -1,6 +1,4 @@
 using System;
-using PCXtraRailForm;
-using DiPol;
 using System.Windows.Forms;
 
 namespace CSharpDialogs

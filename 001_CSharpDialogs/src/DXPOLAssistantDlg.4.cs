@@ -3,9 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DiPol.PMB;
 using System.IO.Ports;
-using DiPol;
 
 namespace CSharpDialogs
 {

@@ -4,16 +4,12 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using DesignCenter;
-using DiPolCore;
-using PMBServer;
+using Taldelix.PMBServer;
 using System.Data.OleDb;
 using System.IO.Ports;
 using System.Management;
 using DevExpress;
 using DevExpress.XtraEditors;
-using CMM.DXCore;
-using CMM.DXPOLAssistant;
 
 namespace CSharpDialogs
 {

@@ -4,9 +4,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
 using DevExpress.XtraEditors;
-using PowerCodeCallBacksInterface;
 using Taldelix.Core;
-using Selsaza.Tools.Panel.XtraPanel;
 using System.Linq;
 
 namespace CSharpDialogs

@@ -8,8 +8,7 @@ using System.Collections;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.DXErrorProvider;
-using GraphControl;
-using MathLib;
+using Taldelix.GraphControl;
 using Taldelix.Core;
 
 namespace CSharpDialogs

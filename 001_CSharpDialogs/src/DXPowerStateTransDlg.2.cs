@@ -7,9 +7,6 @@ using System.Drawing;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 
-using MathLib;
-using DiPolLib;
-using DiPolServer;
 
 namespace CSharpDialogs
 {

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using SpreadsheetGear;
 using DevExpress.XtraEditors;
 using System.Management;
-using PMBServer;
+using Taldelix.PMBServer;
 
 
 namespace CSharpDialogs

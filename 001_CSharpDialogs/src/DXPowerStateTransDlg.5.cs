@@ -1,15 +1,7 @@
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using Taldelix.Core;
-using Taldelix.PowerMonitor.DAL;
 using DevExpress.XtraGrid.Columns;
-using Taldelix.Common;
-using Taldelix.DiPoLLib;
-using Taldelix.Framework;
-using Taldelix.Framework.FormBuilder;
-using Taldelix.Com; 
-using Taldelix.PowerMonitor;
-using Taldelix.Metrics;
 
 namespace CSharpDialogs
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using DiPol;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;

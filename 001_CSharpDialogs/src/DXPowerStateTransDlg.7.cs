@@ -8,14 +8,7 @@ using SpreadsheetGear;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
 
-using PowerTools;
-using PowerTools.DiPOL_C_;
-using PowerTools.GrdFile_C_;
-using PowerTools.Ctrl_C_;
-using DiPOL_C;
-using DiPOL_C.Miscellaneous;
 
-using CSharpChart;
 
 namespace CSharpDialogs
 {

@@ -2,14 +2,10 @@ using System;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing.Imaging;
-using PowerControlBuilder;
-using DiPol;
-using PVBuilder;
-using MathLib;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
-using GraphControl;
+using Taldelix.GraphControl;
 
 namespace CSharpDialogs
 {

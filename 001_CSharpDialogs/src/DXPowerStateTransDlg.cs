@@ -9,7 +9,6 @@ namespace CSharpDialogs
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
 
-    using PowerMaxLoopA;
 
     #endregion
 

@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
-using PmbusProtocols;
-using PMBComm;
 using System.Threading;
 using Taldelix.Core;
 

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Taldelix.Core;
-using Taldelix.Drivers;
 
 namespace CSharpDialogs
 {

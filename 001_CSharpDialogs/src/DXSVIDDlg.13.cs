@@ -5,12 +5,11 @@ using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using GraphControl;
-using PMBLib;
+using Taldelix.GraphControl;
 
 namespace CSharpDialogs
 {
-	public partial class DXSVIDDlg : DialogLib.PCXtraRailForm
+	public partial class DXSVIDDlg : PCXtraRailForm
 	{
 		private static uint[] indexToAddr1_A11 = new uint[]{0, 0, 2, 0, 2, 4, 0, 2, 6, 0, 2, 8, 15, 15};//SVID addr1 register value for a0 SVID registers, index is ui_svid_addr_selector
 		private static uint[] indexToAddr2_A11 = new uint[]{0, 2, 2, 4, 4, 4, 6, 6, 6, 8, 8, 8, 14, 15};//SVID addr2 register value for a0 SVID registers, index is ui_svid_addr_selector

@@ -4,10 +4,8 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using InSystemSocket;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
-using StrUtil = PMBServer.UtilClass;
 using DevExpress.XtraGrid.Views.Grid;
 
 namespace CSharpDialogs

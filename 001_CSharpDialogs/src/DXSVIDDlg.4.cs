@@ -3,9 +3,6 @@ using System.Collections.Generic;
 
 using System.Windows.Forms;
 using System.Drawing;
-using DiPoLCore;
-using DiPolPreNVIDIACore;
-using PVI;
 
 using DevExpress.XtraEditors;
 using DevExpress.Utils.Drawing;

@@ -18,15 +18,10 @@ using System.Resources;
 using System.Threading;
 using System.Runtime.Remoting.Lifetime;
 using System.Windows.Forms.Layout;
-using PMBServices;
-using CSharpChart;
-using DocHelper;
-using C4DShared;
 
 namespace CSharpDialogs
 {
     using System.Collections.Concurrent;
-    using ExcelReporterSpace;
 
     public partial class DXSVIDDlg : PCXtraRailForm
     {

@@ -12,10 +12,7 @@ using DevExpress.XtraGrid;
 using DevExpress.Utils;
 
 
-using g3.Support;
 
-using Util = g3.Support.Util;
-using DSUtil = g3.Support.DSUtil;
 
 namespace CSharpDialogs
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
-using CSharpDialogs.Models;
-using Taldelix.Utils;
 
 namespace CSharpDialogs
 {
@@ -59,7 +57,7 @@ namespace CSharpDialogs
         {
             Taldelix.Core.Chip privDevice = DeviceManager.getItemAtSlaveAddress(m_currentContext.SlaveAddress, m_currentContext.Loop);
             Taldelix.Core.ChipImpl privDeviceImpl = privDevice.getImpl();
-            Taldelix.Core.BondOptions privBondOptions = privDeviceImpl.getBondOption();
+            uint privBondOptions = privDeviceImpl.getBondOption();
 
             // Sanity checks on dialog open
             RegisterToData("lp0_vboot", out lp0_vboot);

@@ -3,13 +3,6 @@ using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using System.Drawing.Printing;
 using DevExpress.XtraEditors;
-using StaticUtils;
-using DeviceController;
-using PwrTree;
-using DiPolCore;
-using MathLib;
-using DipolTest;
-using PMBServers;
 
 namespace CSharpDialogs
 {

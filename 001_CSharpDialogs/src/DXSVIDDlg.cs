@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using DiPol_BLL.Dal;
 
 namespace CSharpDialogs
 {

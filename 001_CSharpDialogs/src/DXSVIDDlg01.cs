@@ -1,4 +1,3 @@
-using CSharpPMBusDrvTestKit.HW.SVID.Data;
 
 namespace CSharpDialogs
 {
@@ -7,12 +6,6 @@ namespace CSharpDialogs
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-    using API;
-    using CSharpPMBusDrvTestKit;
-    using CSharpPMBusDrvTestKit.HW.I2C;
-    using CSharpPMBusDrvTestKit.HW.PMBus;
-    using CSharpPMBusDrvTestKit.HW.Scope;
-    using CSharpPMBusDrvTestKit.HW.SVID;
     using DevExpress.XtraEditors.Controls;
     using DevExpress.XtraEditors.Repository;
     using System.Threading;

@@ -7,7 +7,6 @@ using DevExpress.XtraEditors;
 using DevExpress.LookAndFeel;
 using Microsoft.Win32;
 
-using PowerCoderNativeTypes;
 
 namespace CSharpDialogs
 {

@@ -4,9 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using PASIBus;
-using PVTUtility;
-using DiPol;
 using System.ComponentModel;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

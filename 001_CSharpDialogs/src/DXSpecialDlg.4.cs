@@ -3,7 +3,6 @@ using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using PowerCode;
 
 namespace CSharpDialogs
 {

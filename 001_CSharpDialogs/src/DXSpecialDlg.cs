@@ -1,7 +1,6 @@
     using System.Drawing.Imaging;
 using System.ComponentModel;
 using System.Windows.Forms;
-using CSharpControls;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;

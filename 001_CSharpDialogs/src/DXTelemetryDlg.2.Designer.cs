@@ -5,11 +5,8 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Registrator;
-using ValmeRen.UWSM.Graph;
 using DevExpress.Utils;
-using ValmeRenSeqComp;
 using DevExpress.XtraGrid;
-using ValmeRen.UW.UI;
 namespace CSharpDialogs
 {
     public partial class DXTelemetryDlg : PCXtraRailForm

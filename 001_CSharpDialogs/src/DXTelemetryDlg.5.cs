@@ -4,9 +4,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
-using Telemetry = CSTelemetry.Telemetry;
-using TelemetryType = CSTelemetry.TelemetryType;
-using DialogUtils = CSDialogUtils.DialogUtils;
 
 namespace CSharpDialogs {
   /// <summary>

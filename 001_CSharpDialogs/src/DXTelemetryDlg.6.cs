@@ -1,10 +1,9 @@
 using System;
 using System.Windows.Forms;
 using System.Threading;
-using GraphControl;
+using Taldelix.GraphControl;
 using Timer = System.Windows.Forms.Timer;
 
-using PowerCoderNativeTypes;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 

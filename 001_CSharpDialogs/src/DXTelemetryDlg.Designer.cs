@@ -5,12 +5,8 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
 
-using PMBServer;
+using Taldelix.PMBServer;
 
-using DiPolCore;
-using DiPolControls;
-using DiPolNodeControls;
-using GraphTool;
 
 
 namespace CSharpDialogs

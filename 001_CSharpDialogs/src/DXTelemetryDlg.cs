@@ -2,9 +2,7 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using Taldelix.Core;
-using Taldelix.Device;
 using System.ComponentModel;
-using DllWrapper;
 using DevExpress.XtraGrid.Columns;
 using System.Management;
 

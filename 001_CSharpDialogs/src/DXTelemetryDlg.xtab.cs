@@ -5,9 +5,6 @@ using System.Linq;
 
 using Taldelix;
 using Taldelix.Core;
-using Taldelix.Core.Device;
-using Taldelix.Data;
-using Taldelix.Core.Calculator;
 
 namespace CSharpDialogs
 {

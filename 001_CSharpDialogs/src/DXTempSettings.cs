@@ -4,14 +4,8 @@ namespace CSharpDialogs {
     using System.ComponentModel;
     using System.Windows.Forms;
     using Taldelix.Core;
-    using PowerCodeGUIData;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
-    using CSharpDialogs.Helpers;
-    using Common;
-    using PowerCodeAPI;
-    using Common.Log;
-    using Taldelix.PowerCode.PMBus;
 
     public partial class DXTempSettings: PCXtraRailForm
     {

@@ -26,7 +26,6 @@ using SpreadsheetGear;
 using System.Data.Common;
 using System.Management;
 
-using SVGViewWizard;
 namespace CSharpDialogs
 {
     /// <summary>

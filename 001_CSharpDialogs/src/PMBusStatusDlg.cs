@@ -2,9 +2,6 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using System.Drawing;
-using DiPolCore;
-using DeviceInterfaces;
-using PmbErrorLibrary;
 using System.Threading;
 
 namespace CSharpDialogs

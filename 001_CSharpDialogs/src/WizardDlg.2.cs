@@ -11,7 +11,6 @@ using System.IO;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DiPolApp.BaseDialogs;
 using CSharpDialogs.NewWiz;
 using Taldelix.Core;
 

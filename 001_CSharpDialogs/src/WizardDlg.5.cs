@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Taldelix.PMBServer;
 using CSharpDialogs.NewWiz;
 using Taldelix.Core;
-using Taldelix.Core.Device;
 
 namespace CSharpDialogs
 {

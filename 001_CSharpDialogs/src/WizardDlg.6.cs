@@ -5,22 +5,13 @@ using System.Data;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using Taldelix.Core;
-using Taldelix.OSInterface;
 using Taldelix.XMLLib;
 using System.IO;
 using System.Reflection;
 using SpreadsheetGear;
-using Taldelix.Generator.Generation;
-using PMBLib;
-using PMBLib.Communications.ServerClient;
-using PMBLib.Communications;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraGrid.Columns;
-using Taldelix.Background_Tasks;
-using PEAK.UI;
 using CSharpDialogs.NewWiz;
-using CSharpDialogs.NewWiz.Dialogs;
-using ErrorManagement;
 using System.Collections;
 namespace CSharpDialogs
 {

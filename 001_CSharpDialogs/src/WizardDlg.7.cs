@@ -8,7 +8,6 @@ using System.Management;
 using System.Reflection;
 
 using Taldelix.Core;
-using Taldelix.PMBus.MfrAmplifiedTraceability;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;

@@ -10,10 +10,6 @@ using System.Drawing;
 using System.Drawing.Printing; 
 
 
-using DiPoLCore;
-using DiPoLUtilities;
-using Server;
-using DBInterface;
 
 
 namespace CSharpDialogs
