@@ -22,7 +22,7 @@ namespace CSharpDialogs
         /// </summary>
         protected override void WriteData()
         {
-            OpusTypes ct = CurrentChip.GetChipType();
+            ChipType ct = CurrentChip.GetChipType();
 
             // The defaults of false and 0 matter. If a combo has no selection (SelectedIndex -1)
             // or an index outside its cases, no case matches and these values are written, so that

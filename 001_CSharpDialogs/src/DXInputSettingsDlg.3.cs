@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 
 using Taldelix.Core;
+using FaultResponse = Taldelix.Core.PMBus.FaultResponse;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -164,35 +165,35 @@ namespace CSharpDialogs
 			bool overvoltageHiccup = false;
 			RegisterToBit("shutdown_mask", 13, out overvoltage);
 			RegisterToBit("hiccup_shutdown_mask", 13, out overvoltageHiccup);
-			FaultResponse comboValue = FaultResponse.IGNORE;
+			FaultResponse comboValue = FaultResponse.FaultRespIgnore;
 			// The two mask bits decode as follows: only the hiccup bit set is treated as Ignore,
 			// shutdown alone as Latch, and both bits as Hiccup.
 			if (!overvoltage && !overvoltageHiccup) {
-				comboValue = FaultResponse.IGNORE;
+				comboValue = FaultResponse.FaultRespIgnore;
 			}
 			else if (!overvoltage &&  overvoltageHiccup) {
-				comboValue = FaultResponse.IGNORE;
+				comboValue = FaultResponse.FaultRespIgnore;
 			}	else if (overvoltage && !overvoltageHiccup) {
-				comboValue = FaultResponse.LATCH;
+				comboValue = FaultResponse.FaultRespLatch;
 			}	else if (overvoltage) {
 				if (overvoltageHiccup) {
-					comboValue = FaultResponse.HICCUP;
+					comboValue = FaultResponse.FaultRespHiccup;
 				}
 			}
 			switch (comboValue) {
-				case FaultResponse.IGNORE:
+				case FaultResponse.FaultRespIgnore:
 					// Loops B and C share the same mask bit, so they always mirror loop A's
 					// selection.
 					loopAvinOvpResponseComboBox.SelectedIndex = loopAvinOvpResponseComboBox.Properties.Items.IndexOf("Ignore");
 					loopBvinOvpResponseComboBox.SelectedIndex = loopAvinOvpResponseComboBox.SelectedIndex;
 					loopCvinOvpResponseComboBox.SelectedIndex = loopAvinOvpResponseComboBox.SelectedIndex;
 					break;
-				case FaultResponse.LATCH:
+				case FaultResponse.FaultRespLatch:
 					loopAvinOvpResponseComboBox.SelectedIndex = loopAvinOvpResponseComboBox.Properties.Items.IndexOf("Latch");
 					loopBvinOvpResponseComboBox.SelectedIndex = loopAvinOvpResponseComboBox.SelectedIndex;
 					loopCvinOvpResponseComboBox.SelectedIndex = loopAvinOvpResponseComboBox.SelectedIndex;
 					break;
-				case FaultResponse.HICCUP:
+				case FaultResponse.FaultRespHiccup:
 					if (!opusA11) {
 						loopAvinOvpResponseComboBox.SelectedIndex = loopAvinOvpResponseComboBox.Properties.Items.IndexOf("Hiccup");
 					}
@@ -223,32 +224,32 @@ namespace CSharpDialogs
 			bool  undervoltageHic = false;
 			RegisterToBit("shutdown_mask", 0, out undervoltage);
 			RegisterToBit("hiccup_shutdown_mask", 0, out undervoltageHic);
-			comboValue = FaultResponse.IGNORE;
+			comboValue = FaultResponse.FaultRespIgnore;
 			// Same two-bit decoding as OVP, using bit 0 of the masks.
 			if (!undervoltage && !undervoltageHic) {
-				comboValue = FaultResponse.IGNORE;
+				comboValue = FaultResponse.FaultRespIgnore;
 			}
 			else if (!undervoltage && undervoltageHic) {
-				comboValue = FaultResponse.IGNORE;
+				comboValue = FaultResponse.FaultRespIgnore;
 			}	else if (undervoltage && !undervoltageHic) {
-				comboValue = FaultResponse.LATCH;
+				comboValue = FaultResponse.FaultRespLatch;
 			}	else if (undervoltage) {
 				if (undervoltageHic) {
-					comboValue = FaultResponse.HICCUP;
+					comboValue = FaultResponse.FaultRespHiccup;
 				}
 			}
 			switch (comboValue) {
-				case FaultResponse.IGNORE:
+				case FaultResponse.FaultRespIgnore:
 					loopAvinUvpResponseComboBox.SelectedIndex = loopAvinUvpResponseComboBox.Properties.Items.IndexOf("Ignore");
 					loopBvinUvpResponseComboBox.SelectedIndex = loopAvinUvpResponseComboBox.SelectedIndex;
 					loopCvinUvpResponseComboBox.SelectedIndex = loopAvinUvpResponseComboBox.SelectedIndex;
 					break;
-				case FaultResponse.LATCH:
+				case FaultResponse.FaultRespLatch:
 					loopAvinUvpResponseComboBox.SelectedIndex = loopAvinUvpResponseComboBox.Properties.Items.IndexOf("Latch");
 					loopBvinUvpResponseComboBox.SelectedIndex = loopAvinUvpResponseComboBox.SelectedIndex;
 					loopCvinUvpResponseComboBox.SelectedIndex = loopAvinUvpResponseComboBox.SelectedIndex;
 					break;
-				case FaultResponse.HICCUP:
+				case FaultResponse.FaultRespHiccup:
 					if (!opusA11) {
 						loopAvinUvpResponseComboBox.SelectedIndex = loopAvinUvpResponseComboBox.Properties.Items.IndexOf ("Hiccup");
 					} else {

@@ -273,6 +273,8 @@ namespace CSharpDialogs
 			return RetVal;
 		}
 
+		const int REG_COUNT = 1062;
+
 		///  <summary>
 		///  This method uses the turbo setup / read commands to retrieve the active-loop bit configuration contents of a chip.
 		///  it is helpful to use the turbo commands because they eliminate errant responses after the last time the active loop
@@ -740,9 +742,9 @@ namespace CSharpDialogs
 
 			ChipHandle hChip = chip.getChipHandle();
 			ChipSpec spec = hChip.hChipSpec;
-			ChipDevice family = hChip.Family;
+			ChipFamily family = hChip.Family;
 
-			if ( family != ChipDevice.Unknown )
+			if ( family != ChipFamily.eFamilyUnknown )
 			{
 				string LoopNum = chip.Loop.ToString();
 				// Go through the table and find this devices 
