@@ -601,6 +601,19 @@ namespace CSharpDialogs
         }
 
         /// <summary>
+        /// Result codes of loading a file: getData's own (DataStatus) numbers, so SUCCESS is the 19 it
+        /// returns for a parsed file.
+        /// </summary>
+        private enum eRC
+        {
+            NO_DATA = (int)DataStatus.dsNoData,
+            UNSUPPORTED_CHIP = (int)DataStatus.dsNoValidChip,
+            INVALID_FILE_FORMAT = (int)DataStatus.dsBadMainNode,
+            PARSE_ERROR = (int)DataStatus.dsFailParseRecordNode,
+            SUCCESS = (int)DataStatus.dsSuccess,
+        }
+
+        /// <summary>
         /// Fills chipList and the address combo from the CHIP_LAYOUT tables, then asks the user for
         /// an address. It returns an eRC code.
         /// </summary>

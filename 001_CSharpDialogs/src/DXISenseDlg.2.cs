@@ -5,7 +5,6 @@ using CSharpDialogs;
 
 namespace CSharpDialogs
 {
-    [AstronLicense(LicensedOutput.Schematic, ModuleCodeName.ECD, AstronOutputType.Regular, ProgramMethodology.MPS)]
     public partial class DXISenseDlg : PCXtraRailForm
     {
 

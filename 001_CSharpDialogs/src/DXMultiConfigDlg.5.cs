@@ -68,7 +68,7 @@ namespace CSharpDialogs
                                 data[bytesWide] = (byte)0;
 
 
-                                DiPolCore.the().hDongle.hPMBus.writeBlock(hChip, RegAddress, bytesWide, data);
+                                DiPolCore.the().hDongle.hPMBus.writeBlock(hChip, RegAddress, bytesWide, data, false);
                                 break;
                             }
                         // The block path has no Read case. A Read request with BLOCK_TRANSACTION

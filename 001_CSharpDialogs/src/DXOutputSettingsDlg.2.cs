@@ -776,7 +776,7 @@ namespace CSharpDialogs
         /// <param name="sender"></param>
         /// <param name="writeBit"></param>
         /// <param name="extended"></param>
-        private void ResponseComboToRegister(DevExpress.XtraEditors.ComboBoxEdit sender, int writeBit, bool extended)
+        private void ResponseComboToRegister(DevExpress.XtraEditors.ComboBoxEdit sender, int writeBit, bool extended = false)
         {
             string regName = "shutdown_mask";
             string hregName = "hiccup_shutdown_mask";

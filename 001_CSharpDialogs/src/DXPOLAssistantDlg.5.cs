@@ -757,5 +757,15 @@ namespace CSharpDialogs
             resetButton.Enabled = false;
             startButton.Enabled = false;
         }
+
+        /// <summary>
+        /// Sets the enable states the dialog opens with: the requirements stage (action_18), and the
+        /// rail B group shown only when the other-rail choice uses it (as otherRailCombo does).
+        /// </summary>
+        private void updateControlStates()
+        {
+            action_18();
+            loopBDRGroup.Visible = loopBDRGroup.Enabled = (otherRailCombo.SelectedIndex != 1);
+        }
     }
 }

@@ -125,6 +125,8 @@ namespace CSharpDialogs
         };
 
         //define unique item id numbers for new menu insertions
+        /// <summary>Precision (decimal places) of the whole-number fields.</summary>
+        public const int DECIMAL_PLACES_ZERO = 0;
         private const int IDC_REFRESHMENUITEM = 100;   //the refresh button
         private const int WM_SYSCOMMAND = 0x0112;      //the system menu command message
         
@@ -781,6 +783,18 @@ namespace CSharpDialogs
             return RegisterToTextFieldWithHex(registerName, textField, dataType, scalingFactor, precision, isSpinControl, false);
         }
 
+        /// <summary>
+        /// The shorter form most dialogs call: scaling 1, the spin control's own decimal places (0
+        /// for a text box), and the spin limits set when the field is a spin control.
+        /// </summary>
+        protected OfflineStatus RegisterToTextField(string registerName, DevExpress.XtraEditors.TextEdit textField, System.Type dataType, double scalingFactor = 1.0, int precision = -1)
+        {
+            ExpressSpinControl spin = textField as ExpressSpinControl;
+            if (precision < 0)
+                precision = (spin != null) ? spin.DecimalPlaces : DECIMAL_PLACES_ZERO;
+            return RegisterToTextField(registerName, textField, dataType, scalingFactor, precision, spin != null);
+        }
+
         protected OfflineStatus RegisterToTextFieldWithHex(string registerName, BaseControl textField, System.Type dataType, double scalingFactor,
                                                             int precision, bool isSpinControl, bool hex)
         {
@@ -856,7 +870,7 @@ namespace CSharpDialogs
             return stat;
         }
 
-        protected void SetupField(string name, decimal min, decimal max, decimal offset, decimal delta, int precision)
+        protected void SetupField(string name, decimal min, decimal max, decimal offset, decimal delta, int precision = DECIMAL_PLACES_ZERO)
         {
             m_fieldMinimums[name] = min;
             m_fieldMaximums[name] = max;
@@ -866,7 +880,7 @@ namespace CSharpDialogs
         }
 
         protected void SetupSpinControl(ExpressSpinControl spinControl, decimal min, decimal max, decimal offset, decimal delta,
-                                       decimal scalingFactor, int precision)
+                                       decimal scalingFactor, int precision = DECIMAL_PLACES_ZERO)
         {
             string name = spinControl.Name;
             m_fieldMinimums[name] = min * scalingFactor;
@@ -950,7 +964,12 @@ namespace CSharpDialogs
             }
         }
 
-        protected OfflineStatus TextFieldToRegister(string registerName, DevExpress.XtraEditors.TextEdit textField, System.Type dataType, double scalingFactor)
+        protected OfflineStatus TextFieldToRegister(string registerName, DevExpress.XtraEditors.TextEdit textField)
+        {
+            return TextFieldToRegister(registerName, textField, typeof(double));
+        }
+
+        protected OfflineStatus TextFieldToRegister(string registerName, DevExpress.XtraEditors.TextEdit textField, System.Type dataType, double scalingFactor = 1.0)
         {
             //if the user does not need to make a modification do not write to register
             if (textField.Tag != null )
