@@ -8,17 +8,6 @@ namespace CSharpDialogs
 	public partial class DXFaultPinsDlg : PCXtraRailForm 
 	{
 		/// <summary>
-		/// Describes one MP2 function. A -1 in mdac_imon_sel or imon_pad_sel acts as a wildcard
-		/// when matching register values. When writing, a -1 means that register is left untouched.
-		/// </summary>
-		struct mdac_entry
-		{
-			public uint mdac_en;
-			public int mdac_imon_sel;
-			public int imon_pad_sel;
-		};
-
-		/// <summary>
 		/// Fills the VID pin truth-table grid. The table depends on chip variant and the invert
 		/// checkbox. The headers also depend on the selected VID pin set. The grid has a fixed
 		/// eight rows of four columns. Each entry needs at least four strings, and entries past the
