@@ -371,12 +371,6 @@ namespace CSharpDialogs
 
 		}
 
-		struct out_sel_entry
-		{
-			public uint out_sel;
-			public uint in_sel;
-		}
-
 		/// <summary>
 		/// The position of the matching entry in the table must equal the combo item index. When no
 		/// entry matches both out_sel and in_sel, "Reserved" is selected.
@@ -588,11 +582,6 @@ namespace CSharpDialogs
 				}
 			}
 			return -1;
-		}
-
-		struct pad_sel_entry
-		{
-			public uint pad_sel;
 		}
 
 		/// <summary>

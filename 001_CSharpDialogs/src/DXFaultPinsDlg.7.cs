@@ -17,11 +17,6 @@ namespace CSharpDialogs // '''ScriptStart'''
 {
 
 public partial class DXFaultPinsDlg : PCXtraRailForm {
-#region VariableDeclarations
-private DevExpress.XtraEditors.ComboBoxEdit vidPinSelCombo;
-private DevExpress.XtraEditors.ComboBoxEdit pvidFuncCombo;
-private DevExpress.XtraEditors.CheckEdit invertPvidCheck;
-#endregion VariableDeclarations
 
 #region Action_15_16
 private void Action_15_16()

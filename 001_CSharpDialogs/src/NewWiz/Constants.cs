@@ -23,6 +23,11 @@ namespace CSharpDialogs.NewWiz
     public enum ShowSpecial
     {
         ShowAll,
-        ShowDevicesPanel
+        ShowDevicesPanel,
+        /// <summary>
+        /// The main dialog's "Slave Address..." entry: the discovered slave addresses, from which
+        /// the selected devices make the quick start system file. The same page as ShowDevicesPanel.
+        /// </summary>
+        Address = ShowDevicesPanel
     }
 }
