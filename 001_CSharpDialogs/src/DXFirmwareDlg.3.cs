@@ -158,7 +158,7 @@ namespace CSharpDialogs
         {
         }
 
-        private void firmwareTabControl_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
+        private void fwTabControl_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
         {
             TabNumber = ((ExpressTabControl)sender).SelectedTabPageIndex;
         }

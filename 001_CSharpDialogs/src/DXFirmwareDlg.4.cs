@@ -288,7 +288,7 @@ namespace CSharpDialogs
                 ++blockReadAddress;
             }
         }
-        private void WriteRow(uint row, ref uint[] data)
+        private static void WriteRow(uint SA, uint row, ref uint[] data)
         {
             bool isFlippedRow = (row % 2 == 1);
 
