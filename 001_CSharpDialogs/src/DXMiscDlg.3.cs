@@ -597,28 +597,7 @@ namespace CSharpDialogs
             }
 
 
-            //MDAC options selector part
-            uint mdacEN = 0x00;
-            uint mdacSel = 0x00;
-            // The index picks a pair of values: 0 disables the MDAC and leaves imon_sel at 0, 1
-            // enables it with imon_sel 1, and 2 enables it with imon_sel 0. Any other index writes
-            // 0 and 0.
-            if (cboMP2Function.SelectedIndex == 0)
-            {
-                mdacEN = 0x00;
-            }
-            else if (cboMP2Function.SelectedIndex == 1)
-            {
-                mdacEN = 0x01;
-                mdacSel = 0x01;
-            }
-            else if (cboMP2Function.SelectedIndex == 2)
-            {
-                mdacEN = 0x01;
-                mdacSel = 0x00;
-            }
-            DataToRegister("mdac_en", mdacEN);
-            DataToRegister("mdac_imon_sel", mdacSel);
+            New_TW_to_Registers();
 
             //Comparator output selection 
             CurrentContext.FirstChipHandle();
@@ -717,6 +696,36 @@ namespace CSharpDialogs
             // Reading back refreshes every control from the chip, so the dialog shows what was
             // actually written.
             ReadData();
+        }
+
+        /// <summary>
+        /// Writes the MP2 function to the MDAC enable and IMON select registers, as soon as the
+        /// function changes and again from WriteData.
+        /// </summary>
+        private void New_TW_to_Registers()
+        {
+            //MDAC options selector part
+            uint mdacEN = 0x00;
+            uint mdacSel = 0x00;
+            // The index picks a pair of values: 0 disables the MDAC and leaves imon_sel at 0, 1
+            // enables it with imon_sel 1, and 2 enables it with imon_sel 0. Any other index writes
+            // 0 and 0.
+            if (cboMP2Function.SelectedIndex == 0)
+            {
+                mdacEN = 0x00;
+            }
+            else if (cboMP2Function.SelectedIndex == 1)
+            {
+                mdacEN = 0x01;
+                mdacSel = 0x01;
+            }
+            else if (cboMP2Function.SelectedIndex == 2)
+            {
+                mdacEN = 0x01;
+                mdacSel = 0x00;
+            }
+            DataToRegister("mdac_en", mdacEN);
+            DataToRegister("mdac_imon_sel", mdacSel);
         }
     }
 }

@@ -307,6 +307,54 @@ namespace CSharpDialogs
             }
         }
 
+        // Block size of a loop from the fast filter setting just read.
+        private void ReadBlockSize(LoopType loopType)
+        {
+            Action_14_1(loopType);
+        }
+
+        // Slow filter bandwidth of a loop from the slow filter setting just read.
+        private void ReadBandwidth(LoopType loopType)
+        {
+            Action_14_2(loopType);
+        }
+
+        // Hi/lo marks of the selected signals, read and shown as a poll of the signals tab does.
+        private void ReadSignalMarks()
+        {
+            SignalData();
+            SignalDisplay();
+        }
+
+        // Status bytes and fault bits read now, as a poll does, then the diodes and the fault
+        // lists are shown.
+        private void ReadTelemFaultStatus()
+        {
+            offlineStatus = CurrentChip.status();
+            RegisterToData("lp0_status_byte", out lp0_status_byte);
+            RegisterToData("lp1_status_byte", out lp1_status_byte);
+            RegisterToData("lp2_status_byte", out lp2_status_byte);
+            if (!Dongle.Simulated)
+            {
+                CurrentChip.getImpl().getFaultBitsExtended(0, ref lp0UpperFaultBits, ref lp0LowerFaultBits, ref lp0IntFaultBits);
+                if (loopBVisible && loopBEnabled)
+                    CurrentChip.getImpl().getFaultBitsExtended(1, ref lp1UpperFaultBits, ref lp1LowerFaultBits, ref lp1IntFaultBits);
+                if (loopCVisible && loopCEnabled)
+                    CurrentChip.getImpl().getFaultBitsExtended(2, ref lp2UpperFaultBits, ref lp2LowerFaultBits, ref lp2IntFaultBits);
+            }
+            UpdateDiodes();
+
+            FaultData(lp0FaultMsgs, ref lp0LowerFaultBitsPrev, ref lp0UpperFaultBitsPrev, ref lp0IntFaultBitsPrev,
+                ref lp0LowerFaultBits, ref lp0UpperFaultBits, ref lp0IntFaultBits, ref lp0UpdateFaultsList);
+            if (loopBVisible && loopBEnabled)
+                FaultData(lp1FaultMsgs, ref lp1LowerFaultBitsPrev, ref lp1UpperFaultBitsPrev, ref lp1IntFaultBitsPrev,
+                    ref lp1LowerFaultBits, ref lp1UpperFaultBits, ref lp1IntFaultBits, ref lp1UpdateFaultsList);
+            if (loopCVisible && loopCEnabled)
+                FaultData(lp2FaultMsgs, ref lp2LowerFaultBitsPrev, ref lp2UpperFaultBitsPrev, ref lp2IntFaultBitsPrev,
+                    ref lp2LowerFaultBits, ref lp2UpperFaultBits, ref lp2IntFaultBits, ref lp2UpdateFaultsList);
+            FaultDetail();
+        }
+
         //Event Handler when the focus changes from ExpressSpin(Fast Filter) control.
         private void FastFilter_Validated(object sender, EventArgs e)
         {
