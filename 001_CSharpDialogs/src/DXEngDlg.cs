@@ -17,6 +17,14 @@ namespace CSharpDialogs
     private bool loopB_disabled = true;
     private bool loopC_disabled = true;
 
+    // Chip variant flags, read at the start of ReadData.
+    private bool opusA11;
+    private bool uopus;
+    private bool OpusC;
+
+    // Last word read from the test bus (test_tbus).
+    private uint tbusData;
+
     public DXEngDlg()
     {
       InitializeComponent();

@@ -611,6 +611,8 @@ namespace CSharpDialogs
 
 			if (!isOpusA11)
 			{
+				uint pmb_dell_en_cfg = 0;
+				uint pmb_dell_en_trim = 0;
 				RegisterToData("pmb_dell_en_cfg", out pmb_dell_en_cfg);
 				RegisterToData("pmb_dell_en_trim", out pmb_dell_en_trim);
 

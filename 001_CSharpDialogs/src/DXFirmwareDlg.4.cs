@@ -614,7 +614,7 @@ namespace CSharpDialogs
 
             try
             {
-                osts = DXPatchUploadDlg.InvalidatePatch(SA, offset);
+                DXPatchUploadDlg.InvalidatePatch(SA, offset);
             }
             catch (Exception)
             { }

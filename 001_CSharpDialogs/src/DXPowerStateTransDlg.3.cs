@@ -9,6 +9,17 @@ namespace CSharpDialogs
    public partial class DXPowerStateTransDlg : PCXtraRailForm
    {
       PowerCodeCallBacks powerCodeCallbacks;
+      bool internalFeatures;
+      // Loop configuration read by SetControls.
+      bool loopA_autoPhasing;
+      bool loopB_autoPhasing;
+      int loopA_maxPhase;
+      int loopB_maxPhase;
+      bool loopB_disabled;
+      bool loopC_disabled;
+      // Chip variant flags.
+      bool isPOL;
+      bool isOpusA11;
       ArrayList polControls = new ArrayList();
 
       /// <summary>

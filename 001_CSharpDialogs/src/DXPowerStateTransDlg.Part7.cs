@@ -1,3 +1,6 @@
+using System;
+using System.ComponentModel;
+
 namespace CSharpDialogs
 {
     public partial class DXPowerStateTransDlg : PCXtraRailForm

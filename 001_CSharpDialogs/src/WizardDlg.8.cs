@@ -204,7 +204,7 @@ namespace CSharpDialogs
 							if (proto == PMBusCommandProtocol.BLOCK)
 							{
 								uint readData = 0;
-								DiPolCore.the().hDongle.hPMBus.readBlockHex(hConfig, (uint)regAddr, out readData);
+								DiPolCore.the().hDongle.hPMBus.readBlockHex(hConfig, (uint)regAddr, ref readData);
 								// read from chipspec to determine width
 								int width = spec.addressWidth((uint)regAddr, hConfig.Page);
 								RegisterData = ToBinary(readData, width);
@@ -218,11 +218,11 @@ namespace CSharpDialogs
 								// through the handle.
 								if (!DiPolCore.the().hDongle.Simulated)
 								{
-									DiPolCore.the().hDongle.hPMBus.hw_read(proto, (uint)regAddr, ConfigChip.SlaveAddress, accessAddress, out readData);
+									DiPolCore.the().hDongle.hPMBus.hw_read(proto, (uint)regAddr, ConfigChip.SlaveAddress, accessAddress, ref readData);
 								}
 								else
 								{
-									DiPolCore.the().hDongle.hPMBus.read(hConfig, (uint)regAddr, out readData);
+									DiPolCore.the().hDongle.hPMBus.read(hConfig, (uint)regAddr, ref readData);
 								}
 								RegisterData = ToBinary(readData, (int)dataLength);
 							}
@@ -844,11 +844,11 @@ namespace CSharpDialogs
 											uint Data = 0;
 											if (proto != PMBusCommandProtocol.BLOCK)
 											{
-												DiPolCore.the().hDongle.hPMBus.read(hChip, (uint)AddressData, out Data);
+												DiPolCore.the().hDongle.hPMBus.read(hChip, (uint)AddressData, ref Data);
 											}
 											else
 											{
-												DiPolCore.the().hDongle.hPMBus.readBlockHex(hChip, (uint)AddressData, out Data);
+												DiPolCore.the().hDongle.hPMBus.readBlockHex(hChip, (uint)AddressData, ref Data);
 											}
 											Data &= mask;
 											retVal &= ~mask;
@@ -919,7 +919,7 @@ namespace CSharpDialogs
 						case AddressActions.Verify:
 							{
 								uint readData = 0;
-								DiPolCore.the().hDongle.hPMBus.readBlockHex(hChip, RegAddress, out readData);
+								DiPolCore.the().hDongle.hPMBus.readBlockHex(hChip, RegAddress, ref readData);
 								if ( Data != readData )
 								{ 
 									Result = OutcomeCodes.VerifyFailed;
@@ -940,7 +940,7 @@ namespace CSharpDialogs
 					switch ( Action )
 					{
 						case AddressActions.Read:
-							DiPolCore.the().hDongle.hPMBus.read(hChip, RegAddress, out Data);
+							DiPolCore.the().hDongle.hPMBus.read(hChip, RegAddress, ref Data);
 							break;
 						case AddressActions.Write:
 							DiPolCore.the().hDongle.hPMBus.write(hChip, RegAddress, Data, false);
@@ -948,7 +948,7 @@ namespace CSharpDialogs
 						case AddressActions.Verify:
 							{
 								uint readData = 0;
-								DiPolCore.the().hDongle.hPMBus.read(hChip, RegAddress, out readData);
+								DiPolCore.the().hDongle.hPMBus.read(hChip, RegAddress, ref readData);
 								if ( Data != readData )
 								{
 									Result = OutcomeCodes.VerifyFailed;
