@@ -3,6 +3,19 @@ using System.Runtime.InteropServices;
 
 internal static partial class Module1
 {
+    internal static double q;
+    // Trace switches: ai for the data cache, aq for the bus accesses of PMBus.
+    internal static bool ai;
+    internal static bool aq;
+
+    // The module's initializers run once, before the first use of Module1.
+    static Module1()
+    {
+        InitializeQ();
+        InitializeAi();
+        InitializeAq();
+    }
+
     internal static void InitializeQ()
     {
         q = 1.024e-06;

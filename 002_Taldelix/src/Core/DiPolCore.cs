@@ -30,6 +30,15 @@ namespace Taldelix.Core
         {
         }
         /// <summary>
+        /// True when an operation succeeded: the same statuses the data cache keeps (good, good but
+        /// illegal, simulated, fault).
+        /// </summary>
+        public static bool Passed(OfflineStatus s)
+        {
+            return s == OfflineStatus.OfflineGood || s == OfflineStatus.OfflineGoodIllegal ||
+                s == OfflineStatus.OfflineSimulated || s == OfflineStatus.OfflineFault;
+        }
+        /// <summary>
         /// Lazy creation without locking, so two threads making the first call at the same time can
         /// each build an instance.
         /// </summary>

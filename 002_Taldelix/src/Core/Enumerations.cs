@@ -49,7 +49,19 @@ namespace Taldelix.Core
 		OfflineUcVersion,
 		OfflineHardware,
 		OfflineChip,
-		OfflineIllegal
+		OfflineIllegal,
+		OfflineBad,
+		OfflineWarning,
+		OfflineInsane,
+		OfflineReserved,
+		oCancelled,
+		oConflict,
+		oFailed,
+		oFinished,
+		ReadOnly,
+		ClosedLO,
+		ClosedSpecial,
+		OnLine = OfflineGood
 	}
 	
 	//***************************************************************************
@@ -90,7 +102,11 @@ namespace Taldelix.Core
 		eTypeP1211,
 		eTypeE1331,
 		eTypeE1210,
-		eTypePmbGeneric
+		// Upper bound of the Opus types above (ChipImplOpus.isThisMe); its own value, so that no
+		// real type shares its name.
+		eTypeOPUS3x1MS70S072,
+		eTypePmbGeneric,
+		eTypeNone = -1
 	}
 
 
@@ -112,7 +128,14 @@ namespace Taldelix.Core
 	{
 		Unknown =0,
 		DiPOL,
-		Core
+		Core,
+		eVrTypeController,
+		eVrTypeDoubler
+	}
+
+	public enum eDeviceAddrs : uint
+	{
+		kIllegalAddress = 0xFFFF
 	}
 
 }

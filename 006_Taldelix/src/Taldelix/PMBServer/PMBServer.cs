@@ -813,7 +813,7 @@ public partial class PmbServer: IDisposable
         var hInvalidValue = new IntPtr(-1);
         if (hInvalidValue != m_hUSBWrite)
         {
-            Module1.CloseUsbDevice( m_hUSBRead);
+            Module1.CloseUsbDevice( m_hUSBWrite);
             m_hUSBWrite = new IntPtr(-1);
         }
 

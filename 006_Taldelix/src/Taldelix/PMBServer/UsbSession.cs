@@ -29,7 +29,19 @@ namespace Taldelix.PMBServer
 		PagePlusWriteByte,
 		PagePlusWriteByteWithPEC,
 		PagePlusWriteWord,
-		PagePlusWriteWordWithPEC
+		PagePlusWriteWordWithPEC,
+		protocolNull = UnknownProtocol,
+		protocolSendByte = SendByte,
+		protocolSendByteWithPEC = SendByteWithPEC,
+		protocolRdWrByte = ReadWriteByte,
+		protocolRdWrByteWithPEC = ReadWriteByteWithPEC,
+		protocolWord = ReadWriteWord,
+		protocolWordWithPEC = ReadWriteWordWithPEC,
+		protocolProcCall = ReadWriteBlock,
+		WriteByte = ReadWriteByte,
+		PMBUS_S_BLOCK_8 = ReadWriteBlock1,
+		PMBUS_S_BLOCK_16 = ReadWriteBlock2,
+		PMBUS_S_BLOCK_32 = ReadWriteBlock4
 	}
 	/// <summary>
 	/// Successful must stay 0, and the order must not change, because the values are positional.
@@ -42,6 +54,9 @@ namespace Taldelix.PMBServer
 		NoUSB,
 		NoChip,
 		Bundle,
-		BadPEC
+		BadPEC,
+		statusOk = Successful,
+		STATUS_OK = Successful,
+		Success = Successful
 	}
 }

@@ -1,0 +1,51 @@
+using System;
+using System.Text;
+
+namespace Taldelix.Core
+{
+    /// <summary>
+    /// The Opus family: the base of ChipImplOpus. Identifies the part a chip on the bus reports.
+    /// </summary>
+    internal class ChipOpus : ChipCore
+    {
+        /// <summary>PMBus IC_DEVICE_ID: a block read holding the part name, e.g. "E1610".</summary>
+        const uint IC_DEVICE_ID = 0xAD;
+
+        public ChipOpus(Chip chip)
+            : base(chip)
+        {
+        }
+
+        public override ChipFamily getChipFamily()
+        {
+            return ChipFamily.eFamilyOpus;
+        }
+
+        public override bool Opus(uint uSA)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// Reads the part name from IC_DEVICE_ID (page 0) and maps it to the chip type of that name;
+        /// a failed read or a name that is no supported type gives eTypeUnknown.
+        /// </summary>
+        public static ChipType getPartNum(uint sa)
+        {
+            byte[] id = new byte[5];
+            int n = id.Length;
+            if (DiPolCore.the().hDongle.hPMBus.hw_readBlock(IC_DEVICE_ID, sa, 0, ref n, id) != OfflineStatus.OfflineGood)
+                return ChipType.eTypeUnknown;
+            string name = Encoding.ASCII.GetString(id, 0, Math.Min(n, id.Length)).Trim('\0', ' ');
+            ChipType type;
+            if (Enum.TryParse("eType" + name, false, out type) && Chip.supportedChipType(type))
+                return type;
+            return ChipType.eTypeUnknown;
+        }
+    }
+}
+
+namespace Taldelix.TDL
+{
+    // PolState imports this namespace; nothing of it is used.
+}
