@@ -6,24 +6,17 @@ using System.Windows;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
-using DiPolCore;
 using DevExpress.Data;
 #region DevExpress
 using System.Management;
 using SpreadsheetGear;
-using PowerPlatformBroker;
 #endregion DevExpress
 #endregion using
 
 namespace CSharpDialogs // '''ScriptStart'''
 {
 
-public class DXFaultPinsDlg : PCXtraRailForm {
-#region VariableDeclarations
-private DevExpress.XtraEditors.ComboBoxEdit vidPinSelCombo;
-private DevExpress.XtraEditors.ComboBoxEdit pvidFuncCombo;
-private DevExpress.XtraEditors.CheckEdit invertPvidCheck;
-#endregion VariableDeclarations
+public partial class DXFaultPinsDlg : PCXtraRailForm {
 
 #region Action_15_16
 private void Action_15_16()

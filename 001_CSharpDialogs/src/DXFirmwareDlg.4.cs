@@ -5,7 +5,6 @@ using DevExpress.Skins;
 using System.Windows.Forms;
 using Taldelix.PMBServer;
 using Taldelix.Core;
-using Taldelix.Rail;
 using System.Threading;
 
 namespace CSharpDialogs
@@ -289,7 +288,7 @@ namespace CSharpDialogs
                 ++blockReadAddress;
             }
         }
-        private void WriteRow(uint row, ref uint[] data)
+        private static void WriteRow(uint SA, uint row, ref uint[] data)
         {
             bool isFlippedRow = (row % 2 == 1);
 
