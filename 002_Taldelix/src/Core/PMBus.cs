@@ -996,6 +996,100 @@ namespace Taldelix.Core
             return offStatus;
         }
 
+        /// <summary>
+        /// Reads count registers of one chip (command, page and bus protocol per slot) in bundled HID
+        /// reports and appends one boxed uint per slot to data, in slot order; a slot whose protocol has
+        /// no bundled read gives 0. Bundled reads carry no PEC. The page is written between bundles
+        /// whenever it changes. On a failure data is left short of count, which is how callers check.
+        /// </summary>
+        public unsafe OfflineStatus TurboRead(uint uSlaveAddr, ushort[] uAddress, ushort[] iPage, BusProtocol[] protocol, ref ArrayList data, int count)
+        {
+            if (data == null)
+                data = new ArrayList(count);
+            data.Clear();
+            Monitor.Enter(MonitorObject);
+            try
+            {
+                if (DiPolCore.the().hDongle.ForcedOffline)
+                    return OfflineStatus.OfflineForce;
+                PmbServer server = DiPolCore.the().hDongle.hPmbServer;
+                // get_Status opens the dongle if needed; only the HID dongle bundles.
+                if (server.get_Status() != Taldelix.PMBServer.Status.Successful || !server.getHID())
+                    return OfflineStatus.OfflineHardware;
+
+                uint[] values = new uint[count];
+                int next = 0;
+                int page = -1;
+                Taldelix.PMBServer.Status stat = Taldelix.PMBServer.Status.Successful;
+                fixed (uint* p = values)
+                {
+                    server.setBundle(true, p, ref next);
+                    for (int t = 0; t < count && stat == Taldelix.PMBServer.Status.Successful; t++)
+                    {
+                        if (iPage != null && iPage[t] != page)
+                        {
+                            // The reads queued so far are sent before the page changes.
+                            server.setBundle(false, p, ref next, ref stat);
+                            page = iPage[t];
+                            if (m_pageCache.write(uSlaveAddr, page) != OfflineStatus.OfflineGood)
+                                stat = Taldelix.PMBServer.Status.Failed;
+                            server.setBundle(true, p, ref next);
+                        }
+                        BusProtocol prot = protocol[t];
+                        if (prot == BusProtocol.ReadWriteByteWithPEC)
+                            prot = BusProtocol.ReadWriteByte;
+                        else if (prot == BusProtocol.ReadWriteWordWithPEC)
+                            prot = BusProtocol.ReadWriteWord;
+                        Taldelix.PMBServer.Status s;
+                        switch (prot)
+                        {
+                            case BusProtocol.ReadWriteByte:
+                            case BusProtocol.ReadWriteWord:
+                            case BusProtocol.ReadWriteBlock:
+                                s = server.get_DataBundle(prot, uAddress[t], (ushort)uSlaveAddr, p, ref next);
+                                break;
+                            case BusProtocol.ReadWriteBlock1:
+                                s = server.get_BlockBundle(uAddress[t], uSlaveAddr, 1, p, ref next);
+                                break;
+                            case BusProtocol.ReadWriteBlock2:
+                                s = server.get_BlockBundle(uAddress[t], uSlaveAddr, 2, p, ref next);
+                                break;
+                            case BusProtocol.ReadWriteBlock4:
+                                s = server.get_BlockBundle(uAddress[t], uSlaveAddr, 4, p, ref next);
+                                break;
+                            default:
+                                // With nothing queued the slot is filled here; otherwise a placeholder
+                                // keeps its place among the queued reads.
+                                if (next == t)
+                                    values[next++] = 0;
+                                else
+                                    server.PushPlaceholder();
+                                s = Taldelix.PMBServer.Status.Successful;
+                                break;
+                        }
+                        if (s != Taldelix.PMBServer.Status.Successful && s != Taldelix.PMBServer.Status.Bundle)
+                            stat = s;
+                    }
+                    Taldelix.PMBServer.Status last = Taldelix.PMBServer.Status.Successful;
+                    server.setBundle(false, p, ref next, ref last);
+                    if (stat == Taldelix.PMBServer.Status.Successful)
+                        stat = last;
+                }
+                if (stat != Taldelix.PMBServer.Status.Successful || next != count)
+                {
+                    server.clearQueues();
+                    return readReturnStatus(Taldelix.PMBServer.Status.Failed, (ushort)uSlaveAddr, "");
+                }
+                foreach (uint v in values)
+                    data.Add(v);
+                return readReturnStatus(stat, (ushort)uSlaveAddr, "");
+            }
+            finally
+            {
+                Monitor.Exit(MonitorObject);
+            }
+        }
+
         public OfflineStatus hw_writeControlByte(uint uSlaveAddr)
         {
             Monitor.Enter(MonitorObject);
