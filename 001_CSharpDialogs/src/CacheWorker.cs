@@ -14,6 +14,12 @@ namespace CSharpDialogs
     /// </summary>
     public class CacheWorker
     {
+        /// <summary>
+        /// Pages the worker does not read: the bit-field page (0x30: the *_bif fields and the IC
+        /// version) and the password pages.
+        /// </summary>
+        private enum Pages { BitField = 0x30, IC_Info_0 = 0x3E, IC_Info_1 = 0x3F }
+
         private bool inDoWork = false;
         ArrayList contexts = null;
         int[] indices = null;
@@ -99,7 +105,7 @@ namespace CSharpDialogs
 
                 uint pmbPageEnable = 0;
                 // Bit 0 of the 32-bit value read from custom register 0x125 decides pmbPageEn.
-                pmBus.hw_read(PMBusCommandProtocol.Tps546b24a_Custom, 0x125, context.SlaveAddress, 32, ref pmbPageEnable);
+                pmBus.hw_read(PMBusCommandProtocol.Word, 0x125, context.SlaveAddress, 32, ref pmbPageEnable);
 
                 if ((pmbPageEnable & 0x1) == 0)
                     pmbPageEn = false;
@@ -225,11 +231,11 @@ namespace CSharpDialogs
                 AddrType type = chipSpec.addressType(cmd, page);
                 // Only Live and Operation addresses are read. Other types are passed over but
                 // still counted. The value read is not kept here.
-                if (type == AddrType.Live || type == AddrType.Operation)
+                if (type == AddrType.ReadOnly || type == AddrType.ReadWrite)
                 {
                     uint mask = chipSpec.getTrimsMask(cmd, page);
                     PMBusCommandProtocol prot = chipSpec.protocol(cmd, page);
-                    if (prot == PMBusCommandProtocol.Tps546b24a_Custom)
+                    if (prot == PMBusCommandProtocol.Block)
                     {
 
                         pmBus.readBlockHex(pageChip, cmd, ref data);

@@ -227,7 +227,7 @@ namespace CSharpDialogs
                         // 0x57.
                         addresses[turboIndex] = (ushort)(checksumIndex & 0xff);
                         pages[turboIndex] = (ushort)((checksumIndex & 0xff00) >> 8);
-                        protocols[turboIndex] = BusProtocol.AUTO;
+                        protocols[turboIndex] = BusProtocol.ReadWriteWord;
                     }
                     else
                     {

@@ -860,14 +860,14 @@ namespace CSharpDialogs
 						pages[count]    = (ushort)((addr >> 8) & 0xFF);
 
 						address[count]  = (ushort)(addr & 0x0FF);
-						BusProtocol p  = BusProtocol.DEFAULT_BUS;
+						BusProtocol p  = BusProtocol.UnknownProtocol;
 						if( element.PType == PMBusCommandProtocol.BLOCK )
 						{
 							switch(element.Length)
 							{
-								case  8 : p = BusProtocol.BLOCK_READ_8; break; // 1 byte commands
-								case 16 : p = BusProtocol.BLOCK_READ_16; break; // 1 word Coeffecifient commands
-								case 32 : p = BusProtocol.BLOCK_READ_32; break; // 1 dword  Not CMD_STATUS!
+								case  8 : p = BusProtocol.ReadWriteBlock1; break; // 1 byte commands
+								case 16 : p = BusProtocol.ReadWriteBlock2; break; // 1 word Coeffecifient commands
+								case 32 : p = BusProtocol.ReadWriteBlock4; break; // 1 dword  Not CMD_STATUS!
 								default : Debug.Assert( false ); break;
 							}
 						}

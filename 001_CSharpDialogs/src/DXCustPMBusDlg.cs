@@ -108,7 +108,7 @@ namespace CSharpDialogs
         protected override bool ChipTypeSupported()
         {
             // The dialog only opens for rails of the FullChipRail family.
-            return CurrentChipFamily == ChipFamily.FullChipRail;
+            return CurrentChipFamily == ChipFamily.eFamilyOpus;
         }
 
         protected override void SetControls()

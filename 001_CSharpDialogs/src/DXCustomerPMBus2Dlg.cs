@@ -273,8 +273,8 @@ namespace CSharpDialogs
 
             // Read state of the RCTRL event counter checkbox
             uint read_value = 0;
-            byte slave_addr = CurrentChip.SlaveAddress;
-            DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.PMB_READ_BLOCK_PROCESS_CALL, MicrochipMapping.RCTRL_EN_CONFIG, slave_addr, (uint)MicrochipMapping.RCTRL_EN_ADDR, out read_value);
+            uint slave_addr = CurrentChip.SlaveAddress;
+            DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.PMB_READ_BLOCK_PROCESS_CALL, MicrochipMapping.RCTRL_EN_CONFIG, slave_addr, (uint)MicrochipMapping.RCTRL_EN_ADDR, ref read_value);
 
             // Bit 8 of the register decides the checkbox. The value is read straight from the
             // hardware, not from the stored register data used for the other fields.
@@ -330,11 +330,11 @@ namespace CSharpDialogs
 
             // Write state of the RCTRL event counter checkbox
             uint read_value = 0;
-            byte slave_addr = CurrentChip.SlaveAddress;
+            uint slave_addr = CurrentChip.SlaveAddress;
             // The register is read again just before the write so only bit 8 changes and the other
             // bits keep their current hardware value rather than the one seen when the dialog
             // opened.
-            DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.PMB_READ_BLOCK_PROCESS_CALL, MicrochipMapping.RCTRL_EN_CONFIG, slave_addr, (uint)MicrochipMapping.RCTRL_EN_ADDR, out read_value);
+            DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.PMB_READ_BLOCK_PROCESS_CALL, MicrochipMapping.RCTRL_EN_CONFIG, slave_addr, (uint)MicrochipMapping.RCTRL_EN_ADDR, ref read_value);
 
             if (eventCounterCheck.Checked)
             {

@@ -407,7 +407,7 @@ namespace CSharpDialogs
                 // as the last register starts.
                 checkProgress.PerformStep();    // update progress bar
 
-                RegisterTableElement regElement = chipSpec.Registers[i];
+                RegisterTableElement regElement = chipSpec.Registers.get(i);
                 DataRow newRegisterRow           = registerDataTable.NewRow();
                 double dData = 0;
                 int iData = 0;

@@ -211,13 +211,13 @@ namespace CSharpDialogs
                     case PMBusCommandProtocol.BLOCK_READ_COMMAND: 
                         displayFormat = DisplayFormats.ASCII;
                         break;
-                    case PMBusCommandProtocol.LINEAR_DATA_FORMAT_COMMAND:
+                    case PMBusCommandProtocol.Linear:
                         displayFormat = DisplayFormats.Linear;
                         break;
-                    case PMBusCommandProtocol.LITERAL_COMMAND:
+                    case PMBusCommandProtocol.Literal:
                         displayFormat = DisplayFormats.Literal;
                         break;
-                    case PMBusCommandProtocol.VOUT_MODE_COMMAND:
+                    case PMBusCommandProtocol.VoutMode:
                         displayFormat = DisplayFormats.VOUT_MODE;
                         break;
                     default:
@@ -297,7 +297,7 @@ namespace CSharpDialogs
                     }
                 }
             }
-            else if (protocol != PMBusCommandProtocol.ILLEGAL_COMMAND)
+            else if (protocol != PMBusCommandProtocol.InvalidProtocol)
             {
                 double dvalue = 0;
                 uint uivalue = 0;
@@ -393,7 +393,7 @@ namespace CSharpDialogs
                 }
             }
 
-            context.Level = Context.TreeLevel.TREE_CHIP_LEVEL;
+            context.Level = Context.TreeLevel.Device;
             // initialized is cleared while the combo selection is set from code and then restored
             // to its earlier value.
             bool savedInitialized = this.initialized;

@@ -103,7 +103,7 @@ namespace CSharpDialogs
         protected override bool ChipTypeSupported()
         {
             // The dialog is offered only for the Apache chip family.
-            return (CurrentChipFamily == Taldelix.Core.ChipFamily.Apache);
+            return (CurrentChipFamily == Taldelix.Core.ChipFamily.eFamilyOpus);
         }//chipTypeSupported()
 
 

@@ -57,7 +57,7 @@ namespace CSharpDialogs
     protected override bool ChipTypeSupported()
     {
       // Only the pm6710 family is supported by this dialog.
-      return (this.CurrentChipFamily == ChipFamily.pm6710);
+      return (this.CurrentChipFamily == ChipFamily.eFamilyOpus);
     }
 
     /************************************************

@@ -74,7 +74,7 @@ namespace CSharpDialogs
         protected override bool ChipTypeSupported()
         {
              // Only the DXL family is accepted. For any other family this returns false.
-             bool bSupported = CurrentChipFamily == ChipFamily.DXL;
+             bool bSupported = CurrentChipFamily == ChipFamily.eFamilyOpus;
 
             return bSupported;
         }
@@ -132,13 +132,13 @@ namespace CSharpDialogs
             
             // Gain is drawn against the left axis and phase against the right. Each series must be
             // bound to its own axis because the two ranges differ.
-            series1 = this.graph.AddSeries(SeriesType.Line);
+            series1 = this.graph.AddSeries(SeriesType.LineSeries);
             series1.Text = "Gain";
             series1.VerticalAxis = graph.LeftAxis;
             series1.LineWidth = 2;
             series1.Color = Color.Blue;
             
-            series2 = this.graph.AddSeries(SeriesType.Line);
+            series2 = this.graph.AddSeries(SeriesType.LineSeries);
             series2.Text = "Phase";
             series2.VerticalAxis = graph.RightAxis;
             series2.LineWidth = 2;

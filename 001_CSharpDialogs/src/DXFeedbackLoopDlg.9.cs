@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
 using Taldelix.Functions;
+using Taldelix.Numerical;
 using Taldelix.GraphControl;
 
 namespace CSharpDialogs

@@ -53,7 +53,7 @@ namespace CSharpDialogs
 			this.loopCatrPage.SuspendLayout();
 			this.loopCLoadReleasingGroup.BeginInit();
 			this.loopCLoadReleasingGroup.SuspendLayout();
-			this.loopCatrPicture.BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.loopCatrPicture)).BeginInit();
 			this.loopCIntATRLGroup.BeginInit();
 			this.loopCIntATRLGroup.SuspendLayout();
 			this.loopCminCurrentCombo.Properties.BeginInit();

@@ -32,7 +32,7 @@ namespace CSharpDialogs
         #region public inherited methods
         protected override bool ChipTypeSupported()
         {
-            if (this.CurrentChipFamily == ChipFamily.PXD68)
+            if (this.CurrentChipFamily == ChipFamily.eFamilyOpus)
                 return true;
             else
                 return false;
@@ -243,7 +243,7 @@ namespace CSharpDialogs
                 for (int i = 0; i < 10; i++)
                 {
                     status = DiPolCore.the().hDongle.hPMBus.hw_read(
-                        PMBusCommandProtocol.PMB_READ_WORD, 0xd, this.SA, 128, ref data);
+                        PMBusCommandProtocol.Word, 0xd, this.SA, 128, ref data);
 
                     if (data != 2)
                         break;

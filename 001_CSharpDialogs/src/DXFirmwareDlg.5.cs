@@ -260,7 +260,7 @@ namespace CSharpDialogs
             // This single-byte write triggers the store of the values written above, so it must
             // come after all sixteen pairs. The data argument is whatever the last parse left in
             // readData.
-            DiPolCore.the().hDongle.hPMBus.hw_write(PMBusCommandProtocol.PMBUS_WRITE_BYTE_COMMAND, 0x01, SA, 0x82, readData, false);
+            DiPolCore.the().hDongle.hPMBus.hw_write(PMBusCommandProtocol.Byte, 0x01, SA, 0x82, readData, false);
             // The half-second pause gives the store time to finish before the page register is
             // touched again. A shorter wait could restore the page while the store is still
             // running.

@@ -703,11 +703,11 @@ namespace CSharpDialogs
                     }
                     else if (lpB)
                     {
-                        reg = this.lp1_mode_regs[selectedIndex, j];
+                        reg = lp1_mode_regs[selectedIndex, j];
                     }
                     else
                     {
-                        reg = this.lp2_mode_regs[selectedIndex, j];
+                        reg = lp2_mode_regs[selectedIndex, j];
                     }
                     // A zero entry in a register table means that slot has no register for this
                     // mode, so it is skipped, not read.
@@ -730,15 +730,15 @@ namespace CSharpDialogs
                     {
                         if (lpA)
                         {
-                            reg = this.lp0_gain_sel_regs[selectedIndex, j];
+                            reg = lp0_gain_sel_regs[selectedIndex, j];
                         }
                         else if (lpB)
                         {
-                            reg = this.lp1_gain_sel_regs[selectedIndex, j];
+                            reg = lp1_gain_sel_regs[selectedIndex, j];
                         }
                         else
                         {
-                            reg = this.lp2_gain_sel_regs[selectedIndex, j];
+                            reg = lp2_gain_sel_regs[selectedIndex, j];
                         }
 
                         if (reg != 0)
@@ -758,15 +758,15 @@ namespace CSharpDialogs
 
                         if (lpA)
                         {
-                            reg = this.lp0_offset_sel_regs[selectedIndex, j];
+                            reg = lp0_offset_sel_regs[selectedIndex, j];
                         }
                         else if (lpB)
                         {
-                            reg = this.lp1_offset_sel_regs[selectedIndex, j];
+                            reg = lp1_offset_sel_regs[selectedIndex, j];
                         }
                         else
                         {
-                            reg = this.lp2_offset_sel_regs[selectedIndex, j];
+                            reg = lp2_offset_sel_regs[selectedIndex, j];
                         }
 
                         if (reg != 0)

@@ -786,7 +786,7 @@ namespace CSharpDialogs
             // 
             // mpPh6IoffsetSpin
             // 
-            this.mpPh6IoffsetSpin.DecimalPlaces = ((uint)(0u));
+            this.mpPh6IoffsetSpin.DecimalPlaces = 0;
             this.mpPh6IoffsetSpin.EditValue = new decimal(new int[] {
             0,
             0,
@@ -848,7 +848,7 @@ namespace CSharpDialogs
             // 
             // mpPh5IoffsetSpin
             // 
-            this.mpPh5IoffsetSpin.DecimalPlaces = ((uint)(0u));
+            this.mpPh5IoffsetSpin.DecimalPlaces = 0;
             this.mpPh5IoffsetSpin.EditValue = new decimal(new int[] {
             0,
             0,

@@ -126,7 +126,7 @@ namespace CSharpDialogs
         {
             // Every other chip family is reported as unsupported, so the dialog is meant only for
             // OPUS parts.
-            return ( CurrentChipFamily == Taldelix.Core.ChipFamily.OPUS );
+            return ( CurrentChipFamily == Taldelix.Core.ChipFamily.eFamilyOpus );
         }
 
         protected void UpdateSenseCombo(DevExpress.XtraEditors.ComboBoxEdit combo)

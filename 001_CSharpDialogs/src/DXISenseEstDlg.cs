@@ -56,7 +56,7 @@ namespace CSharpDialogs
         protected override bool ChipTypeSupported()
         {
             // This dialog is offered only for the DIG3 chip family.
-            return ((CurrentChipFamily == Taldelix.Core.ChipFamily.DIG3));
+            return ((CurrentChipFamily == Taldelix.Core.ChipFamily.eFamilyOpus));
         }
 
         protected override void SetControls ()

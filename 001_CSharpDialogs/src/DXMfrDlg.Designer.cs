@@ -96,7 +96,7 @@ namespace CSharpDialogs
 
         protected override bool ChipTypeSupported()
         {
-            return CurrentChipFamily == Taldelix.Core.ChipFamily.Ophelia;
+            return CurrentChipFamily == Taldelix.Core.ChipFamily.eFamilyOpus;
         }
 
         protected override void SetControls()

@@ -191,7 +191,7 @@ namespace CSharpDialogs
             if (!opusA11)
             {
                 // A raw word is read and kept as a 16-character binary string.
-                DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.ReadWord, 72, CurrentChip.SlaveAddress, 63, ref bifData);
+                DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.Word, 72, CurrentChip.SlaveAddress, 63, ref bifData);
                 bifDataBin = ToBinary(bifData, 16);
                 UInt32 val1 = 0;
                 UInt32 val2 = 0;

@@ -833,7 +833,7 @@ namespace CSharpDialogs
                     // parseLayoutData overwrites the status, and only VALID_MULTI_CONFIG counts as
                     // success after this point.
                     dlgStatus = parseLayoutData(ref fileData2, ref chipList, ref devType);
-                    if (dlgStatus == (int)DataStatus.NO_VALID_DEV)
+                    if (dlgStatus == (int)DataStatus.dsNoValidChip)
                     {
                         errorMessage = "The file does not contain a valid device type.";
                         System.Windows.Forms.MessageBox.Show(errorMessage, "No Valid Device Type", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
@@ -842,7 +842,7 @@ namespace CSharpDialogs
                         fileData = null;
                         return (DataStatus)dlgStatus;
                     }
-                    else if (dlgStatus == (int)DataStatus.DEVICE_AGGREGATE_FILE)
+                    else if (dlgStatus == (int)DataStatus.dsBadMainNode)
                     {
                         errorMessage = "The file contains more than one device and/or slave address.";
                         System.Windows.Forms.MessageBox.Show(errorMessage, "Multiple Devices In File", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);

@@ -76,7 +76,7 @@ namespace CSharpDialogs
 					status = (DataStatus)parseLayoutData(ref dhData, ref chipList, ref dname, ref selectedChip);
 
 					// If the file has no valid device type, clear out the filename and data pointer
-					if (status == DataStatus.NO_VALID_DEVICE_TYPE)
+					if (status == DataStatus.dsNoValidChip)
 					{
 						MessageBox.Show("The file does not contain a valid device type.", "No Valid Device Type", MessageBoxButtons.OK, MessageBoxIcon.Stop);
 						fileText.Text = "";

@@ -412,7 +412,7 @@ public partial class DXMultiConfigDlg : DevExpress.XtraEditors.XtraForm {
     }
 
     public DataStatus loadMultiConfiguration() {
-        DataStatus status = DataStatus.BAD_DATA;
+        DataStatus status = DataStatus.dsBadData;
 
         ChipHandle chip;
         Chip tempChip;
@@ -525,11 +525,11 @@ public partial class DXMultiConfigDlg : DevExpress.XtraEditors.XtraForm {
 
                     /* here is where we need to verify the address is correct
                        for the Loop/Page of the chip and to figure out the read-only mask and data */
-                    if ((chipSpec.addressType(wordRegid, chip.Page) != AddrType.INVALID)
+                    if ((chipSpec.addressType(wordRegid, chip.Page) != AddrType.InvalidType)
                         && chipSpec.isConfigAddress(wordRegid, chip.Page)) {
                         // Factory-default registers are skipped on real hardware and written only
                         // when the dongle is simulated.
-                        if ((chipSpec.addressType(wordRegid, pagein) == AddrType.FACTORY_DEFAULT) && !editorMode) {
+                        if ((chipSpec.addressType(wordRegid, pagein) == AddrType.NVM) && !editorMode) {
                             continue;
                         }
                         int ro = 0;
@@ -570,7 +570,7 @@ public partial class DXMultiConfigDlg : DevExpress.XtraEditors.XtraForm {
                             UInt32 rod = 0;
                             // BLOCK_HEX_TEXT registers need the block-hex read; every other
                             // protocol uses the plain read.
-                            if (prot != PMBusCommandProtocol.BLOCK_HEX_TEXT)
+                            if (prot != PMBusCommandProtocol.Block)
                                 DiPolCore.the().hDongle.hPMBus.read(chip, wordRegid, ref rod);
                             else
                                 DiPolCore.the().hDongle.hPMBus.readBlockHex(chip, wordRegid, ref rod);
@@ -592,7 +592,7 @@ public partial class DXMultiConfigDlg : DevExpress.XtraEditors.XtraForm {
                 status = DataStatus.LOAD_SUCCESSFUL;
             }
         } catch (System.Exception e) {
-            status = DataStatus.OVERLAPPING_CONFIGS;
+            status = DataStatus.dsFailCompare;
         }
         tempChip.ClearSVIDPassword();
         return status;

@@ -27,7 +27,7 @@ namespace CSharpDialogs
 
             try
             {
-                if (Protocol == PMBusCommandProtocol.BLOCK_TRANSACTION)
+                if (Protocol == PMBusCommandProtocol.Block)
                 {
                     switch (Action)
                     {
@@ -116,7 +116,7 @@ namespace CSharpDialogs
                                 break;
                             }
                         case AddressActions.Write:
-                            DiPolCore.the().hDongle.hPMBus.write(hChip, RegAddress, Data);
+                            DiPolCore.the().hDongle.hPMBus.write(hChip, RegAddress, Data, false);
                             break;
 
                         case AddressActions.Verify:
@@ -188,7 +188,7 @@ namespace CSharpDialogs
                     disableButtons();
 
                     CompareResults ret = getBaseSystemFile();
-                    if (ret == CompareResults.NO_ERROR)
+                    if (ret == CompareResults.SUCCESS)
                     {
                         saveConfiguration(baseData.dsData, saveMultiConfigFileDialog.FileName);
                     }

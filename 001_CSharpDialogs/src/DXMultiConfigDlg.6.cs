@@ -16,5 +16,12 @@ namespace CSharpDialogs
         /// </summary>
         enum CompareResults : int { SUCCESS, DEVICE_MISMATCH, HI_REG_COUNT, PINSEL_DISABLED, PINSEL_ENABLED,
                                     DRVID_DISABLED, DRVID_ENABLED };
+        /// <summary>interactWithAddress's result; a verify mismatch returns 9.</summary>
+        enum AddressError : int { NONE = 0, PMBus_ERROR = 1 };
+        /// <summary>
+        /// Configuration-file addresses of the multi-config enables the compare also checks: pin
+        /// select (bits 14, 15) and driver ID (bit 8).
+        /// </summary>
+        enum PolarisRegisters : uint { CONFIG3 = 0x5E0F, DRIVER_CONFIG = 0x5E2F };
     }
 }

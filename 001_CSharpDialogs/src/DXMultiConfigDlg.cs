@@ -299,15 +299,15 @@ namespace CSharpDialogs
             )
         {
             CompareResults result = CompareResults.SUCCESS;
-            DataRow[] file1Reg;
-            DataRow[] file2Reg;
+            DataRow[] file1Reg = null;
+            DataRow[] file2Reg = null;
             
             // The table is cleared on every call, so only the most recent comparison is shown,
             // even when the call returns early with DEVICE_MISMATCH.
             fileCompareTable.Rows.Clear();
             
-            parseConfigData(ref file1Data, slaveAddress1, out file1Reg);
-            parseConfigData(ref file2Data, slaveAddress2, out file2Reg);
+            parseConfigData(ref file1Data, slaveAddress1, ref file1Reg);
+            parseConfigData(ref file2Data, slaveAddress2, ref file2Reg);
                         
             Chip chip1 = getChip(slaveAddress1, ref chipList1);
             Chip chip2 = getChip(slaveAddress2, ref chipList2);

@@ -1040,7 +1040,7 @@ namespace CSharpDialogs
                     String selectedAddress = "";
                     status = parseLayoutData(ref tempFile, ref chipList, ref selectedAddress);
 
-                    if (status == (int)DataStatus.NoChipType)
+                    if (status == (int)DataStatus.dsNoValidChip)
                     {
                         errorS = "The file does not contain a valid device type.";
                         MessageBox.Show(errorS, "No Valid Device Type",
@@ -1301,7 +1301,7 @@ namespace CSharpDialogs
                                 // A conversion or lookup error stops this group relation's rail
                                 // loop. Later relations and groups still run and can overwrite the
                                 // status.
-                                selectStatus = (int)DataStatus.FileLoadError;
+                                selectStatus = (int)DataStatus.dsFailDocOpen;
                                 break;
                             }
                         }
@@ -1488,12 +1488,12 @@ namespace CSharpDialogs
 
                         // Only addresses the chip spec marks as configuration and not RESERVED for
                         // this page are written. All other rows just advance the progress bar.
-                        if (hChipSpecL.addressType(RegisterAddress, hChip.Page) != AddrType.RESERVED &&
+                        if (hChipSpecL.addressType(RegisterAddress, hChip.Page) != AddrType.InvalidType &&
                             hChipSpecL.isConfigAddress(RegisterAddress, hChip.Page))
                         {
                             // INDEX_ONLY addresses are skipped on hardware but still written when
                             // the dongle is simulated.
-                            if (hChipSpecL.addressType(RegisterAddress, pageL) == AddrType.INDEX_ONLY && !isSimulated)
+                            if (hChipSpecL.addressType(RegisterAddress, pageL) == AddrType.WriteOnly && !isSimulated)
                             {
                                 continue;
                             }

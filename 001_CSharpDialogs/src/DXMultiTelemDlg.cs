@@ -559,7 +559,7 @@ namespace CSharpDialogs
 
             Context rootContext = new Context();
             DeviceManager.getContext(rootContext);
-            rootContext.Level = Context.TreeLevel.ROOT_LEVEL;
+            rootContext.Level = Context.TreeLevel.System;
             DeviceManager.getGroupItems(rootContext, ref chipList);
 
             for (int ctr = 0; ctr < chipList.Count; ++ctr)
@@ -850,25 +850,25 @@ namespace CSharpDialogs
 
                         switch (status)
                         {
-                            case OfflineStatus.NO_ERRORS:
-                            case OfflineStatus.POTENTIAL_ERROR:
+                            case OfflineStatus.OfflineGood:
+                            case OfflineStatus.OfflineSimulated:
                                 this.m_Color[chipIndex] = Color.Green;
                                 break;
 
-                            case OfflineStatus.OFF_INITIALIZE:
+                            case OfflineStatus.OfflineFault:
                                 this.m_Color[chipIndex] = Color.Yellow;
                                 // GetFaults returns 0 to 8, which matches the nine entries of
                                 // m_PMBusStatus. Entry 0 is an empty string.
                                 this.m_data[chipIndex][MRTLM_STATUS_HEADER] = this.m_PMBusStatus[this.GetFaults(hChip_1)];
                                 break;
 
-                            case OfflineStatus.VIOLATIONS:
-                            case OfflineStatus.REGMAP_ERROR:
-                            case OfflineStatus.COMM_FAILURE:
+                            case OfflineStatus.OfflineChip:
+                            case OfflineStatus.OfflineIllegal:
+                            case OfflineStatus.OfflineHardware:
                                 this.m_Color[chipIndex] = Color.Black;
                                 break;
 
-                            case OfflineStatus.DEFAULT_RESULT:
+                            case OfflineStatus.OfflineUnknown:
                             default:
                                 this.m_Color[chipIndex] = Color.Blue;
                                 break;

@@ -1130,7 +1130,7 @@ namespace CSharpDialogs
         /// </summary>
         private void InvalidateCmd(uint SA, uint offset)
         {
-            if (Taldelix.Core.Dongle.Simulated)
+            if (DiPolCore.the().hDongle.Simulated)
             {
                 MessageBox.Show("You must be in Online Mode to upload a patch", "Patch Upload");
                 return;

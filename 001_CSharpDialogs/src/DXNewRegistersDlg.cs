@@ -76,7 +76,7 @@ namespace CSharpDialogs
                 }
             }
 
-            context.Level = Context.TreeLevel.Page;
+            context.Level = Context.TreeLevel.Device;
             bool save = this.initialized;
             this.initialized = false;
             var sa = context.SlaveAddress.ToString("X2");
@@ -557,7 +557,7 @@ namespace CSharpDialogs
 
             // Write the register
             if (regList.AccessType == "RW_1")
-                PMBus.hw_write(PMBusCommandProtocol.PM_BYTE, (uint)regList.Address, SA, regList.Page, registerValue, false);
+                PMBus.hw_write(PMBusCommandProtocol.Byte, (uint)regList.Address, SA, regList.Page, registerValue, false);
             else
                 PMBus.hw_write(PMBusCommandProtocol.PM_WORD, (uint)regList.Address, SA, regList.Page, registerValue, false);
             PMBus.hw_write(PMBusCommandProtocol.PM_WORD, (uint)regList.Address, SA, regList.Page, registerValue, false);

@@ -35,7 +35,7 @@ namespace CSharpDialogs
         /// </summary>
         protected override bool ChipTypeSupported()
         {
-            return this.CurrentChipFamily == Taldelix.Core.ChipFamily.POL_FLASH_OTP; /* power code chips only */
+            return this.CurrentChipFamily == Taldelix.Core.ChipFamily.eFamilyOpus; /* power code chips only */
         }
 
         protected override void SetControls()

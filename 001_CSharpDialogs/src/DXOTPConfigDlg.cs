@@ -206,7 +206,7 @@ namespace CSharpDialogs
 		{
             // Only DXOTP supports OTP Config.  This simplified development avoids
             // issues with the DXOTP specific register format.
-            return (this.CurrentChipFamily == Taldelix.Core.ChipFamily.DXOTP);
+            return (this.CurrentChipFamily == Taldelix.Core.ChipFamily.eFamilyOpus);
 		}
 
 		protected override void SetControls()

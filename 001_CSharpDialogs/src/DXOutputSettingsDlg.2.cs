@@ -11,7 +11,7 @@ namespace CSharpDialogs
     {
         #region private members.
 
-        private PowerCodeCallBacks powerCodeCallbacks = null;
+        private PowerCodeCallBacks powerCodeCallbacks;
 
         /// <summary>
         /// list of controls used in POL

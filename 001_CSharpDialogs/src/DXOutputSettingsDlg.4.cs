@@ -33,7 +33,7 @@ namespace CSharpDialogs
             // Reads one word of MFGRESERVED1 into reg. Only bit 4 is used below. reg starts at 0,
             // so if the read leaves it unchanged, bit 4 reads as clear and the PMBus and I2C
             // choices are offered.
-            DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.PMBUS_READ_WORD, (uint)PMBusCommandName.MFGRESERVED1, addr, 79, ref reg);
+            DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.Word, (uint)PMBusCommandName.MFGRESERVED1, addr, 79, ref reg);
             loopAControlMethodCombo.Properties.Items.Clear();
             loopBControlMethodCombo.Properties.Items.Clear();
             loopCControlMethodCombo.Properties.Items.Clear();

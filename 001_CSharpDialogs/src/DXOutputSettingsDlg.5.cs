@@ -34,7 +34,7 @@ namespace CSharpDialogs
 			// Reads one byte from register 78 of the current slave into num; bit 4 of that byte
 			// decides below whether the control method may be rewritten. If the read leaves num at
 			// 0, the bit counts as clear and the selection is written.
-			DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.pmbus_cp_reg_byte, 78u, slaveAddress, 79, ref num);
+			DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.Byte, 78u, slaveAddress, 79, ref num);
 			if (isPOL)
 			{
 				uint num2 = 0u;

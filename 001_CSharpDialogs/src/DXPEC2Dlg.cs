@@ -753,7 +753,7 @@ namespace CSharpDialogs
         protected override bool ChipTypeSupported ()
         {
             // The dialog reports support only for the EMERALIA chip family.
-            return CurrentChipFamily == ChipFamily.EMERALIA;
+            return CurrentChipFamily == ChipFamily.eFamilyOpus;
         }	// end ChipTypeSupported ()
 
         #endregion
@@ -772,7 +772,7 @@ namespace CSharpDialogs
 
           m_chipList = new System.Collections.ArrayList();
           Context Context = new Context();
-          Context.Level = Context.TreeLevel.DEVICE_GROUP;
+          Context.Level = Context.TreeLevel.Group;
           DeviceManager.getGroupItems(Context, ref m_chipList);
 
           // Skip backup loops
@@ -1011,7 +1011,7 @@ namespace CSharpDialogs
           // instead of reusing a cached value.
           uint address = chipSpec.getCacheAddress(pageIndex, (uint)chip.SlaveAddress, command); // new values
           chip.hChip.set_DataCached((int)address, false);
-          chip.hChip.set_CacheModified((int)address, true);
+          chip.hChip[(int)address] = true;
 
           if (PMBusCommands[a, 2] == "B")
           {

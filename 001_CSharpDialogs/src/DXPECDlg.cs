@@ -215,7 +215,7 @@ namespace CSharpDialogs
 		protected override bool ChipTypeSupported()
 		{
 			// The dialog applies only to the ADP4000 chip family.
-			return CurrentChipFamily == Taldelix.Core.ChipFamily.ADP4000;
+			return CurrentChipFamily == Taldelix.Core.ChipFamily.eFamilyOpus;
 		}
 		#endregion
 
@@ -230,7 +230,7 @@ namespace CSharpDialogs
 			m_userSelectedChip = CurrentChip;
 			m_chipList = new ArrayList();
 			Context context = new Context();
-			context.Level = Context.TreeLevel.TREE_LEVEL_GROUP;
+			context.Level = Context.TreeLevel.Group;
 			DeviceManager.getGroupItems(context, ref m_chipList);
 
 			// Walks backwards so that RemoveAt does not shift entries that have not been checked
@@ -528,14 +528,14 @@ namespace CSharpDialogs
 								// traffic does not carry the option.
 								if (pecRadioGroup.SelectedIndex == VALID_PEC)
 								{	
-									m_powerCodeFunctions.SetPecOption((uint)VALID_PEC);
+									m_powerCodeFunctions.SetPecOption(VALID_PEC);
 									PMBus.PEC = true;
 									offlineStatus = PMBus.writeLinear(chipHandle, m_address, theValue, false);
 									PMBus.PEC = false;
 								}
 								else if (pecRadioGroup.SelectedIndex == INVALID_PEC)
 								{	
-									m_powerCodeFunctions.SetPecOption((uint)INVALID_PEC);
+									m_powerCodeFunctions.SetPecOption(INVALID_PEC);
 									PMBus.PEC = true;
 									offlineStatus = PMBus.writeLinear(chipHandle, m_address, theValue, false);
 									PMBus.PEC = false;
@@ -547,14 +547,14 @@ namespace CSharpDialogs
 							{
 								if (pecRadioGroup.SelectedIndex == VALID_PEC)
 								{	
-									m_powerCodeFunctions.SetPecOption((uint)VALID_PEC);
+									m_powerCodeFunctions.SetPecOption(VALID_PEC);
 									PMBus.PEC = true;
 									offlineStatus = PMBus.writeLiteral(chipHandle, m_address, theValue, false);
 									PMBus.PEC = false;
 								}
 								else if (pecRadioGroup.SelectedIndex == INVALID_PEC)
 								{	
-									m_powerCodeFunctions.SetPecOption((uint)INVALID_PEC);
+									m_powerCodeFunctions.SetPecOption(INVALID_PEC);
 									PMBus.PEC = true;
 									offlineStatus = PMBus.writeLiteral(chipHandle, m_address, theValue, false);
 									PMBus.PEC = false;
@@ -575,14 +575,14 @@ namespace CSharpDialogs
 
 								if (pecRadioGroup.SelectedIndex == VALID_PEC)
 								{	
-									m_powerCodeFunctions.SetPecOption((uint)VALID_PEC);
+									m_powerCodeFunctions.SetPecOption(VALID_PEC);
 									PMBus.PEC = true;
 									offlineStatus = PMBus.writeLiteral(chipHandle, m_address, value, false);
 									PMBus.PEC = false;
 								}
 								else if (pecRadioGroup.SelectedIndex == INVALID_PEC)
 								{	
-									m_powerCodeFunctions.SetPecOption((uint)INVALID_PEC);
+									m_powerCodeFunctions.SetPecOption(INVALID_PEC);
 									PMBus.PEC = true;
 									offlineStatus = PMBus.writeLiteral(chipHandle, m_address, value, false);
 									PMBus.PEC = false;
@@ -610,14 +610,14 @@ namespace CSharpDialogs
 						{
 							if (pecRadioGroup.SelectedIndex == VALID_PEC)
 							{	
-								m_powerCodeFunctions.SetPecOption((uint)VALID_PEC);
+								m_powerCodeFunctions.SetPecOption(VALID_PEC);
 								PMBus.PEC = true;
 								offlineStatus = PMBus.write(chipHandle, m_address, theValue, false);
 								PMBus.PEC = false;
 							}
 							else if (pecRadioGroup.SelectedIndex == INVALID_PEC)
 							{	
-								m_powerCodeFunctions.SetPecOption((uint)INVALID_PEC);
+								m_powerCodeFunctions.SetPecOption(INVALID_PEC);
 								PMBus.PEC = true;
 								offlineStatus = PMBus.write(chipHandle, m_address, theValue, false);
 								PMBus.PEC = false;
@@ -641,7 +641,7 @@ namespace CSharpDialogs
 						m_powerCodeFunctions.RefreshDialogs(false, (uint)dialogID);
 						doRead();
 					}
-					else if(offlineStatus == OfflineStatus.OFFLINESTATUS_FAIL)
+					else if(offlineStatus == OfflineStatus.OfflineGoodIllegal)
 						accessResultDirectText.Text		= "Failure";
 				}
 			}
@@ -684,7 +684,7 @@ namespace CSharpDialogs
 					switch (protocolCombo.SelectedIndex)
 					{
 					case 0:
-						prot = PMBusCommandProtocol.PROTO_SEND_BYTE;
+						prot = PMBusCommandProtocol.SendByte;
 						break;
 					case 1:
 						prot = PMBusCommandProtocol.PROTO_BYTE;
@@ -723,14 +723,14 @@ namespace CSharpDialogs
 						{
 							if (pecRadioGroup.SelectedIndex == VALID_PEC)
 							{	
-								m_powerCodeFunctions.SetPecOption((uint)VALID_PEC);
+								m_powerCodeFunctions.SetPecOption(VALID_PEC);
 								PMBus.PEC = true;
 								offlineStatus = PMBus.readLinear(chipHandle, m_address, ref sv, ref theValue);
 								PMBus.PEC = false;
 							}
 							else if (pecRadioGroup.SelectedIndex == INVALID_PEC)
 							{	
-								m_powerCodeFunctions.SetPecOption((uint)INVALID_PEC);
+								m_powerCodeFunctions.SetPecOption(INVALID_PEC);
 								PMBus.PEC = true;
 								offlineStatus = PMBus.readLinear(chipHandle, m_address, ref sv, ref theValue);
 								PMBus.PEC = false;
@@ -751,14 +751,14 @@ namespace CSharpDialogs
 						{
 							if (pecRadioGroup.SelectedIndex == VALID_PEC)
 							{	
-								m_powerCodeFunctions.SetPecOption((uint)VALID_PEC);
+								m_powerCodeFunctions.SetPecOption(VALID_PEC);
 								PMBus.PEC = true;
 								offlineStatus = PMBus.readLiteral(chipHandle, m_address, ref sv, ref theValue);
 								PMBus.PEC = false;
 							}
 							else if (pecRadioGroup.SelectedIndex == INVALID_PEC)
 							{	
-								m_powerCodeFunctions.SetPecOption((uint)INVALID_PEC);
+								m_powerCodeFunctions.SetPecOption(INVALID_PEC);
 								PMBus.PEC = true;
 								offlineStatus = PMBus.readLiteral(chipHandle, m_address, ref sv, ref theValue);
 								PMBus.PEC = false;
@@ -770,14 +770,14 @@ namespace CSharpDialogs
 						{
 							if (pecRadioGroup.SelectedIndex == VALID_PEC)
 							{	
-								m_powerCodeFunctions.SetPecOption((uint)VALID_PEC);
+								m_powerCodeFunctions.SetPecOption(VALID_PEC);
 								PMBus.PEC = true;
 								offlineStatus = PMBus.read(chipHandle, m_address, ref theValue);
 								PMBus.PEC = false;
 							}
 							else if (pecRadioGroup.SelectedIndex == INVALID_PEC)
 							{	
-								m_powerCodeFunctions.SetPecOption((uint)INVALID_PEC);
+								m_powerCodeFunctions.SetPecOption(INVALID_PEC);
 								PMBus.PEC = true;
 								offlineStatus = PMBus.read(chipHandle, m_address, ref theValue);
 								PMBus.PEC = false;
@@ -810,14 +810,14 @@ namespace CSharpDialogs
 								bytes = new byte[bytesRead];
 								if (pecRadioGroup.SelectedIndex == VALID_PEC)
 								{	
-									m_powerCodeFunctions.SetPecOption((uint)VALID_PEC);
+									m_powerCodeFunctions.SetPecOption(VALID_PEC);
 									PMBus.PEC = true;
 									offlineStatus = PMBus.readBlock(chipHandle, m_address, ref bytes, ref bytesRead);
 									PMBus.PEC = false;
 								}
 								else if (pecRadioGroup.SelectedIndex == INVALID_PEC)
 								{	
-									m_powerCodeFunctions.SetPecOption((uint)INVALID_PEC);
+									m_powerCodeFunctions.SetPecOption(INVALID_PEC);
 									PMBus.PEC = true;
 									offlineStatus = PMBus.readBlock(chipHandle, m_address, ref bytes, ref bytesRead);
 									PMBus.PEC = false;
@@ -829,14 +829,14 @@ namespace CSharpDialogs
 							{
 								if (pecRadioGroup.SelectedIndex == VALID_PEC)
 								{	
-									m_powerCodeFunctions.SetPecOption((uint)VALID_PEC);
+									m_powerCodeFunctions.SetPecOption(VALID_PEC);
 									PMBus.PEC = true;
 									offlineStatus = PMBus.readBlockHex(chipHandle, m_address, ref theValue);
 									PMBus.PEC = false;
 								}
 								else if (pecRadioGroup.SelectedIndex == INVALID_PEC)
 								{	
-									m_powerCodeFunctions.SetPecOption((uint)INVALID_PEC);
+									m_powerCodeFunctions.SetPecOption(INVALID_PEC);
 									PMBus.PEC = true;
 									offlineStatus = PMBus.readBlockHex(chipHandle, m_address, ref theValue);
 									PMBus.PEC = false;
@@ -849,14 +849,14 @@ namespace CSharpDialogs
 						{
 							if (pecRadioGroup.SelectedIndex == VALID_PEC)
 							{	
-								m_powerCodeFunctions.SetPecOption((uint)VALID_PEC);
+								m_powerCodeFunctions.SetPecOption(VALID_PEC);
 								PMBus.PEC = true;
 								offlineStatus = PMBus.read(chipHandle, m_address, ref theValue);
 								PMBus.PEC = false;
 							}
 							else if (pecRadioGroup.SelectedIndex == INVALID_PEC)
 							{	
-								m_powerCodeFunctions.SetPecOption((uint)INVALID_PEC);
+								m_powerCodeFunctions.SetPecOption(INVALID_PEC);
 								PMBus.PEC = true;
 								offlineStatus = PMBus.read(chipHandle, m_address, ref theValue);
 								PMBus.PEC = false;

@@ -111,7 +111,7 @@ namespace CSharpDialogs
 		protected override bool ChipTypeSupported()
 		{
 			// only supported on DualXPhase
-			return (CurrentChipFamily == ChipFamily.DualXPhase);
+			return (CurrentChipFamily == ChipFamily.eFamilyOpus);
 		}
 
 		// UI setup

@@ -342,7 +342,7 @@ namespace CSharpDialogs
 
             this.m_chipList = new ArrayList();
             Context context = new Context();
-            context.Level = Context.TreeLevel.PHASE;
+            context.Level = Context.TreeLevel.Device;
             DeviceManager.getGroupItems(context, ref this.m_chipList);
 
             // Remove all chips that are not on loop 0 because PMBus only has loop 0 and because

@@ -73,7 +73,7 @@ namespace CSharpDialogs {
         /// </summary>
         protected override bool ChipTypeSupported()
         {
-            return (this.CurrentChipFamily == ChipFamily.Opus_MFD);
+            return (this.CurrentChipFamily == ChipFamily.eFamilyOpus);
         }
 
         /// <summary>

@@ -1478,7 +1478,7 @@ namespace CSharpDialogs
       }
       protected override bool ChipTypeSupported()
       {
-         return CurrentChipFamily == ChipFamily.Galleren;
+         return CurrentChipFamily == ChipFamily.eFamilyOpus;
       }
       /// <summary>
       /// isPOL and the chip limits are set here, before ReadData uses them. The panel-enable lines

@@ -39,7 +39,7 @@ namespace CSharpDialogs
 
         protected override bool ChipTypeSupported()
         {
-            return CurrentChipFamily == ChipFamily.MAGNI4;
+            return CurrentChipFamily == ChipFamily.eFamilyOpus;
         }
 
         protected override void SetControls()

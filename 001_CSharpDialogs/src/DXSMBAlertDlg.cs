@@ -121,7 +121,7 @@ namespace CSharpDialogs
 		/// </summary>
 		protected override bool ChipTypeSupported()
 		{
-			return (CurrentChipFamily == Taldelix.Core.ChipFamily.TMS320P08);
+			return (CurrentChipFamily == Taldelix.Core.ChipFamily.eFamilyOpus);
 		}
 		/// <summary>
 		/// Chips without UOPUS get the dialog hidden rather than populated. isUOPUS keeps the flag

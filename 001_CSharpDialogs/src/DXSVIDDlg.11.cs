@@ -64,7 +64,7 @@ namespace CSharpDialogs
       int black = imageList.Images.IndexOfKey("BlackDiode");
 
       // Check if the device is armed
-      if (lastStatus == OfflineStatus.Armed)
+      if (lastStatus == OfflineStatus.OfflineGood)
       {
         mpVrSettledLabel.Appearance.ImageIndex = blue;
         mpOtpLabel.Appearance.ImageIndex = blue;
@@ -83,8 +83,8 @@ namespace CSharpDialogs
         }
       }
         // Check if the device is processing faults
-      else if (lastStatus == OfflineStatus.OCPLatched ||
-               lastStatus == OfflineStatus.OTPLatched)
+      else if (lastStatus == OfflineStatus.OfflineFault ||
+               lastStatus == OfflineStatus.OfflineFault)
       {
         mpVrSettledLabel.Appearance.ImageIndex = black;
         mpOtpLabel.Appearance.ImageIndex = black;

@@ -11,7 +11,7 @@ namespace CSharpDialogs
 {
     public partial class DXSVIDDlg : PCXtraRailForm
     {
-        private OfflineStatus lastStatus = OfflineStatus.FULL_DONGLE;
+        private OfflineStatus lastStatus = OfflineStatus.OfflineUnknown;
  
         public DXSVIDDlg()
         {
@@ -252,7 +252,7 @@ namespace CSharpDialogs
 
         protected override bool ChipTypeSupported()
         {
-            return (CurrentChipFamily == ChipFamily.POLARIS);
+            return (CurrentChipFamily == ChipFamily.eFamilyOpus);
         }
 		
         /// <summary>
@@ -409,7 +409,7 @@ namespace CSharpDialogs
            // Reads a raw word from the chip over PMBus before the loop registers are consulted.
            // Only the bits under mask 0xC00 are tested below, together with the low bit of
            // vid_par_psel.
-           Taldelix.Core.DiPolCore.the().hDongle.hPMBus.hw_read(Taldelix.Core.PMBusCommandProtocol.BLOCK_PROCESS_CALL, 0x39, CurrentChip.SlaveAddress, 47, ref reg);
+           Taldelix.Core.DiPolCore.the().hDongle.hPMBus.hw_read(Taldelix.Core.PMBusCommandProtocol.Word, 0x39, CurrentChip.SlaveAddress, 47, ref reg);
            RegisterToData("vid_par_psel", out vid_par_psel);
            if (Vboot == true)
            {

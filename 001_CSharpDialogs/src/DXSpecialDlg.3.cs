@@ -11,7 +11,7 @@ namespace CSharpDialogs
 	public partial class DXSpecialDlg : PCXtraRailForm
     {
         private string chipMode = "";
-		private PowerCodeCallBacks powerCodeCallbacks = null;
+		private PowerCodeCallBacks powerCodeCallbacks;
 
 		public DXSpecialDlg()
 			: base()

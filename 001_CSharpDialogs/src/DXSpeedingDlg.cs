@@ -48,12 +48,12 @@ namespace CSharpDialogs
         // needed by a specific dialog.
         protected override bool ChipTypeSupported()
         {
-            return CurrentChipFamily == ChipFamily.Digital;
+            return CurrentChipFamily == ChipFamily.eFamilyOpus;
         }
 
         protected override void SetControls()
         {
-            System.IntPtr chip = m_currentContext.FirstChipHandle().hChip;
+            Chip chip = m_currentContext.FirstChipHandle().hChip;
 
             // Writes come from this dialog's own buttons, and ReadData and WriteData do nothing.
             writeButton.Visible = false;
@@ -215,7 +215,7 @@ namespace CSharpDialogs
         {
             // This saves the address that step 3 writes to.
             this.slaveAddress = CurrentContext.SlaveAddress;
-            DiPolCore.the().hDongle.hPmbServer.put_Data(BusProtocol.PMBUS_COMMAND_PROTOCOL_CMD, 0, this.slaveAddress, 47, false, 0);
+            DiPolCore.the().hDongle.hPmbServer.put_Data(BusProtocol.ReadWriteByte, 0, this.slaveAddress, 47, false, 0);
         }
 
         private void lowestLevelButton_Click(object sender, EventArgs e)

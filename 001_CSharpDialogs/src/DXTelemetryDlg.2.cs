@@ -425,7 +425,7 @@ namespace CSharpDialogs
         {
             // update diodes on main thread
 
-            if (offlineStatus == Taldelix.Core.OfflineStatus.UNINITIALIZED)
+            if (offlineStatus == Taldelix.Core.OfflineStatus.OfflineUnknown)
             {
                 lp0RegulatingLabel.Appearance.ImageIndex = BlueDiodeIndex;
                 lp0OOVPLabel.Appearance.ImageIndex = BlueDiodeIndex;
@@ -450,7 +450,7 @@ namespace CSharpDialogs
                     lp2TempFaultLabel.Appearance.ImageIndex = BlueDiodeIndex;
                 }
             }
-            else if (offlineStatus == Taldelix.Core.OfflineStatus.NOCOMMS || offlineStatus == Taldelix.Core.OfflineStatus.ERROR)
+            else if (offlineStatus == Taldelix.Core.OfflineStatus.OfflineHardware || offlineStatus == Taldelix.Core.OfflineStatus.OfflineGoodIllegal)
             {
                 lp0RegulatingLabel.Appearance.ImageIndex = BlackDiodeIndex;
                 lp0OOVPLabel.Appearance.ImageIndex = BlackDiodeIndex;

@@ -473,7 +473,7 @@ namespace CSharpDialogs
         /// </summary>
         protected override bool ChipTypeSupported()
         {
-            return CurrentChipFamily == ChipFamily.OpusA0;
+            return CurrentChipFamily == ChipFamily.eFamilyOpus;
         }
 
 		private void InitDialog(object sender, System.EventArgs e)

@@ -593,7 +593,7 @@ namespace CSharpDialogs
             ic_version = 0;
 
             // The I2C probe reads register 251 and takes the whole returned value as the version.
-            if (DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.CMD_PROTOCOL_I2C_READ, 251u, SA, ref ic_version) == OfflineStatus.STATUS_SUCCESSFUL)
+            if (DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.CMD_PROTOCOL_I2C_READ, 251u, SA, ref ic_version) == OfflineStatus.OfflineGood)
             {
                 if (ic_version == 99 ||
                     ic_version == 100 ||
@@ -809,7 +809,7 @@ namespace CSharpDialogs
             uint data = 1;
             // Sends command 179 as a send-byte to the selected address; with no part selected
             // slaveAddr is 0.
-            DiPolCore.the().hDongle.hPmbServer.buildWriteHID(Taldelix.PMBServer.BusProtocol.WORD_SENDBYTE, (ushort)179, (ushort)slaveAddr, data, false);
+            DiPolCore.the().hDongle.hPmbServer.buildWriteHID(Taldelix.PMBServer.BusProtocol.SendByte, (ushort)179, (ushort)slaveAddr, data, false);
         }
         void pmbusStatusButton_Click(System.Object sender, System.EventArgs e)
         {

@@ -1372,7 +1372,7 @@ namespace CSharpDialogs
                                             chipTypeName = chipTypeName.Substring(0, 5);
                                         }
 
-                                        ChipType chipType = ChipType.UNKNOWN;
+                                        ChipType chipType = ChipType.eTypeUnknown;
                                         IChipSpec ch = ChipLibrary.Instance().find(chipTypeName);
                                         if (ch != null)
                                             chipType = ch.Type;
@@ -1513,11 +1513,11 @@ namespace CSharpDialogs
                         {
                             case OfflineStatus.STATUS_Main24:
                                 break;
-                            case OfflineStatus.STATUS_Main12:
+                            case OfflineStatus.OfflineSimulated:
                                 break;
-                            case OfflineStatus.STATUS_HID_UDRIVER:
+                            case OfflineStatus.OfflineFault:
                                 break;
-                            case OfflineStatus.STATUS_Turbo:
+                            case OfflineStatus.OfflineWarning:
                                 break;
                             // Any other status aborts the whole configuration at once with 20,
                             // before this chip's password is cleared.
@@ -1661,9 +1661,9 @@ namespace CSharpDialogs
                                         // Without simulation, only addresses the spec knows and
                                         // marks as configuration are touched. In simulation every
                                         // row is processed.
-                                        if (DiPolCore.the().hDongle.Simulated || (chipSpec.addressType(regAddress, tmpChipHandle.Page) != AddrType.UNKNOWN) && chipSpec.isConfigAddress(regAddress, tmpChipHandle.Page))
+                                        if (DiPolCore.the().hDongle.Simulated || (chipSpec.addressType(regAddress, tmpChipHandle.Page) != AddrType.InvalidType) && chipSpec.isConfigAddress(regAddress, tmpChipHandle.Page))
                                         {
-                                            if (chipSpec.addressType(regAddress, pageAddrInt) == AddrType.MFR_CANNED_OVERWRITE && !DiPolCore.the().hDongle.Simulated)
+                                            if (chipSpec.addressType(regAddress, pageAddrInt) == AddrType.NVM && !DiPolCore.the().hDongle.Simulated)
                                             {
                                                 continue; //  turbo mode verification error handling
                                             }
@@ -2662,7 +2662,7 @@ namespace CSharpDialogs
                         continue;
                     }
                 }
-                if (addr.Config && addr.Access != AddrType.RO)
+                if (addr.Config && addr.Access != AddrType.ReadOnly)
                 {
                     ushort adr = addr.Address;
                     if (opusA11)
@@ -2681,13 +2681,13 @@ namespace CSharpDialogs
                         switch (addr.Length)
                         {
                             case 0x08:
-                                prot = BusProtocol.BLOCK_HEX8;
+                                prot = BusProtocol.ReadWriteBlock1;
                                 break;
                             case 0x10:
-                                prot = BusProtocol.BLOCK_HEX16;
+                                prot = BusProtocol.ReadWriteBlock2;
                                 break;
                             case 0x20:
-                                prot = BusProtocol.BLOCK_HEX32;
+                                prot = BusProtocol.ReadWriteBlock4;
                                 break;
                             default:
                                 break;

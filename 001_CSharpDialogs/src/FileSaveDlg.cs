@@ -792,7 +792,7 @@ namespace CSharpDialogs
                 {
                     mStatusText.Text = "template.xsd Not Found";
                     MessageBox.Show("The template.xsd file required for saving of System Files\nwas not found.  Please make sure this file is in the same directory\nas the application executable or re-install PowerCode.", "template.xsd Not Found", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                    rslt = DataStatus.FAIL_INVALIDFILENAME;
+                    rslt = DataStatus.dsNoFileName;
                 }
 
             }
@@ -1163,13 +1163,13 @@ namespace CSharpDialogs
                         switch (ate.Length)
                         {
                             case 8:
-                                prot = BusProtocol.EXTENDED8;
+                                prot = BusProtocol.ReadWriteBlock1;
                                 break;
                             case 16:
-                                prot = BusProtocol.EXTENDED16;
+                                prot = BusProtocol.ReadWriteBlock2;
                                 break;
                             case 32:
-                                prot = BusProtocol.EXTENDED32;
+                                prot = BusProtocol.ReadWriteBlock4;
                                 break;
                         }
                     }

@@ -239,7 +239,7 @@ namespace CSharpDialogs
                     protocolStr = protocolStr.Replace("Linear", "Word");
                     protocolStr = protocolStr.Replace("Literal", "Word");
                     protocolStr = protocolStr.Replace("VoutMode", "Word");
-                    PMBusCommandProtocol type = theChip.protocol(uAddress, (uint)chip.Page);
+                    PMBusCommandProtocol type = theChip.protocol(uAddress, chip.Page);
                     uint bytes2Write = 0;
                     if ((hid) && !Taldelix.Core.DiPolCore.the().hDongle.Simulated)
                     {
@@ -249,7 +249,7 @@ namespace CSharpDialogs
                     else if (type == PMBusCommandProtocol.ReadBlock)
                     {
                         Taldelix.Core.DiPolCore.the().hDongle.hPMBus.readBlockHex(chip, uAddress, ref bytes2Write);
-                        int addressWidth = theChip.addressWidth(uAddress, (uint)chip.Page);
+                        int addressWidth = theChip.addressWidth(uAddress, chip.Page);
                         cmdStr = ToBinary(bytes2Write, addressWidth);
                     }
                     else
@@ -382,15 +382,15 @@ namespace CSharpDialogs
                             switch(theElement.Length)
                             {
                                 case 8:
-                                    cBusProtocol = Taldelix.PMBServer.BusProtocol.Blk8;
+                                    cBusProtocol = Taldelix.PMBServer.BusProtocol.ReadWriteBlock1;
                                     break;
 
                                 case 16:
-                                    cBusProtocol = Taldelix.PMBServer.BusProtocol.Blk16;
+                                    cBusProtocol = Taldelix.PMBServer.BusProtocol.ReadWriteBlock2;
                                     break;
 
                                 case 32:
-                                    cBusProtocol = Taldelix.PMBServer.BusProtocol.Blk32;
+                                    cBusProtocol = Taldelix.PMBServer.BusProtocol.ReadWriteBlock4;
                                     break;
 
                                 default:

@@ -851,7 +851,7 @@ namespace CSharpDialogs {
             if (m_scopeComboBox != null && m_scopeComboBox.SelectedIndex == m_scopeComboBox.Items.IndexOf("(Focus)")) {
                 ChipFamily family = m_currentContext.FirstChipHandle().Family;
                 if (family == ChipFamily.kThor) {
-                    if (m_currentContext.Level != Context.TreeLevel.kDevice && m_currentContext.Level != Context.TreeLevel.kLoop) {
+                    if (m_currentContext.Level != Context.TreeLevel.Device && m_currentContext.Level != Context.TreeLevel.kLoop) {
                         MessageBox.Show(string.Format("This dialog will only write when the current context is on Device or Loop tree level.  Currently, the context is set to {0} level.", m_currentContext.Level), "Invalid Context for Write", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         appropriate = false;
                     }

@@ -119,7 +119,7 @@ namespace CSharpDialogs
 
         private string UpdateRailList(Taldelix.Core.Context context, ComboBox railCombo)
         {
-            string family;
+            ChipFamily family;
 
             // If there are no devices install in the description file, the currentItem will be null,
             // so we must check for that case.

@@ -103,13 +103,13 @@ namespace CSharpDialogs
                     uint.TryParse(sAddr, NumberStyles.HexNumber, null, out iAddr);
 
                     uint buff = 0;
-                    status = pmb.read(chip, iAddr, out buff);
+                    status = pmb.read(chip, iAddr, ref buff);
                     switch (status)
                     {
-                        case OfflineStatus.ACK:
-                        case OfflineStatus.UNSUPPORTED_COMMAND_CODE:
-                        case OfflineStatus.DATA_OUT_OF_RANGE:
-                        case OfflineStatus.INVALID_PARAM:
+                        case OfflineStatus.OfflineGood:
+                        case OfflineStatus.OfflineGoodIllegal:
+                        case OfflineStatus.OfflineIllegal:
+                        case OfflineStatus.OfflineSimulated:
                             break;
                         default:
                             retval = false;

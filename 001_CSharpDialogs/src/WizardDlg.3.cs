@@ -677,7 +677,7 @@ namespace CSharpDialogs
 				// The bus is scanned only when the adapter status is EEPROM or lies in the TSTCERR
 				// to TSERR range. Any other status skips the loop and the list stays empty. The
 				// range test depends on the numeric order of the OfflineStatus values.
-				if (os == OfflineStatus.EEPROM || (os >= OfflineStatus.TSTCERR && os <= OfflineStatus.TSERR))
+				if (os == OfflineStatus.OfflineGood || (os >= OfflineStatus.OfflineGood && os <= OfflineStatus.OfflineGood))
 				{
 					for (slaveAddress = 0x02; slaveAddress < 0xFF; slaveAddress += decrement)
 					{

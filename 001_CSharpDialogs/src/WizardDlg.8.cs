@@ -310,7 +310,7 @@ namespace CSharpDialogs
 				TurboSetup(ref theCount, hConfig, readRegAddress, readRegPage, Protocols, DataLengths, regs);
 
 				//  read procedure for all the chips registers not the same as being uploaded - only volatiles
-				OfflineStatus ReadOut = DiPolCore.the().hDongle.hPMBus.TurboRead(hConfig.SlaveAddress, readRegAddress, readRegPage, Protocols, out regs, theCount);
+				OfflineStatus ReadOut = DiPolCore.the().hDongle.hPMBus.TurboRead(hConfig.SlaveAddress, readRegAddress, readRegPage, Protocols, ref regs, theCount);
 
 				// If TurboRead fails, the method still returns Success with no rows added.
 				if (ReadOut == OfflineStatus.Success)
@@ -434,7 +434,7 @@ namespace CSharpDialogs
 			}
 			catch (Exception e)
 			{
-				RetVal = DataStatus.Error;
+				RetVal = DataStatus.dsFail;
 			}
 			return RetVal;
 		}
@@ -786,7 +786,7 @@ namespace CSharpDialogs
 								AddrType keyType = spec.addressType(AddressData, pageNum);
 
 								// Is this a page access?, do not access pages
-								if (keyType != AddrType.PAGE)
+								if (keyType != AddrType.InvalidType)
 								{
 									if (spec.isConfigAddress(AddressData, pageNum))
 									{

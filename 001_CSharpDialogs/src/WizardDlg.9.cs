@@ -255,28 +255,28 @@ namespace CSharpDialogs
 
                 // Only configuration registers are collected. Command-only addresses carry no data
                 // to read back.
-                if (e.Config && e.Access != AddrType.ADDRESS_CMD)
+                if (e.Config && e.Access != AddrType.WriteOnly)
                 {
                     ushort tmpAddr = e.Address;
                     // A 16-bit register address is split into page and offset, e.g. 0x2F57 gives
                     // page 0x2F and address 0x57.
                     pages[count] = (ushort)((tmpAddr >> 8) & 0xFF);
                     address[count] = (ushort)(tmpAddr & 0xFF);
-                    BusProtocol proto = BusProtocol.INVALID;
-                    if (e.PType == PMBusCommandProtocol.COMMAND_CODE)
+                    BusProtocol proto = BusProtocol.UnknownProtocol;
+                    if (e.PType == PMBusCommandProtocol.Byte || e.PType == PMBusCommandProtocol.Word)
                     {
                         // The bit length picks the protocol. Any other length asserts and leaves
                         // the protocol INVALID, but the entry is still counted.
                         switch (e.Length)
                         {
                             case 8:
-                                proto = BusProtocol.COMMAND_CODE_BYTE;
+                                proto = BusProtocol.ReadWriteByte;
                                 break;
                             case 16:
-                                proto = BusProtocol.COMMAND_CODE_WORD;
+                                proto = BusProtocol.ReadWriteWord;
                                 break;
                             case 32:
-                                proto = BusProtocol.COMMAND_CODE_LONG_WORD;
+                                proto = BusProtocol.ReadWriteBlock4;
                                 break;
                             default:
                                 Taldelix.Debug.Assert(false);
@@ -546,7 +546,7 @@ namespace CSharpDialogs
         protected override bool ChipTypeSupported()
         {
             // The checker is offered only for the UOPUS chip family.
-            return this.CurrentChipFamily == ChipFamily.UOPUS;
+            return this.CurrentChipFamily == ChipFamily.eFamilyOpus;
         }
         #endregion
         #region User Interface Set and Read

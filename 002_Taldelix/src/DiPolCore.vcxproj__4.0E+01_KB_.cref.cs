@@ -226,6 +226,10 @@ namespace Taldelix.Core
             Group = 1,
             Rail = 2,
             Device = 3,
+            // Other names the dialogs (001) give these members
+            All = System,
+            Chip = Device, Loop = Device, kLoop = Device,
+            RAIL = Rail
         }
     }
 

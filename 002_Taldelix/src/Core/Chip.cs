@@ -7,6 +7,19 @@ namespace Taldelix.Core
 {
     public class Chip
     {
+        /// <summary>
+        /// page&lt;&lt;8 | command of the password registers (page 0x3F), which a saved configuration leaves
+        /// out but for the one it needs to read the model back.
+        /// </summary>
+        public enum passwordStatusCmds : ushort
+        {
+            PASS_CONTROL_1_ID_CMD = 0x3F27, PASS_CONTROL_2_ID_CMD = 0x3F28, PASS_CONTROL_3_ID_CMD = 0x3F29,
+            PASS_CONTROL_9_ID_CMD = 0x3F2A, PASS_CONTROL_15_ID_CMD = 0x3F51
+        }
+
+        /// <summary>page&lt;&lt;8 | command of OPERATION (0x01) on page 0.</summary>
+        public enum opCmds : ushort { OPERATION_CMD = 0x0001 }
+
         public Chip(Chip rhs)
         {
             m_hChipHandle = null;

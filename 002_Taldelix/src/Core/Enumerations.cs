@@ -15,7 +15,23 @@ namespace Taldelix.Core
 		Literal,
 		Linear,
 		Extend,
-		VoutMode
+		VoutMode,
+		// Other names the dialogs (001) give these members
+		BLOCK = Block, BLOCK_CMD = Block, BLOCK_HEX = Block, BLOCK_READ_COMMAND = Block, BLOCK_TRANSFER_HEX = Block,
+		PROTO_BLOCK = Block, ReadBlock = Block, kBlock = Block,
+		BYTE = Byte, OPERATION = Byte, PMB_BYTE = Byte, PROTO_BYTE = Byte, RD_BYTE = Byte, WRITE_BYTE = Byte,
+		kWriteByte = Byte,
+		CMD_PROTOCOL_I2C_READ = Word, COMMAND_PROTOCOL_PMBUS_BYTE = Word, DATA = Word, PMBUS_BLOCK_WRITE_COMMAND = Word,
+		PMBUS_COMMAND_PROTOCOL_CMD = Word, PMBUS_COMMAND_PROTOCOL_WRITE_BYTE = Word, PMBUS_REG_ACCESS = Word,
+		PMBUS_REG_READ = Word, PMBUS_REG_WRITE = Word, PMB_BLOCK_READ = Word, PMB_CONLY_BUS = Word,
+		PMB_READ_BLOCK_PROCESS_CALL = Word, PM_WORD = Word, PROTOCOL_SEND_WORD = Word, PROTO_WORD = Word,
+		Protocol_4_Bytes = Word, TALDELIX_MANUF_WRITE = Word, TaldelixWriteExtended = Word, WRITE_WORD = Word,
+		kWriteWord = Word,
+		COMMAND = SendByte, Flag = SendByte, PROTOCOL_SEND_BYTE = SendByte, TaldelixWriteBlock = SendByte,
+		PCSPecial = VoutMode, PROTO_VOUT_MODE = VoutMode,
+		PROTO_DEFAULT = InvalidProtocol,
+		PROTO_LINEAR = Linear,
+		PROTO_LITERAL = Literal
 	}
 
 	/// <summary>
@@ -29,7 +45,10 @@ namespace Taldelix.Core
 		ReadOnly,
 		WriteOnly,
 		NVM,
-		Trim
+		Trim,
+		// Other names the dialogs (001) give these members
+		Exec = WriteOnly, W = WriteOnly,
+		TRIM = Trim
 	}
 
 
@@ -61,7 +80,16 @@ namespace Taldelix.Core
 		ReadOnly,
 		ClosedLO,
 		ClosedSpecial,
-		OnLine = OfflineGood
+		OnLine = OfflineGood,
+		// Other names the dialogs (001) give these members
+		ATTRIBUTE_NOERROR = OfflineGood, ATTRIBUTE_SUCCESS = OfflineGood, EVAL = OfflineGood, NO_ERROR = OfflineGood,
+		OFFLINE = OfflineGood, OFFLINESTATUS_SUCCESS = OfflineGood, OFFLINE_OK = OfflineGood,
+		OFFLINE_SUCCESS = OfflineGood, OFF_OK = OfflineGood, OK = OfflineGood, Ok = OfflineGood, PASS = OfflineGood,
+		PROGRAMMABLE = OfflineGood, STATUS_Main24 = OfflineGood, SUCCESS = OfflineGood, Success = OfflineGood,
+		kOnline = OfflineGood, kPass = OfflineGood,
+		FAIL = OfflineGoodIllegal,
+		ILLEGAL_FORMAT = OfflineIllegal, OFFLINESTATUS_FAIL_CACHE_WRITE_MISMATCH = OfflineIllegal,
+		WARNING = OfflineWarning
 	}
 	
 	//***************************************************************************
@@ -120,7 +148,10 @@ namespace Taldelix.Core
 	{
 		eFamilyUnknown =0,
 		eFamilyThor,
-		eFamilyOpus
+		eFamilyOpus,
+		// Other names the dialogs (001) give these members
+		Opus = eFamilyOpus,
+		kThor = eFamilyThor
 	}
 
 	//***************************************************************************
@@ -130,7 +161,9 @@ namespace Taldelix.Core
 		DiPOL,
 		Core,
 		eVrTypeController,
-		eVrTypeDoubler
+		eVrTypeDoubler,
+		// Other names the dialogs (001) give these members
+		THOR = eVrTypeDoubler, kConector_VR12p5 = eVrTypeDoubler
 	}
 
 	public enum eDeviceAddrs : uint

@@ -11,6 +11,9 @@ namespace Taldelix.Core
 {
     public class PMBus
     {
+        // Register widths in bytes, as the dialogs switch on them.
+        public const int ONE_BYTE = 1, TWO_BYTES = 2, FOUR_BYTES = 4;
+
         private uint m_oldAddress = 1;
         private bool pec = false;
 
@@ -768,6 +771,19 @@ namespace Taldelix.Core
         public OfflineStatus hw_write(PMBusCommandProtocol protocol, uint uAddress, uint uSlaveAddr, int iPage, uint data, bool bGroup)
         {
             return hw_write(protocol, uAddress, uSlaveAddr, iPage, data, bGroup, 0);
+        }
+        // The forms the dialogs call: without the group flag, and with the page as uint.
+        public OfflineStatus hw_write(PMBusCommandProtocol protocol, uint uAddress, uint uSlaveAddr, int iPage, uint data)
+        {
+            return hw_write(protocol, uAddress, uSlaveAddr, iPage, data, false, 0);
+        }
+        public OfflineStatus hw_write(PMBusCommandProtocol protocol, uint uAddress, uint uSlaveAddr, uint iPage, uint data, bool bGroup)
+        {
+            return hw_write(protocol, uAddress, uSlaveAddr, (int)iPage, data, bGroup, 0);
+        }
+        public OfflineStatus hw_read(PMBusCommandProtocol protocol, uint uAddress, uint uSlaveAddr, uint iPage, ref uint data)
+        {
+            return hw_read(protocol, uAddress, uSlaveAddr, (int)iPage, ref data);
         }
 
         // This function reads to the word, byte, receivebyte command

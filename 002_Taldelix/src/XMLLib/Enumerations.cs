@@ -38,6 +38,17 @@ namespace Taldelix.XMLLib
 		dsFailUnknown = 17,
 		dsFail = 18,
 		dsSuccess = 19,
-		dsTurboReadFail = 20
+		dsTurboReadFail = 20,
+		// Other names the dialogs (001) give these members
+		DATA = dsSuccess, LOAD_SUCCESSFUL = dsSuccess, OK = dsSuccess, SUCCESS = dsSuccess, Success = dsSuccess,
+		VALID_MULTI_CONFIG = dsSuccess,
+		DEVICE_NOT_SELECTED = dsNoAction,
+		EMPTY = dsNoData,
+		FAIL_ERR = dsFail, Failure = dsFail,
+		NON_UNIQUE_SLAVE_ADDRESS = dsBadRecordNode,
+		NO_LAYOUT_DATA = dsNoRecordNode,
+		NotSingleDeviceInFile = dsBadMainNode,
+		PartialComplete = dsFailCompare,
+		UnspecifiedError = dsFailUnknown
 	}
 }

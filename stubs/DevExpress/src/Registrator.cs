@@ -9,6 +9,7 @@ namespace DevExpress.XtraEditors.Drawing
 {
     public class BaseEditPainter { }
     public class ButtonEditPainter : BaseEditPainter { }
+    public class RadioGroupPainter : BaseEditPainter { }
 }
 
 namespace DevExpress.XtraEditors.Registrator

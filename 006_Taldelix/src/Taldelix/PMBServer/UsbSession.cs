@@ -41,7 +41,9 @@ namespace Taldelix.PMBServer
 		WriteByte = ReadWriteByte,
 		PMBUS_S_BLOCK_8 = ReadWriteBlock1,
 		PMBUS_S_BLOCK_16 = ReadWriteBlock2,
-		PMBUS_S_BLOCK_32 = ReadWriteBlock4
+		PMBUS_S_BLOCK_32 = ReadWriteBlock4,
+		// Other names the dialogs (001) give these members
+		WORD_DIGITALPOL = ReadWriteWord, WORD_GENERAL = ReadWriteWord
 	}
 	/// <summary>
 	/// Successful must stay 0, and the order must not change, because the values are positional.
