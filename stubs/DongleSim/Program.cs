@@ -15,7 +15,7 @@ namespace DongleSim
     ///             or a system file (.xml with inline schema, or .psf) whose DEVICE rows name them.
     ///   --link    also make PATH a symbolic link to the pseudo-terminal.
     ///   --offline FILE lists hex slave addresses (one a line) whose chips stop answering (NACK);
-    ///             read again whenever it changes.
+    ///             read again before each report.
     /// Prints the pseudo-terminal's path as its first line, then answers each 65-byte request
     /// (report ID 0, then the 64-byte report) with a 64-byte reply. Ending the process takes the
     /// device away.
@@ -84,7 +84,6 @@ namespace DongleSim
             }
 
             HashSet<int> offline = new HashSet<int>();
-            DateTime offlineStamp = DateTime.MinValue;
             bus.Offline = sa => offline.Contains(sa);
 
             Console.Out.WriteLine(link ?? slave);
@@ -108,7 +107,7 @@ namespace DongleSim
                     got += (int)n;
                 }
                 if (offlineFile != null)
-                    offlineStamp = ReadOffline(offlineFile, offlineStamp, offline);
+                    ReadOffline(offlineFile, offline);
 
                 byte[] report = new byte[64];
                 Array.Copy(req, 1, report, 0, 64);
@@ -134,17 +133,13 @@ namespace DongleSim
             return byte.Parse(s, NumberStyles.HexNumber);
         }
 
-        static DateTime ReadOffline(string path, DateTime stamp, HashSet<int> offline)
+        static void ReadOffline(string path, HashSet<int> offline)
         {
-            DateTime now = File.Exists(path) ? File.GetLastWriteTimeUtc(path) : DateTime.MinValue;
-            if (now == stamp)
-                return stamp;
             offline.Clear();
-            if (now != DateTime.MinValue)
+            if (File.Exists(path))
                 foreach (string line in File.ReadAllLines(path))
                     if (line.Trim().Length > 0)
                         offline.Add(Hex(line) & 0xFE);
-            return now;
         }
 
         /// <summary>The DEVICE rows (SLAVE_ADDRESS hex, TYPE) of a system file.</summary>

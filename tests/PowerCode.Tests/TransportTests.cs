@@ -1,0 +1,146 @@
+// The USB transport (PmbServer OpenPort/usbIo/build*HID) through DiPolCore, against the dongle stand-in (stubs/DongleSim) run as its own process.
+using System;
+using System.Collections;
+using System.Diagnostics;
+using System.IO;
+using Taldelix.Core;
+using Taldelix.PMBServer;
+using Xunit;
+
+/// <summary>Starts a DongleSim playing chips at 0x40 (E1610A) and 0x44 (C1211B) and points POWERCODE_DONGLE at it.</summary>
+public class DongleFixture : IDisposable
+{
+    public Process Sim;
+
+    public static Process Start(string link)
+    {
+        string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DongleSim.exe");
+        Process p = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" --link " + link + " 40=E1610A 44=C1211B")
+            { UseShellExecute = false, RedirectStandardOutput = true });
+        Assert.Equal(link, p.StandardOutput.ReadLine());
+        return p;
+    }
+
+    public DongleFixture()
+    {
+        string link = Path.Combine(Path.GetTempPath(), "TransportTests-" + Process.GetCurrentProcess().Id);
+        Sim = Start(link);
+        Environment.SetEnvironmentVariable(PmbServer.DongleSetting, link);
+        DiPolCore.the().hDongle.hPmbServer.Reset();
+    }
+
+    public void Dispose()
+    {
+        Sim.Kill();
+    }
+}
+
+[CollectionDefinition("DiPolCore")]
+public class DiPolCoreCollection : ICollectionFixture<DongleFixture> { }
+
+[Collection("DiPolCore")]
+public class TransportTests
+{
+    static PMBus Bus => DiPolCore.the().hDongle.hPMBus;
+
+    static byte Crc8(params int[] bytes)
+    {
+        int crc = 0;
+        foreach (int b in bytes)
+        {
+            crc ^= b;
+            for (int i = 0; i < 8; ++i)
+                crc = ((crc & 0x80) != 0 ? (crc << 1) ^ 0x07 : crc << 1) & 0xFF;
+        }
+        return (byte)crc;
+    }
+
+    [Fact]
+    public void WordWrittenToARegisterReadsBackAndAMissingChipFails()
+    {
+        Assert.Equal(OfflineStatus.OfflineGood, Bus.hw_write(PMBusCommandProtocol.Word, 0x30, 0x40, 0x21, 0xA55A, false));
+        Assert.Equal(OfflineStatus.OfflineGood, Bus.hw_write(PMBusCommandProtocol.Word, 0x30, 0x40, 0x22, 0x1234, false));
+        uint v = 0;
+        Assert.Equal(OfflineStatus.OfflineGood, Bus.hw_read(PMBusCommandProtocol.Word, 0x30, 0x40, 0x21, ref v));
+        Assert.Equal(0xA55Au, v);
+
+        // No chip at 0x50: the NACK comes out as a failed read.
+        Assert.Equal(OfflineStatus.OfflineGoodIllegal, Bus.hw_read(PMBusCommandProtocol.Word, 0x30, 0x50, 0, ref v));
+        Assert.Equal(Status.NoChip, DiPolCore.the().hDongle.hPmbServer.buildReadHID(BusProtocol.ReadWriteWord, 0xFD, 0x50, ref v, 0));
+    }
+
+    [Fact]
+    public void WithPecTheWordRoundTripsWithItsPecAndAMissingChipFails()
+    {
+        PmbServer server = DiPolCore.the().hDongle.hPmbServer;
+        Bus.PEC = true;
+        server.setPecOption(1);
+        try
+        {
+            Assert.Equal(OfflineStatus.OfflineGood, Bus.hw_write(PMBusCommandProtocol.Word, 0x31, 0x44, 0x21, 0xBEEF, false));
+            uint v = 0;
+            Assert.Equal(OfflineStatus.OfflineGood, Bus.hw_read(PMBusCommandProtocol.Word, 0x31, 0x44, 0x21, ref v));
+            Assert.Equal(0xBEEFu, v);
+            Assert.Equal(Crc8(0x44, 0x31, 0x45, 0xEF, 0xBE), server.getRxPec());
+            Assert.Equal(OfflineStatus.OfflineGoodIllegal, Bus.hw_read(PMBusCommandProtocol.Word, 0x31, 0x52, 0x21, ref v));
+        }
+        finally
+        {
+            Bus.PEC = false;
+            server.setPecOption(0);
+        }
+    }
+
+    [Fact]
+    public void TurboReadReturnsEachRegister()
+    {
+        ushort[] cmds = { 0x32, 0x33, 0xFD };
+        ushort[] pages = { 0x23, 0x24, 0 };
+        Bus.hw_write(PMBusCommandProtocol.Word, 0x32, 0x40, 0x23, 0x0102, false);
+        Bus.hw_write(PMBusCommandProtocol.Word, 0x33, 0x40, 0x24, 0x0304, false);
+        ArrayList data = new ArrayList();
+        BusProtocol[] prot = { BusProtocol.ReadWriteWord, BusProtocol.ReadWriteWord, BusProtocol.ReadWriteWord };
+        Bus.TurboRead(0x40, cmds, pages, prot, ref data, 3);
+        Assert.Equal(new object[] { 0x0102u, 0x0304u, 0xB0u }, data.ToArray());
+    }
+
+    [Fact]
+    public void ParallelBitsRoundTrip()
+    {
+        Parallel par = DiPolCore.the().hDongle.hParallel;
+        par.OutputEnable = true;
+        par.GP0Enable = false;
+        par.GP1Enable = true;
+        Assert.Equal(OfflineStatus.OfflineGood, par.read_parallel());
+        Assert.Equal(new[] { true, false, true }, new[] { par.OutputEnable, par.GP0Enable, par.GP1Enable });
+        par.OutputEnable = false;
+        par.GP0Enable = true;
+        Assert.Equal(OfflineStatus.OfflineGood, par.read_parallel());
+        Assert.Equal(new[] { false, true, true }, new[] { par.OutputEnable, par.GP0Enable, par.GP1Enable });
+    }
+
+    [Fact]
+    public void AStoppedDongleShowsAsNoDevice()
+    {
+        string shared = Environment.GetEnvironmentVariable(PmbServer.DongleSetting);
+        string link = shared + "-stopped";
+        Process sim = DongleFixture.Start(link);
+        Environment.SetEnvironmentVariable(PmbServer.DongleSetting, link);
+        PmbServer server = DiPolCore.the().hDongle.hPmbServer;
+        try
+        {
+            server.Reset();
+            uint v = 0;
+            Assert.Equal(OfflineStatus.OfflineGood, Bus.hw_read(PMBusCommandProtocol.Word, 0xFD, 0x40, ref v));
+            sim.Kill();
+            sim.WaitForExit();
+            Assert.Equal(OfflineStatus.OfflineGoodIllegal, Bus.hw_read(PMBusCommandProtocol.Word, 0xFD, 0x40, ref v));
+            Assert.Equal(OfflineStatus.OfflineHardware, DiPolCore.the().hDongle.hParallel.status(true));
+        }
+        finally
+        {
+            Environment.SetEnvironmentVariable(PmbServer.DongleSetting, shared);
+            server.Reset();
+        }
+    }
+}
