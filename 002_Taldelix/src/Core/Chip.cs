@@ -499,10 +499,10 @@ namespace Taldelix.Core
 
         public Boolean isOffline()
         {
-            return ((m_eLastStatus == OfflineStatus.OfflineChip) ||
+            return (m_eLastStatus == OfflineStatus.OfflineChip) ||
                 (m_eLastStatus == OfflineStatus.OfflineForce) ||
                 (m_eLastStatus == OfflineStatus.OfflineHardware) ||
-                (m_eLastStatus == OfflineStatus.OfflineSimulated)) ? false : true;
+                (m_eLastStatus == OfflineStatus.OfflineSimulated);
         }
 
         public virtual String ToString()

@@ -1,0 +1,84 @@
+using System;
+using Taldelix.Core;
+using Xunit;
+
+namespace PowerCode.Tests
+{
+    [Collection("DiPolCore")]
+    public class CoreTests
+    {
+        [Fact]
+        public void ChipLibraryFindsEachTypeBySpecName()
+        {
+            for (ChipType t = ChipType.eTypeE1610; t <= ChipType.eTypeE1210; t++)
+            {
+                ChipSpec spec = (ChipSpec)ChipLibrary.Instance().find(t.ToString().Replace("eType", ""));
+                Assert.Equal(t, spec.Type);
+                Assert.Equal(ChipFamily.eFamilyOpus, spec.Family);
+            }
+        }
+
+        [Fact]
+        public void RegisterTableAgreesWithAddressTableAndFitsPolState()
+        {
+            ChipSpec spec = (ChipSpec)ChipLibrary.Instance().find(ChipType.eTypeC1331);
+            Assert.True(spec.AddressListSize <= 1085);
+            for (int i = 0; i < spec.RegisterListSize; i++)
+            {
+                RegisterTableElement e = spec.Registers.get(i);
+                for (int loop = 0; loop <= 2; loop++)
+                {
+                    int page = e.iPage == -1 ? loop : e.iPage;
+                    Assert.True(spec.protocol(e.uAddress, page) != PMBusCommandProtocol.InvalidProtocol, e.sName);
+                    Assert.True(e.uStart + e.uLength <= (uint)spec.addressWidth(e.uAddress, page), e.sName);
+                }
+            }
+        }
+
+        [Fact]
+        public void SimulatedRegisterWriteReadsBackValueAndBitField()
+        {
+            Dongle dongle = DiPolCore.the().hDongle;
+            bool simulated = dongle.Simulated;
+            dongle.Simulated = true;
+            try
+            {
+                Chip chip = new Chip("G", "R", "D", 0x5A, 1, ChipType.eTypeE1610, true);
+                ChipHandle h = chip.getChipHandle();
+                Register low = h.RegFactory.getRegister("lp1_fatr1_tmax_ps0_4_0");
+                Register high = h.RegFactory.getRegister("LP1_FATR1_TMAX_PS0_8_5");
+                Assert.Equal(low.Address, high.Address);
+                Assert.Equal(OfflineStatus.OfflineGood, low.assign(0x15u, h));
+                Assert.Equal(OfflineStatus.OfflineGood, high.assign(0xAu, h));
+                uint a = 0, b = 0, word = 0;
+                Assert.Equal(OfflineStatus.OfflineGood, low.asUint(ref a, h));
+                high.asUint(ref b, h);
+                DiPolCore.the().hDongle.hPMBus.read(new ChipHandle(h) { Page = high.Page }, high.Address, ref word);
+                Assert.Equal(new uint[] { 0x15, 0xA, 0xA << 5 | 0x15 }, new[] { a, b, word });
+                // The loop-relative PMBus command follows the chip's loop (page 1).
+                Register margin = h.RegFactory.getRegister("mfr_id");
+                Assert.Equal(OfflineStatus.OfflineGood, margin.assign(0x0266u, h));
+                uint m = 0;
+                margin.asUint(ref m, h);
+                Assert.Equal(0x0266u, m);
+            }
+            finally
+            {
+                dongle.Simulated = simulated;
+            }
+        }
+
+        [Fact]
+        public void UnknownRegisterNameIsInvalidAndReadsNothing()
+        {
+            Chip chip = new Chip("G", "R", "D", 0x5C, 0, ChipType.eTypeE1610, true);
+            ChipHandle h = chip.getChipHandle();
+            Register r = h.RegFactory.getRegister("no_such_register");
+            uint v = 7;
+            Assert.False(r.IsValid);
+            Assert.Equal(OfflineStatus.OfflineGood, r.asUint(ref v, h));
+            Assert.Equal(7u, v);
+            Assert.Equal(OfflineStatus.OfflineGood, r.assign(1u, h));
+        }
+    }
+}
