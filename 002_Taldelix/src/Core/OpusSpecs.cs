@@ -6,9 +6,9 @@ namespace Taldelix.Core
     /// </summary>
     public class OpusChipSpec : ChipSpec
     {
-        // The chip's data cache holds 14 pages of 256: the pages whose registers the table caches
-        // (read-write and trim ones), in this order.
-        static readonly int[] cachedPages = { 0, 1, 2, 0x20, 0x21, 0x22, 0x23, 0x24, 0x25, 0x26, 0x27, 0x28, 0x29, 0x2F };
+        // The chip's data cache holds 14 pages of 256, in this order (the order Chip.flushRegisterCache
+        // clears them in).
+        static readonly int[] cachedPages = { 0, 1, 2, 0x20, 0x21, 0x22, 0x23, 0x2F, 0x30, 0x31, 0x32, 0x33, 0x3F, 0x4F };
 
         protected OpusChipSpec(ChipType type)
         {
