@@ -378,6 +378,13 @@ namespace DevExpress.XtraEditors
             base.OnValidated(e);
         }
 
+        /// <summary>The value when the editor is entered is the one Ignore puts back.</summary>
+        protected override void OnEnter(EventArgs e)
+        {
+            validatedValue = EditValue;
+            base.OnEnter(e);
+        }
+
         protected override void OnGotFocus(EventArgs e)
         {
             base.OnGotFocus(e);

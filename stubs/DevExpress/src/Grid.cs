@@ -241,6 +241,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
+    using System.Collections.Generic;
     using DevExpress.XtraGrid.Views.Base;
 
     public class RowStyleEventArgs : EventArgs
@@ -281,14 +282,21 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             base.SetUpGrid(grid);
             if (VertScrollVisibility == ScrollVisibility.Never) grid.ScrollBars = ScrollBars.Horizontal;
+            // RowStyle is raised as each row starts to paint; the colours it sets are given to that row's cells.
+            Dictionary<int, AppearanceObject> rowLooks = new Dictionary<int, AppearanceObject>();
             grid.RowPrePaint += (s, e) =>
             {
-                if (RowStyle == null || e.RowIndex < 0 || e.RowIndex >= grid.Rows.Count) return;
+                if (RowStyle == null || e.RowIndex < 0) return;
                 RowStyleEventArgs args = new RowStyleEventArgs(e.RowIndex);
                 RowStyle(this, args);
-                DataGridViewCellStyle style = grid.Rows[e.RowIndex].DefaultCellStyle;
-                if (style.BackColor != args.Appearance.BackColor) style.BackColor = args.Appearance.BackColor;
-                if (style.ForeColor != args.Appearance.ForeColor) style.ForeColor = args.Appearance.ForeColor;
+                rowLooks[e.RowIndex] = args.Appearance;
+            };
+            grid.CellFormatting += (s, e) =>
+            {
+                AppearanceObject look;
+                if (e.RowIndex < 0 || !rowLooks.TryGetValue(e.RowIndex, out look)) return;
+                if (!look.BackColor.IsEmpty) e.CellStyle.BackColor = look.BackColor;
+                if (!look.ForeColor.IsEmpty) e.CellStyle.ForeColor = look.ForeColor;
             };
         }
     }
@@ -442,8 +450,21 @@ namespace DevExpress.XtraGrid
             foreach (GridLevelNode child in node.Nodes)
             {
                 child.Grid = node.Grid;
-                BindingSource source = parentSource == null || string.IsNullOrEmpty(child.RelationName) ? null
-                    : new BindingSource(parentSource, child.RelationName);
+                BindingSource source = null;
+                if (parentSource != null && !string.IsNullOrEmpty(child.RelationName))
+                {
+                    // The child rows of the parent's current row, following it as it moves.
+                    BindingSource parent = parentSource, childSource = source = new BindingSource();
+                    string relation = child.RelationName;
+                    EventHandler follow = (s, e) =>
+                    {
+                        DataRowView current = parent.Position >= 0 && parent.Position < parent.Count ? parent.Current as DataRowView : null;
+                        childSource.DataSource = current == null ? null : current.CreateChildView(relation);
+                    };
+                    parent.CurrentChanged += follow;
+                    parent.ListChanged += (s, e) => { if (e.ListChangedType == ListChangedType.Reset) follow(s, e); };
+                    follow(null, EventArgs.Empty);
+                }
                 levels.Add(new KeyValuePair<GridLevelNode, BindingSource>(child, source));
                 CollectLevels(child, source, levels);
             }
