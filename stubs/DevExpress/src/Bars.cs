@@ -398,9 +398,6 @@ namespace DevExpress.XtraBars
 
         internal void Changed() { owner.LinksChanged(); }
 
-        public void Remove(BarItemLink link) { if (links.Remove(link)) owner.LinksChanged(); }
-        public void RemoveAt(int index) { links.RemoveAt(index); owner.LinksChanged(); }
-        public void Clear() { links.Clear(); owner.LinksChanged(); }
         public IEnumerator GetEnumerator() { return links.GetEnumerator(); }
     }
 
@@ -536,8 +533,6 @@ namespace DevExpress.XtraBars
 
         public new void Add(Bar bar) { bar.Manager = manager; base.Add(bar); }
         public new void AddRange(IEnumerable<Bar> bars) { foreach (Bar b in bars) Add(b); }
-
-        public Bar this[string name] { get { return Find(b => b.BarName == name); } }
     }
 
     public class BarManagerItems : List<BarItem>

@@ -178,9 +178,7 @@ namespace DevExpress.XtraEditors
             base.BorderStyle = BorderStyles.NoBorder;
         }
 
-        public bool ShowCaption { get; set; } = true;
-
-        internal int CaptionHeight { get { return ShowCaption ? Font.Height + 6 : 0; } }
+        internal int CaptionHeight { get { return Font.Height + 6; } }
 
         protected override void OnTextChanged(EventArgs e)
         {
@@ -193,7 +191,6 @@ namespace DevExpress.XtraEditors
             base.OnPaint(e);
             Rectangle r = ClientRectangle;
             if (r.Width <= 1 || r.Height <= 1) return;
-            if (ShowCaption)
             {
                 Rectangle caption = new Rectangle(0, 0, r.Width, CaptionHeight);
                 using (Brush b = new SolidBrush(SystemColors.ControlLight)) e.Graphics.FillRectangle(b, caption);
@@ -316,7 +313,7 @@ namespace DevExpress.XtraEditors
         internal virtual object ParseEditValue(string text) { return text; }
 
         /// <summary>Sets the value without showing it again (the inner control shows it already).</summary>
-        internal void SetEditValueFromInner(object value)
+        internal virtual void SetEditValueFromInner(object value)
         {
             if (Equals(editValue, value)) return;
             editValue = value;
@@ -348,8 +345,6 @@ namespace DevExpress.XtraEditors
             get { return toolTip; }
             set { toolTip = value; EditorToolTips.Set(inner, value); }
         }
-
-        public bool IsModified { get; set; }
 
         /// <summary>
         /// When a Validating handler cancels, InvalidValue is raised; Ignore there puts back the value of the last
@@ -410,12 +405,6 @@ namespace DevExpress.XtraEditors
 
         public virtual void BeginInit() { Properties.BeginInit(); }
         public virtual void EndInit() { Properties.EndInit(); }
-
-        public void SelectAll()
-        {
-            TextBoxBase box = inner as TextBoxBase;
-            if (box != null) box.SelectAll();
-        }
     }
 
     /// <summary>A one-line text editor on a TextBox.</summary>
@@ -453,20 +442,6 @@ namespace DevExpress.XtraEditors
                 if (combo != null) combo.SelectionStart = value;
             }
         }
-
-        public int SelectionLength
-        {
-            get
-            {
-                TextBoxBase box = InnerControl as TextBoxBase;
-                return box != null ? box.SelectionLength : 0;
-            }
-            set
-            {
-                TextBoxBase box = InnerControl as TextBoxBase;
-                if (box != null) box.SelectionLength = value;
-            }
-        }
     }
 
     public class ButtonEdit : TextEdit
@@ -495,12 +470,15 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemPopupBase Properties { get { return (RepositoryItemPopupBase)base.Properties; } }
         internal override RepositoryItem CreateDefaultRepositoryItem() { return new RepositoryItemPopupBase(); }
 
-        /// <summary>Raised, with the editor as sender, when the drop-down closes.</summary>
-        public event ClosedEventHandler Closed;
+        /// <summary>Raised, with the editor as sender, when the drop-down closes: the same event as Properties.Closed.</summary>
+        public event ClosedEventHandler Closed
+        {
+            add { Properties.Closed += value; }
+            remove { Properties.Closed -= value; }
+        }
 
         protected virtual void OnClosed(ClosedEventArgs e)
         {
-            if (Closed != null) Closed(this, e);
             Properties.RaiseClosed(this, e);
         }
     }
@@ -542,7 +520,6 @@ namespace DevExpress.XtraEditors
         internal override RepositoryItem CreateDefaultRepositoryItem() { return new RepositoryItemComboBox(); }
 
         public event EventHandler SelectedIndexChanged;
-        public event EventHandler SelectedValueChanged;
 
         public int SelectedIndex
         {
@@ -582,10 +559,17 @@ namespace DevExpress.XtraEditors
             }
         }
 
+        /// <summary>Typed text that names an item chooses that item.</summary>
+        internal override void SetEditValueFromInner(object value)
+        {
+            int before = SelectedIndex;
+            base.SetEditValueFromInner(value);
+            if (SelectedIndex != before) OnSelectedIndexChanged(EventArgs.Empty);
+        }
+
         protected virtual void OnSelectedIndexChanged(EventArgs e)
         {
             if (SelectedIndexChanged != null) SelectedIndexChanged(this, e);
-            if (SelectedValueChanged != null) SelectedValueChanged(this, e);
         }
 
         internal override object ParseEditValue(string text)
@@ -632,9 +616,6 @@ namespace DevExpress.XtraEditors
             finally { EndInnerUpdate(); }
             ShowEditValue();
         }
-
-        public void ShowPopup() { Box.DroppedDown = true; }
-        public void ClosePopup() { Box.DroppedDown = false; }
     }
 
     /// <summary>
@@ -714,6 +695,7 @@ namespace DevExpress.XtraEditors
                 if (e.Button != MouseButtons.Left) return;
                 bool up = e.Y < Height / 2;
                 pressed = up ? 1 : -1;
+                if (!owner.ContainsFocus) owner.Focus();
                 Invalidate();
                 owner.PerformSpin(up);
             }
@@ -975,7 +957,6 @@ namespace DevExpress.XtraEditors
         internal override void ShowEditValue() { }
 
         public void PerformStep() { Position = Position + Properties.Step; }
-        public void Increment(int value) { Position = Position + value; }
 
         internal override void ApplyProperties()
         {
@@ -1122,17 +1103,16 @@ namespace DevExpress.XtraEditors
         protected override void OnItemCheck(System.Windows.Forms.ItemCheckEventArgs ice)
         {
             base.OnItemCheck(ice);
+            // The list sets the new state after this returns, so the handlers of now are called just after.
+            DevExpress.XtraEditors.Controls.ItemCheckEventHandler handlers = ItemCheck;
+            if (handlers == null) return;
             int index = ice.Index;
-            if (IsHandleCreated)
-                BeginInvoke((MethodInvoker)(() => RaiseItemCheck(index)));
-            else
-                RaiseItemCheck(index);
-        }
-
-        private void RaiseItemCheck(int index)
-        {
-            if (ItemCheck != null && index < base.Items.Count)
-                ItemCheck(this, new DevExpress.XtraEditors.Controls.ItemCheckEventArgs(index, GetItemCheckState(index)));
+            MethodInvoker raise = () =>
+            {
+                if (index < base.Items.Count)
+                    handlers(this, new DevExpress.XtraEditors.Controls.ItemCheckEventArgs(index, GetItemCheckState(index)));
+            };
+            if (IsHandleCreated) BeginInvoke(raise); else raise();
         }
 
         public void BeginInit() { }

@@ -18,11 +18,8 @@ namespace DevExpress.XtraEditors.Controls
     public class EditorButton
     {
         public EditorButton() : this(ButtonPredefines.Combo) { }
-        public EditorButton(ButtonPredefines kind) { Kind = kind; Visible = true; Enabled = true; }
+        public EditorButton(ButtonPredefines kind) { Kind = kind; }
         public ButtonPredefines Kind { get; set; }
-        public bool Visible { get; set; }
-        public bool Enabled { get; set; }
-        public string Caption { get; set; }
     }
 
     public class EditorButtonCollection : List<EditorButton>
@@ -41,7 +38,6 @@ namespace DevExpress.XtraEditors.Controls
         public string ErrorText { get; set; }
         public Exception Exception { get; private set; }
         public ExceptionMode ExceptionMode { get; set; }
-        public string WindowCaption { get; set; }
     }
 
     public class InvalidValueExceptionEventArgs : ExceptionEventArgs

@@ -390,8 +390,6 @@ namespace DevExpress.XtraGrid
 
         internal void ViewLayoutChanged(BaseView view) { Rebuild(); }
 
-        public void RefreshDataSource() { if (mainSource != null) mainSource.ResetBindings(false); }
-
         /// <summary>Makes the binding sources and the grids again from the current settings.</summary>
         internal void Rebuild()
         {

@@ -72,13 +72,6 @@ namespace DevExpress.XtraTab
         public XtraTabPage this[int index] { get { return (XtraTabPage)Pages[index]; } }
         public XtraTabPage this[string name] { get { return Pages[name] as XtraTabPage; } }
 
-        public XtraTabPage Add(string text)
-        {
-            XtraTabPage page = new XtraTabPage { Text = text };
-            Add(page);
-            return page;
-        }
-
         public void Add(XtraTabPage page) { Pages.Add(page); }
         public void AddRange(XtraTabPage[] pages) { foreach (XtraTabPage p in pages) Pages.Add(p); }
 
@@ -90,7 +83,6 @@ namespace DevExpress.XtraTab
 
         public void Remove(XtraTabPage page) { if (Pages.Contains(page)) Pages.Remove(page); }
         public void RemoveAt(int index) { Pages.RemoveAt(index); }
-        public void Clear() { Pages.Clear(); }
         public bool Contains(XtraTabPage page) { return Pages.Contains(page); }
         public int IndexOf(XtraTabPage page) { return Pages.IndexOf(page); }
         public IEnumerator GetEnumerator() { return Pages.GetEnumerator(); }

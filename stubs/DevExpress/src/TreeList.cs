@@ -156,7 +156,6 @@ namespace DevExpress.XtraTreeList.Nodes
         public int Count { get { return views.Count; } }
         public TreeListNode this[int index] { get { return (TreeListNode)views[index].Tag; } }
         public TreeListNode FirstNode { get { return Count > 0 ? this[0] : null; } }
-        public TreeListNode LastNode { get { return Count > 0 ? this[Count - 1] : null; } }
         public void Clear() { views.Clear(); }
         public void Remove(TreeListNode node) { views.Remove(node.View); }
         public int IndexOf(TreeListNode node) { return views.IndexOf(node.View); }
