@@ -139,6 +139,8 @@ public class TransportTests
         }
         finally
         {
+            if (!sim.HasExited)
+                sim.Kill();
             Environment.SetEnvironmentVariable(PmbServer.DongleSetting, shared);
             server.Reset();
         }
