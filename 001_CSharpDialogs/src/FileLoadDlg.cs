@@ -2770,12 +2770,9 @@ namespace CSharpDialogs
             try
             {
                 DataSet dsCD = new DataSet();
-                // CodeBase is a file URI. After GetDirectoryName it starts with "file:\", and the
-                // six characters are removed to get a plain path.
-                string strCurPath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase);
+                string strCurPath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
 
                 strCurPath += "\\CDList.xml";
-                strCurPath = strCurPath.Remove(0, 6);
 
                 // The file is looked for beside the assembly first, then in the PowerCode folder
                 // next to the assembly's folder.

@@ -102,7 +102,7 @@ namespace Startup
                     bool refresh = false;
 
                     // *** just get the offline status from the chip object in the Chip Tree
-                    OfflineStatus offlineStatus = chip.status(true, out refresh);
+                    OfflineStatus offlineStatus = chip.status(true, ref refresh);
                     this.chipStatusList[i].status = offlineStatus;
 
                     // If any of the chips need to be refreshed, force all dialogs to update.

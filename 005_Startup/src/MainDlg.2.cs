@@ -4,9 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.IO;
 using CSharpDialogs;
-using DiPolCore;
 using DevExpress.XtraEditors;
-using PMBServer;
 using DevExpress.XtraEditors.Repository;
 
 namespace Startup {

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 
-using PmbServer;
 
 using Taldelix.Core;
 
@@ -151,6 +150,7 @@ namespace Startup
             // an engineering setting option since the checks will not allow an
             // internal build to operate.
             GetEnableOptions();
+            SetEnableOptions();
             // Without internal features the engineering submenu is never shown; with them the tree
             // reset button is shown and enabled.
             if (!internalFeatures)
@@ -445,9 +445,9 @@ namespace Startup
         {
             try
             {
-                // With no chip selected, family stays K5x and all feature flags stay false, so the
+                // With no chip selected, family stays unknown and all feature flags stay false, so the
                 // feature-gated items below become hidden.
-                ChipFamily family = ChipFamily.K5x;
+                ChipFamily family = ChipFamily.eFamilyUnknown;
                 bool POL = false;
                 bool showA11 = false;
                 bool opusInit = false;
@@ -459,7 +459,7 @@ namespace Startup
                     if (chipHandle.hChip != null)
                     {
                         bool opus = chipHandle.hChip.Opus;
-                        string chipType = chipHandle.hChip.GetChipType();
+                        string chipType = chipHandle.hChip.GetChipType().ToString();
                         POL = chipHandle.hChip.POL;
                         showA11 = chipHandle.hChip.OpusA11;
                         opusInit = chipHandle.hChip.UOPUS; 
@@ -792,7 +792,7 @@ namespace Startup
                 {
                     OfflineStatus status = 0;
                     // The item counts as offline when an active tree has no nodes, the first chip
-                    // reports ChipMissing, or the dongle is forced offline. In that case only the
+                    // is missing (OfflineChip), or the dongle is forced offline. In that case only the
                     // NO_LEVEL_EN bit decides whether it is enabled.
                     bool offline = ((showTreeList && treeList.Nodes.Count == 0) || (showTreeView && treeView.Nodes.Count == 0));
                     if (!offline)
@@ -804,26 +804,26 @@ namespace Startup
                         }
                     }
 
-                    if (offline || status == OfflineStatus.ChipMissing || dongleStatus == OfflineStatus.ForcedOffline)
+                    if (offline || status == OfflineStatus.OfflineChip || dongleStatus == OfflineStatus.OfflineForce)
                     {
                         retval = ((engOptions & NO_LEVEL_EN) != 0);
                     }
                     else
                     {
-                        // Level bits are: device 1, group 2, system 4, root 8. An unknown level
+                        // Level bits are: device 1, rail 2, group 4, system 8. An unknown level
                         // leaves the item enabled.
                         switch (context.Level)
                         {
-                            case (Context.TreeLevel.DEVICE):
+                            case (Context.TreeLevel.Device):
                                 retval = ((engOptions & 0x00000001) != 0);
                                 break;
-                            case (Context.TreeLevel.GROUP):
+                            case (Context.TreeLevel.Rail):
                                 retval = ((engOptions & 0x00000002) != 0);
                                 break;
-                            case (Context.TreeLevel.SYSTEM):
+                            case (Context.TreeLevel.Group):
                                 retval = ((engOptions & 0x00000004) != 0);
                                 break;
-                            case (Context.TreeLevel.ROOT):
+                            case (Context.TreeLevel.System):
                                 retval = ((engOptions & 0x00000008) != 0);
                                 break;
                             default:
@@ -908,7 +908,7 @@ namespace Startup
                     }
                 }
 
-                if (offline || status == OfflineStatus.ChipMissing || dongleStatus == OfflineStatus.ForcedOffline)
+                if (offline || status == OfflineStatus.OfflineChip || dongleStatus == OfflineStatus.OfflineForce)
                 {
                     retval = ((engOptions & NO_LEVEL_EN) != 0);
                 }
@@ -916,16 +916,16 @@ namespace Startup
                 {
                     switch (context.Level)
                     {
-                        case (Context.TreeLevel.DEVICE):
+                        case (Context.TreeLevel.Device):
                             retval = ((engOptions & 0x00000001) != 0);
                             break;
-                        case (Context.TreeLevel.GROUP):
+                        case (Context.TreeLevel.Rail):
                             retval = ((engOptions & 0x00000002) != 0);
                             break;
-                        case (Context.TreeLevel.SYSTEM):
+                        case (Context.TreeLevel.Group):
                             retval = ((engOptions & 0x00000004) != 0);
                             break;
-                        case (Context.TreeLevel.ROOT):
+                        case (Context.TreeLevel.System):
                             retval = ((engOptions & 0x00000008) != 0);
                             break;
                         default:

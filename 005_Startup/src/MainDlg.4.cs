@@ -12,7 +12,6 @@ using DevExpress.LookAndFeel;
 using DevExpress.XtraBars;
 using CSharpDialogs;
 using Taldelix.Core;
-using PMBServer;
 using Microsoft.Win32;
 
 namespace Startup
@@ -356,13 +355,13 @@ namespace Startup
             if (imageList.Images.Count == 5)
             {
                 // The dongle image is set only when imageList holds exactly five images. Offline
-                // uses index 14, statuses from PageOnlyOnline through PageOnlyOffline use 12, and
+                // mode uses index 14, statuses from OfflineGood through OfflineFault use 12, and
                 // everything else uses 13, which depends on the order of the OfflineStatus values.
-                if (dongleStatus == OfflineStatus.ios_offline)
+                if (dongleStatus == OfflineStatus.OfflineSimulated)
                 {
                     systemFileStaticItem.ImageIndex = 14;
                 }
-                else if (dongleStatus >= OfflineStatus.PageOnlyOnline && dongleStatus <= OfflineStatus.PageOnlyOffline)
+                else if (dongleStatus >= OfflineStatus.OfflineGood && dongleStatus <= OfflineStatus.OfflineFault)
                 {
                     systemFileStaticItem.ImageIndex = 12;
                 }
@@ -1046,13 +1045,13 @@ namespace Startup
         /// <summary>
         /// Reads a register and converts it to T, choosing the accessor by the runtime type of
         /// default(T). Only double, Int32, uint and bool are handled; any other T leaves result at
-        /// default(T) and returns OfflineStatus.Off. An invalid register also returns Off with the
+        /// default(T) and returns OfflineStatus.OfflineUnknown. An invalid register also returns OfflineUnknown with the
         /// default value. Exceptions from the read or the conversion are swallowed, so a failed
-        /// read looks like an Off status with whatever status the accessor set before throwing.
+        /// read looks like an OfflineUnknown status with whatever status the accessor set before throwing.
         /// </summary>
         protected OfflineStatus RegisterToData<T>(string registerName, out T result, ChipHandle chipHandle)
         {
-            OfflineStatus status = OfflineStatus.Off;
+            OfflineStatus status = OfflineStatus.OfflineUnknown;
             result = default(T);
 
             Register reg = chipHandle.RegFactory.getRegister(registerName);
@@ -1084,7 +1083,7 @@ namespace Startup
                         // Block-read commands are read through asBlock; every other protocol goes
                         // through asUint. Both fill the same uint, so the caller cannot tell which
                         // path was taken.
-                        if (protocol == PMBusCommandProtocol.PROTOCOL_BLOCK_READ)
+                        if (protocol == PMBusCommandProtocol.Block)
                         {
                             status = reg.asBlock(ref readValue, chipHandle);
                         }
@@ -1222,8 +1221,8 @@ namespace Startup
         }
 
         /// <summary>
-        /// The tree is rebuilt only if at least one chip status lies in the page-only range
-        /// (PageOnlyOnline or PageOnlyOffline); otherwise the existing tree is kept.
+        /// The tree is rebuilt only if at least one chip status answers
+        /// (OfflineGood or OfflineFault); otherwise the existing tree is kept.
         /// </summary>
         private void fillTreeGoingOnline()
         {
@@ -1237,7 +1236,7 @@ namespace Startup
             bool fillTreeView = false;
             foreach (ChipStatus cs in statusCheck.chipStatusList)
             {
-                if (cs.status != OfflineStatus.PageOnlyOnline && cs.status != OfflineStatus.PageOnlyOffline)
+                if (cs.status != OfflineStatus.OfflineGood && cs.status != OfflineStatus.OfflineFault)
                 {
                     fillTreeView = false;
                 }

@@ -297,7 +297,6 @@ namespace Startup
 
         #region Save
         //-------------------------------------------------------------
-        bool savingFile = false;
         /// <summary>
         /// Saves the whole system (saveAll) or only the selected device. The saved file is then
         /// reloaded so the tree and caches match what was written. The three save commands are
@@ -634,7 +633,7 @@ namespace Startup
 
                         polState.loadStateCached(tchip);
 
-                        if (cs.status == OfflineStatus.Configured)
+                        if (cs.status == OfflineStatus.OfflineGood)
                         {
                             tchip.SetSiliconLetter(siliconLetter);
                             tchip.SetChipIdentification();
@@ -800,12 +799,6 @@ namespace Startup
         }
 
         //-------------------------------------------------------------
-        private ArrayList contexts;
-        /// <summary>
-        /// indices is sized to contexts and zeroed, but it is not read anywhere in this code.
-        /// </summary>
-        int[] indices;
-
         /// <summary>
         /// Keeps the cache worker's context list and selection in line with the current device. The
         /// worker's timer is paused while these are updated.
@@ -836,8 +829,8 @@ namespace Startup
             if (loadingSysfile == true || contexts == null)
             {
                 ArrayList devices = new ArrayList();
-                Chip tsystem = new Chip();
-                tsystem.Level = Chip.TreeLevel.System;
+                Context tsystem = new Context();
+                tsystem.Level = Context.TreeLevel.System;
                 
                 DeviceManager.getGroupItems(tsystem, ref devices);
 
@@ -858,6 +851,8 @@ namespace Startup
 
                 for (int i = 0; i < contexts.Count; i++)
                     indices[i] = 0;
+
+                cacheWorker = new CacheWorker(contexts, indices, 0);
             }
 
             // If the current context is not found, index ends equal to contexts.Count and found

@@ -8,9 +8,7 @@ using System.IO;
 
 using DevExpress.XtraEditors;
 
-using Taldelix.Server;
 using CSharpDialogs;
-using CSharpDialogs.Dialogs;
 using CSharpDialogs;
 using Taldelix;
 using Taldelix.Core;
@@ -675,7 +673,7 @@ namespace Startup
                 cacheWorker.Reset();
             }
 
-            WizardDlg wiz = new WizardDlg(this, NewWiz.ShowSpecial.Address);
+            WizardDlg wiz = new WizardDlg(this, CSharpDialogs.NewWiz.ShowSpecial.Address);
             wiz.ShowDialog(this);
             // Reload only when the wizard reports a quick-save; otherwise the old project stays
             // loaded.
@@ -742,11 +740,11 @@ namespace Startup
             ArrayList itemArray = new ArrayList();
 
             Context ctx = new Context();  
-            ctx.Level = Context.TreeLevel.Chip;
+            ctx.Level = Context.TreeLevel.System;
 
-            // Items at chip level may include group entries; only loop 0 entries are treated as
+            // Items at system level are all chips, every loop; only loop 0 entries are treated as
             // single devices below.
-            DeviceManager.getGroupItems(ctx, out itemArray);
+            DeviceManager.getGroupItems(ctx, ref itemArray);
 
             // Only return valid, non-group items.
             for (int i = itemArray.Count - 1; i >= 0; i--)

@@ -11,7 +11,6 @@ using Microsoft.Win32;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
 using Taldelix.Core;
-using Taldelix.Core.Rules;
 
 using CSharpDialogs;
 using System.Security.Permissions;
@@ -495,33 +494,33 @@ namespace Startup
         private void createDialogRelations()
         {
             ArrayList pmbus = new ArrayList();
-            pmbus.Add(PCXtraForm.DialogIDs.DLG_PMBUS_DIRECT);
+            pmbus.Add(PCXtraForm.DialogIDs.PMBUS_DLG);
 
-            dialogRelations.Add(PCXtraForm.DialogIDs.DLG_PMBUS_CUSTOMER, pmbus);
+            dialogRelations.Add(PCXtraForm.DialogIDs.CUSTOMER_PMBUS_DLG, pmbus);
 
             ArrayList bus = new ArrayList();
-            bus.Add(PCXtraForm.DialogIDs.DLG_PMBUS_CUSTOMER);
-            bus.Add(PCXtraForm.DialogIDs.DLG_PMBUS_DIRECT);
-            bus.Add(PCXtraForm.DialogIDs.DLG_TELEMETRY);
+            bus.Add(PCXtraForm.DialogIDs.CUSTOMER_PMBUS_DLG);
+            bus.Add(PCXtraForm.DialogIDs.PMBUS_DLG);
+            bus.Add(PCXtraForm.DialogIDs.TELEMETRY_DLG);
 
-            dialogRelations.Add(PCXtraForm.DialogIDs.DLG_TELEMETRY2, bus);
+            dialogRelations.Add(PCXtraForm.DialogIDs.MULTI_TELEM_DLG, bus);
 
             ArrayList telem = new ArrayList();
-            telem.Add(PCXtraForm.DialogIDs.DLG_TELEMETRY);
-            telem.Add(PCXtraForm.DialogIDs.DLG_DM);
-            telem.Add(PCXtraForm.DialogIDs.DLG_MANUFACTURING_INFO);
+            telem.Add(PCXtraForm.DialogIDs.TELEMETRY_DLG);
+            telem.Add(PCXtraForm.DialogIDs.DIRECT_ACCESS_DLG);
+            telem.Add(PCXtraForm.DialogIDs.MFR_DLG);
 
-            dialogRelations.Add(PCXtraForm.DialogIDs.DLG_PMBUS_DIRECT, telem);
+            dialogRelations.Add(PCXtraForm.DialogIDs.PMBUS_DLG, telem);
 
             ArrayList manu = new ArrayList();
-            manu.Add(PCXtraForm.DialogIDs.DLG_MANUFACTURING_INFO);
+            manu.Add(PCXtraForm.DialogIDs.MFR_DLG);
 
-            dialogRelations.Add(PCXtraForm.DialogIDs.DLG_PADS_CUR_BAL, manu);
+            dialogRelations.Add(PCXtraForm.DialogIDs.CURRENT_BALANCE_DLG, manu);
 
             ArrayList smb = new ArrayList();
-            smb.Add(PCXtraForm.DialogIDs.DLG_SMBALERT_MASK);
+            smb.Add(PCXtraForm.DialogIDs.SMB_ALERT_MASK_DLG);
 
-            dialogRelations.Add(PCXtraForm.DialogIDs.DLG_FAULT_PINS, smb);
+            dialogRelations.Add(PCXtraForm.DialogIDs.FAULT_PINS_DLG, smb);
         }
 
         private void engSSGearTest_ItemClick(object sender, ItemClickEventArgs e)

@@ -8,7 +8,6 @@ using System.Threading;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
-using DiPolCore;
 using CSharpDialogs;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -246,7 +245,7 @@ namespace Startup
 		private DevExpress.XtraBars.BarStaticItem viewCustomerPMBus;
 
 		bool inDoWork;
-		private bool showTreeList;
+		private bool showTreeList = true;
 		private bool showTreeView;
 		bool okToStartTimer;
 		private Context context;
@@ -263,7 +262,7 @@ namespace Startup
 		/// </summary>
 		public string projFile;
 
-		private Version version;
+		private Version version = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version;
 		private String customerName;
 		private String customerCompany;
 		/// <summary>
@@ -308,7 +307,7 @@ namespace Startup
 		/// The values are untyped ArrayLists, so each element must be cast back to its real type
 		/// when read. A wrong cast fails only at run time.
 		/// </summary>
-		private Dictionary<PCXtraForm.DialogIDs, ArrayList> dialogRelations;
+		private Dictionary<PCXtraForm.DialogIDs, ArrayList> dialogRelations = new Dictionary<PCXtraForm.DialogIDs, ArrayList>();
 		private System.IO.StreamWriter perfStreamWriter;
 
 
@@ -362,7 +361,7 @@ namespace Startup
 		/// xtraForms and cppForms are untyped collections kept separately, so code walking all open
 		/// forms has to cover both lists.
 		/// </summary>
-		private ArrayList xtraForms;
+		private ArrayList xtraForms = new ArrayList();
 		private ArrayList cppForms;
 
 		/// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using DevExpress.Skins;
 using System.Threading;
-using PMBServer;
 using DevExpress.LookAndFeel;
 
 namespace Startup

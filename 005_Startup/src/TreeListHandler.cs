@@ -31,7 +31,7 @@ namespace Startup
 
     private MainDlg parent = null;
 
-    private PowerCodeCallBacks callbacks = null;
+    private PowerCodeCallBacks callbacks;
 
     private TreeList treeList = null;
     private ContextMenuStrip systemContextMenuStrip = null;
@@ -160,10 +160,10 @@ namespace Startup
           bool active = false;
           if( chipL.Loop == 0 )
           {
-            chipL.status( false, out active );
+            chipL.status( false, ref active );
           }
 
-          String loopName = chipL.GetChipType();
+          String loopName = chipL.GetChipType().ToString();
           String groupName = chipL.GroupName;
           String railName = chipL.RailName;
           String deviceName = chipL.DeviceName + " - " + chipL.SlaveAddress.ToString( "X2" ) + " (PX" + chipL.GetChipName() + chipL.GetSiliconLetter() + ")";
@@ -237,7 +237,7 @@ namespace Startup
 
         Chip firstChip = ChipStatusMgr.Instance.ChipStatusList[0].chipHandle.hChip;
         context = new Context( firstChip.SlaveAddress, firstChip.Loop );
-        context.newState( "System", firstChip.GroupName, firstChip.RailName, firstChip.DeviceName, firstChip.SlaveAddress, firstChip.Loop, Context.TreeLevel.TREE_ROOT );
+        context.newState( "System", firstChip.GroupName, firstChip.RailName, firstChip.DeviceName, firstChip.SlaveAddress, firstChip.Loop, Context.TreeLevel.System );
 
         // Set the tag of the system node if it is not already set (which happens if this function is called when the system is being saved)
         if( null == treeList.Nodes[0].Tag || "" == treeList.Nodes[0].Tag )
@@ -459,7 +459,7 @@ namespace Startup
       //retrieve current status for the chip in question
       currentChipL.status();
       bool activeFlag = false;
-      OfflineStatus offline = currentChipL.status( false, out activeFlag );
+      OfflineStatus offline = currentChipL.status( false, ref activeFlag );
 
       String railName = currentChipL.RailName;
 
@@ -509,39 +509,39 @@ namespace Startup
       int newImageIndex = 1;
       if (loopNode != null)
       {
-        // Image indexes rise with severity: 0 unassigned/unlocked, 1 unverified, 2
-        // ready/conflicted/matched, 3 offline, 4 device ID error or any other status.
+        // Image indexes rise with severity: 0 online or simulated, 1 illegal access, 2
+        // fault/illegal/wrong version, 3 chip offline, 4 no dongle or any other status.
         // pickNodeImage depends on this order.
         int originalImage = loopNode.StateImageIndex;
         switch (offline)
         {
-          //chip is unassigned or unlocked
-          case OfflineStatus.offlineUnassigned:
-          case OfflineStatus.offlineUnlocked:
+          //chip is online or simulated
+          case OfflineStatus.OfflineGood:
+          case OfflineStatus.OfflineSimulated:
             {
               newImageIndex = 0;
               break;
             }
-          //chip is unverfied
-          case OfflineStatus.offlineUnverified:
+          //chip answers, access illegal
+          case OfflineStatus.OfflineGoodIllegal:
             {
               newImageIndex = 1;
               break;
             }
-          case OfflineStatus.offlineReady:
-          case OfflineStatus.offlineConflicted:
-          case OfflineStatus.onlineMatched:
+          case OfflineStatus.OfflineFault:
+          case OfflineStatus.OfflineIllegal:
+          case OfflineStatus.OfflineUcVersion:
             {
               newImageIndex = 2;
               break;
             }
           //chip is offline
-          case OfflineStatus.offlineOffline:
+          case OfflineStatus.OfflineChip:
             {
               newImageIndex = 3;
               break;
             }
-          case OfflineStatus.offlineDevIdError:
+          case OfflineStatus.OfflineHardware:
           default:
             {
               newImageIndex = 4;
@@ -729,19 +729,19 @@ namespace Startup
       //================================================================	
       if( focusedNode.Level == 0 )
       {
-        context.Level = Context.TreeLevel.TREE_ROOT;
+        context.Level = Context.TreeLevel.System;
       }
       else if( focusedNode.Level == 1 )
       {
-        context.Level = Context.TreeLevel.TREE_RAIL;
+        context.Level = Context.TreeLevel.Group;
       }
       else if( focusedNode.Level == 2 )
       {
-        context.Level = Context.TreeLevel.TREE_DEVICE;
+        context.Level = Context.TreeLevel.Device;
       }
       else
       {
-        context.Level = Context.TreeLevel.TREE_LOOP;
+        context.Level = Context.TreeLevel.Loop;
       }
       
       DeviceManager.CurrentLevel = context.Level;

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using CSharpDialogs;
 using Taldelix.Core;
 using System.Drawing;
-using PMBServer;
 
 namespace Startup
 {
@@ -15,7 +14,7 @@ namespace Startup
 	class TreeViewHandler
 	{
 		private MainDlg parent = null;
-		private PowerCodeCallBacks callbacks = null;
+		private PowerCodeCallBacks callbacks;
 
 		private TreeView treeView = null;
 		private TreeNode selectedNode = new TreeNode(); //track the state of the selected node
@@ -229,7 +228,7 @@ namespace Startup
 					Chip firstChip = ChipStatusMgr.Instance.ChipStatusList[0].chipHandle.hChip;
 					context = new Context(firstChip.SlaveAddress, firstChip.Loop);
 
-					context.newState(theSystem.Name, firstChip.GroupName, firstChip.RailName, firstChip.DeviceName, firstChip.SlaveAddress, firstChip.Loop, Context.TreeLevel.TREE_SYSTEM_LEVEL);
+					context.newState(theSystem.Name, firstChip.GroupName, firstChip.RailName, firstChip.DeviceName, firstChip.SlaveAddress, firstChip.Loop, Context.TreeLevel.System);
 				}
 				// DE40886
 				if (string.IsNullOrEmpty(treeView.Nodes[0].Tag.ToString()))
@@ -390,26 +389,26 @@ namespace Startup
 			if (treeLoop != null)
 			{
 				Color oldColor = treeLoop.BackColor;
-				// Both on-line states show Green. DEVMGR_OFF_LINE and any status not listed here
+				// Both on-line states show Green. OfflineHardware and any status not listed here
 				// show Gray.
 				switch (status)
 				{
-					case OfflineStatus.DEVMGR_ON_LINE_AND_GREEN:
-					case OfflineStatus.DEVMGR_ON_LINE_AND_BAD:
+					case OfflineStatus.OfflineGood:
+					case OfflineStatus.OfflineFault:
 						newColor = "Green";
 						break;
-					case OfflineStatus.DEVMGR_INTERMITTNT:
+					case OfflineStatus.OfflineGoodIllegal:
 						newColor = "Yellow";
 						break;
-					case OfflineStatus.DEVMGR_ON_LINE_AND_WRONG_CHIP:
-					case OfflineStatus.DEVMGR_ON_LINE_AND_STACK_ERROR:
-                    case OfflineStatus.DEVMGR_STACK_ID_FAILED:
+					case OfflineStatus.OfflineUcVersion:
+					case OfflineStatus.OfflineIllegal:
+                    case OfflineStatus.OfflineUnknown:
 						newColor = "Red";
 						break;
-					case OfflineStatus.DEVMGR_WAS_ON_LINE_NOW_OFF_LINE:
+					case OfflineStatus.OfflineChip:
 						newColor = "Aquamarine";
 						break;
-					case OfflineStatus.DEVMGR_OFF_LINE:
+					case OfflineStatus.OfflineHardware:
 					default:
 						newColor = "Gray";
 						break;
@@ -446,19 +445,19 @@ namespace Startup
 			selectedNode = treeView.SelectedNode;
 			if (selectedOnTree.Level == 0)
 			{
-				context.Level = Context.TreeLevel.TREE_SYSTEM_LEVEL;
+				context.Level = Context.TreeLevel.System;
 			}
 			else if (selectedOnTree.Level == 1)
 			{
-				context.Level = Context.TreeLevel.TREE_RAIL_LEVEL;
+				context.Level = Context.TreeLevel.Group;
 			}
 			else if (selectedOnTree.Level == 2)
 			{
-				context.Level = Context.TreeLevel.TREE_DEVICE_LEVEL;
+				context.Level = Context.TreeLevel.Device;
 			}
 			else
 			{
-				context.Level = Context.TreeLevel.TREE_LOOP_LEVEL;
+				context.Level = Context.TreeLevel.Loop;
 			}
 
 			DeviceManager.CurrentLevel = context.Level;
@@ -582,7 +581,7 @@ namespace Startup
 		{
 			this.chipHandle = chipHandle;
 			// Every other field keeps its default.
-			this.status = OfflineStatus.DEVMGR_OFF_LINE;
+			this.status = OfflineStatus.OfflineHardware;
 		}
 
 		public ChipStatus(ChipHandle chipHandle, OfflineStatus status, int loop,

@@ -108,12 +108,11 @@ namespace Taldelix.XMLLib
 				deviceTable = new DataTable("DeviceTable");
 				configTable = new DataTable("ConfigTable");
 
-				// CodeBase is a URI, so Remove(0, 6) cuts the leading "file:\" that
-				// GetDirectoryName leaves. If the schema is not beside the assembly, the PowerCode
-				// folder next to the assembly's parent is tried instead.
-				string exeFolder = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase);
+				// The schema is looked for beside the assembly. If it is not there, the PowerCode
+				// folder next to the assembly's parent is tried instead (CodeBase is a URI, so
+				// Remove(0, 6) cuts the leading "file:\" that GetDirectoryName leaves).
+				string exeFolder = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
 				exeFolder += @"\template.xsd";
-				exeFolder = exeFolder.Remove(0, 6);
 				if (!File.Exists(exeFolder))
 				{
 					exeFolder = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase);
