@@ -426,11 +426,11 @@ namespace Startup
                     XMLDataHolder loadedSystem = new XMLDataHolder();
                     
                     // Reads back the file just written. Each later load step runs only while ret
-                    // still equals DataSaveSuccess, so one failure skips the rest of the reload.
+                    // still equals dsSuccess, so one failure skips the rest of the reload.
                     int ret = loadedSystem.getData(projFile);
 
                     // load chip activity
-                    if (ret == (int)Taldelix.EventId.DataSaveSuccess)
+                    if (ret == (int)DataStatus.dsSuccess)
                     {
                         bool hasCachedValues = false;
                         ArrayList updatedChips = new ArrayList();
@@ -441,7 +441,7 @@ namespace Startup
                     }
 
                     // load system configuration
-                    if (ret == (int)Taldelix.EventId.DataSaveSuccess)
+                    if (ret == (int)DataStatus.dsSuccess)
                     {
                         Taldelix.Core.Context tcontext = context;
 
@@ -852,7 +852,7 @@ namespace Startup
                 for (int i = 0; i < contexts.Count; i++)
                     indices[i] = 0;
 
-                cacheWorker = new CacheWorker(contexts, indices, 0);
+                cacheWorker = new CSharpDialogs.CacheWorker(contexts, indices, 0);
             }
 
             // If the current context is not found, index ends equal to contexts.Count and found

@@ -769,37 +769,37 @@ namespace Startup
                 {
                     // The read value in data is discarded; the reads matter only for their effect
                     // on the bus layer's stored values.
-                    DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.PAGED_WRITE_ONLY_PROTOCOL, pageNum, zChip.SlaveAddress, 32, out data);
+                    DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.PAGED_WRITE_ONLY_PROTOCOL, pageNum, zChip.SlaveAddress, 32, ref data);
                 }
 
                 for (pageNum = 1; pageNum <= 136; pageNum++)
                 {
-                    DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.PAGED_WRITE_ONLY_PROTOCOL, pageNum, zChip.SlaveAddress, 33, out data);
+                    DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.PAGED_WRITE_ONLY_PROTOCOL, pageNum, zChip.SlaveAddress, 33, ref data);
                 }
 
                 for (pageNum = 1; pageNum <= 136; pageNum++)
                 {
-                    DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.PAGED_WRITE_ONLY_PROTOCOL, pageNum, zChip.SlaveAddress, 34, out data);
+                    DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.PAGED_WRITE_ONLY_PROTOCOL, pageNum, zChip.SlaveAddress, 34, ref data);
                 }
 
                 // Command 35 is read only for pages 1, 2, 80, 114 and 118 rather than a full
                 // range.
-                DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.PAGED_WRITE_ONLY_PROTOCOL, 1, zChip.SlaveAddress, 35, out data);
-                DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.PAGED_WRITE_ONLY_PROTOCOL, 2, zChip.SlaveAddress, 35, out data);
-                DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.PAGED_WRITE_ONLY_PROTOCOL, 80, zChip.SlaveAddress, 35, out data);
-                DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.PAGED_WRITE_ONLY_PROTOCOL, 114, zChip.SlaveAddress, 35, out data);
-                DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.PAGED_WRITE_ONLY_PROTOCOL, 118, zChip.SlaveAddress, 35, out data);
+                DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.PAGED_WRITE_ONLY_PROTOCOL, 1, zChip.SlaveAddress, 35, ref data);
+                DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.PAGED_WRITE_ONLY_PROTOCOL, 2, zChip.SlaveAddress, 35, ref data);
+                DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.PAGED_WRITE_ONLY_PROTOCOL, 80, zChip.SlaveAddress, 35, ref data);
+                DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.PAGED_WRITE_ONLY_PROTOCOL, 114, zChip.SlaveAddress, 35, ref data);
+                DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.PAGED_WRITE_ONLY_PROTOCOL, 118, zChip.SlaveAddress, 35, ref data);
 
 
                 for (pageNum = 1; pageNum <= 96; pageNum++)
                 {
-                    DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.PAGED_WRITE_ONLY_PROTOCOL, pageNum, zChip.SlaveAddress, 47, out data);
+                    DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.PAGED_WRITE_ONLY_PROTOCOL, pageNum, zChip.SlaveAddress, 47, ref data);
                 }
 
 
                 for (pageNum = 1; pageNum <= 78; pageNum++)
                 {
-                    DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.PAGED_WRITE_ONLY_PROTOCOL, pageNum, zChip.SlaveAddress, 79, out data);
+                    DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.PAGED_WRITE_ONLY_PROTOCOL, pageNum, zChip.SlaveAddress, 79, ref data);
                 }
             }
         }

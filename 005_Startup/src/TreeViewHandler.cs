@@ -457,7 +457,7 @@ namespace Startup
 			}
 			else
 			{
-				context.Level = Context.TreeLevel.Loop;
+				context.Level = Context.TreeLevel.Device;
 			}
 
 			DeviceManager.CurrentLevel = context.Level;

@@ -15,7 +15,9 @@ namespace Taldelix.Core
 		Literal,
 		Linear,
 		Extend,
-		VoutMode
+		VoutMode,
+		// A word register of a configuration page (MainDlg.readAllDevices).
+		PAGED_WRITE_ONLY_PROTOCOL = Word
 	}
 
 	/// <summary>
