@@ -49,7 +49,7 @@ namespace DevExpress.Skins
         private static readonly SkinManager defaultManager = new SkinManager();
         private readonly List<Assembly> assemblies = new List<Assembly>();
         public static SkinManager Default { get { return defaultManager; } }
-        public IList<Assembly> Assemblies { get { return assemblies; } }
+        internal IList<Assembly> Assemblies { get { return assemblies; } }
         public void RegisterAssembly(Assembly assembly)
         {
             if (!assemblies.Contains(assembly)) assemblies.Add(assembly);
