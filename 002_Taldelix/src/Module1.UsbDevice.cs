@@ -33,7 +33,7 @@ internal static partial class Module1
 
     /// <summary>
     /// Closes a handle OpenUsbDevice returned. Any other value, or a handle already closed, is
-    /// left alone (PmbServer.CloseConnection passes the read handle twice).
+    /// left alone (PmbServer.CloseConnection passes m_hUSBWrite and m_hUSBRead, one handle).
     /// </summary>
     internal static void CloseUsbDevice(IntPtr h)
     {
