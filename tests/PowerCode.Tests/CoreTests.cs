@@ -81,4 +81,34 @@ namespace PowerCode.Tests
             Assert.Equal(OfflineStatus.OfflineGood, r.assign(1u, h));
         }
     }
+
+    [Collection("DiPolCore")]
+    public class CoreLiveTests
+    {
+        [Fact]
+        public void LiveChipIsIdentifiedAndItsStateComparesAfterAWrite()
+        {
+            // The stand-in plays an E1610A at 0x40 (DongleFixture).
+            Chip chip = new Chip("G", "R", "D", 0x40, 0, ChipType.eTypeE1610, true);
+            Assert.Equal(ChipType.eTypeE1610, chip.GetChipType());
+            DiPolCore.the().hDeviceMgr.clear();
+            Assert.True(DiPolCore.the().hDeviceMgr.append(chip));
+            Assert.Equal(OfflineStatus.OnLine, chip.status());
+            ChipHandle h = chip.getChipHandle();
+            Register r = h.RegFactory.getRegister("lp0_vboot");
+            uint v = 0;
+            Assert.Equal(OfflineStatus.OnLine, r.assign(0x5Au, h));
+            DiPolCore.the().hDongle.hPMBus.flushAll();
+            Assert.Equal(OfflineStatus.OnLine, r.asUint(ref v, h));
+            Assert.Equal(0x5Au, v);
+
+            PolState state = new PolState();
+            Assert.Equal(0, state.loadState(chip));
+            string text = "";
+            Assert.False(state.compareState(chip, ref text));
+            DiPolCore.the().hDongle.hPMBus.hw_write(PMBusCommandProtocol.Word, r.Address, 0x40, r.Page, 0x77, false);
+            Assert.True(state.compareState(chip, ref text));
+            Assert.Contains(string.Format("{0:X2}{1:X2}\t", r.Page, r.Address), text);
+        }
+    }
 }
