@@ -8,9 +8,7 @@ using System.IO;
 
 using DevExpress.XtraEditors;
 
-using Taldelix.Server;
 using CSharpDialogs;
-using CSharpDialogs.Dialogs;
 using CSharpDialogs;
 using Taldelix;
 using Taldelix.Core;
@@ -675,7 +673,7 @@ namespace Startup
                 cacheWorker.Reset();
             }
 
-            WizardDlg wiz = new WizardDlg(this, NewWiz.ShowSpecial.Address);
+            WizardDlg wiz = new WizardDlg(this, CSharpDialogs.NewWiz.ShowSpecial.Address);
             wiz.ShowDialog(this);
             // Reload only when the wizard reports a quick-save; otherwise the old project stays
             // loaded.
@@ -742,11 +740,11 @@ namespace Startup
             ArrayList itemArray = new ArrayList();
 
             Context ctx = new Context();  
-            ctx.Level = Context.TreeLevel.Chip;
+            ctx.Level = Context.TreeLevel.System;
 
-            // Items at chip level may include group entries; only loop 0 entries are treated as
+            // Items at system level are all chips, every loop; only loop 0 entries are treated as
             // single devices below.
-            DeviceManager.getGroupItems(ctx, out itemArray);
+            DeviceManager.getGroupItems(ctx, ref itemArray);
 
             // Only return valid, non-group items.
             for (int i = itemArray.Count - 1; i >= 0; i--)
@@ -771,37 +769,37 @@ namespace Startup
                 {
                     // The read value in data is discarded; the reads matter only for their effect
                     // on the bus layer's stored values.
-                    DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.PAGED_WRITE_ONLY_PROTOCOL, pageNum, zChip.SlaveAddress, 32, out data);
+                    DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.PAGED_WRITE_ONLY_PROTOCOL, pageNum, zChip.SlaveAddress, 32, ref data);
                 }
 
                 for (pageNum = 1; pageNum <= 136; pageNum++)
                 {
-                    DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.PAGED_WRITE_ONLY_PROTOCOL, pageNum, zChip.SlaveAddress, 33, out data);
+                    DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.PAGED_WRITE_ONLY_PROTOCOL, pageNum, zChip.SlaveAddress, 33, ref data);
                 }
 
                 for (pageNum = 1; pageNum <= 136; pageNum++)
                 {
-                    DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.PAGED_WRITE_ONLY_PROTOCOL, pageNum, zChip.SlaveAddress, 34, out data);
+                    DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.PAGED_WRITE_ONLY_PROTOCOL, pageNum, zChip.SlaveAddress, 34, ref data);
                 }
 
                 // Command 35 is read only for pages 1, 2, 80, 114 and 118 rather than a full
                 // range.
-                DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.PAGED_WRITE_ONLY_PROTOCOL, 1, zChip.SlaveAddress, 35, out data);
-                DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.PAGED_WRITE_ONLY_PROTOCOL, 2, zChip.SlaveAddress, 35, out data);
-                DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.PAGED_WRITE_ONLY_PROTOCOL, 80, zChip.SlaveAddress, 35, out data);
-                DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.PAGED_WRITE_ONLY_PROTOCOL, 114, zChip.SlaveAddress, 35, out data);
-                DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.PAGED_WRITE_ONLY_PROTOCOL, 118, zChip.SlaveAddress, 35, out data);
+                DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.PAGED_WRITE_ONLY_PROTOCOL, 1, zChip.SlaveAddress, 35, ref data);
+                DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.PAGED_WRITE_ONLY_PROTOCOL, 2, zChip.SlaveAddress, 35, ref data);
+                DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.PAGED_WRITE_ONLY_PROTOCOL, 80, zChip.SlaveAddress, 35, ref data);
+                DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.PAGED_WRITE_ONLY_PROTOCOL, 114, zChip.SlaveAddress, 35, ref data);
+                DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.PAGED_WRITE_ONLY_PROTOCOL, 118, zChip.SlaveAddress, 35, ref data);
 
 
                 for (pageNum = 1; pageNum <= 96; pageNum++)
                 {
-                    DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.PAGED_WRITE_ONLY_PROTOCOL, pageNum, zChip.SlaveAddress, 47, out data);
+                    DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.PAGED_WRITE_ONLY_PROTOCOL, pageNum, zChip.SlaveAddress, 47, ref data);
                 }
 
 
                 for (pageNum = 1; pageNum <= 78; pageNum++)
                 {
-                    DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.PAGED_WRITE_ONLY_PROTOCOL, pageNum, zChip.SlaveAddress, 79, out data);
+                    DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.PAGED_WRITE_ONLY_PROTOCOL, pageNum, zChip.SlaveAddress, 79, ref data);
                 }
             }
         }

@@ -31,7 +31,9 @@ namespace Taldelix.Core
 		PCSPecial = VoutMode, PROTO_VOUT_MODE = VoutMode,
 		PROTO_DEFAULT = InvalidProtocol,
 		PROTO_LINEAR = Linear,
-		PROTO_LITERAL = Literal
+		PROTO_LITERAL = Literal,
+		// A word register of a configuration page (MainDlg.readAllDevices).
+		PAGED_WRITE_ONLY_PROTOCOL = Word
 	}
 
 	/// <summary>
