@@ -26,7 +26,8 @@ public partial class PmbServer
     public const string DongleSetting = "POWERCODE_DONGLE";
     private const int PA_NACKED = 0x80;
     private const int HID_REPORT = 64;
-    private const int IO_TIMEOUT_MS = 1000;
+    private const int IO_TIMEOUT_MS = 3000;
+    private const int EINTR = 4;
     // The handle OpenPort opened last, whatever Reset has done to m_hUSBRead/m_hUSBWrite since.
     IntPtr m_hUSBOpened = (IntPtr)(-1);
 
@@ -111,13 +112,21 @@ public partial class PmbServer
         if (fd == 0 || fd == -1)
             return Status.NoUSB;
 
+        // A reply that came after an earlier request timed out would pair with this request: drop it.
+        byte[] chunk = new byte[HID_REPORT];
+        pollfd stale = new pollfd { fd = fd, events = 1 /* POLLIN */ };
+        while (poll(ref stale, (UIntPtr)1, 0) > 0 && (long)read(fd, chunk, (UIntPtr)HID_REPORT) > 0)
+            stale.revents = 0;
+
         byte[] report = new byte[HID_REPORT + 1];
         Array.Copy(req, 0, report, 1, Math.Min(req.Length, HID_REPORT));
-        if ((long)write(fd, report, (UIntPtr)report.Length) != report.Length)
+        long sent;
+        while ((sent = (long)write(fd, report, (UIntPtr)report.Length)) < 0 && Marshal.GetLastWin32Error() == EINTR)
+            ;
+        if (sent != report.Length)
             return Status.NoUSB;
 
         byte[] reply = new byte[HID_REPORT];
-        byte[] chunk = new byte[HID_REPORT];
         int got = 0;
         while (got < HID_REPORT)
         {
@@ -125,9 +134,14 @@ public partial class PmbServer
             int ready = poll(ref p, (UIntPtr)1, IO_TIMEOUT_MS);
             if (ready == 0)
                 return Status.Timeout;
+            // The runtime's own signals (the garbage collector's) interrupt a wait: wait again.
+            if (ready < 0 && Marshal.GetLastWin32Error() == EINTR)
+                continue;
             if (ready < 0)
                 return Status.Failed;
             long n = (long)read(fd, chunk, (UIntPtr)(HID_REPORT - got));
+            if (n < 0 && Marshal.GetLastWin32Error() == EINTR)
+                continue;
             // A device that is gone reads as an error or end of file.
             if (n <= 0)
                 return Status.NoUSB;
