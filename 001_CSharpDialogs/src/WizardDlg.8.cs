@@ -310,7 +310,7 @@ namespace CSharpDialogs
 				TurboSetup(ref theCount, hConfig, readRegAddress, readRegPage, Protocols, DataLengths, regs);
 
 				//  read procedure for all the chips registers not the same as being uploaded - only volatiles
-				OfflineStatus ReadOut = DiPolCore.the().hDongle.hPMBus.TurboRead(hConfig.SlaveAddress, readRegAddress, readRegPage, Protocols, out regs, theCount);
+				OfflineStatus ReadOut = DiPolCore.the().hDongle.hPMBus.TurboRead(hConfig.SlaveAddress, readRegAddress, readRegPage, Protocols, ref regs, theCount);
 
 				// If TurboRead fails, the method still returns Success with no rows added.
 				if (ReadOut == OfflineStatus.Success)
