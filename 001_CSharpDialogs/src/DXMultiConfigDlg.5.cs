@@ -27,7 +27,7 @@ namespace CSharpDialogs
 
             try
             {
-                if (Protocol == PMBusCommandProtocol.BLOCK_TRANSACTION)
+                if (Protocol == PMBusCommandProtocol.Block)
                 {
                     switch (Action)
                     {
@@ -68,7 +68,7 @@ namespace CSharpDialogs
                                 data[bytesWide] = (byte)0;
 
 
-                                DiPolCore.the().hDongle.hPMBus.writeBlock(hChip, RegAddress, bytesWide, data);
+                                DiPolCore.the().hDongle.hPMBus.writeBlock(hChip, RegAddress, bytesWide, data, false);
                                 break;
                             }
                         // The block path has no Read case. A Read request with BLOCK_TRANSACTION
@@ -116,7 +116,7 @@ namespace CSharpDialogs
                                 break;
                             }
                         case AddressActions.Write:
-                            DiPolCore.the().hDongle.hPMBus.write(hChip, RegAddress, Data);
+                            DiPolCore.the().hDongle.hPMBus.write(hChip, RegAddress, Data, false);
                             break;
 
                         case AddressActions.Verify:
@@ -188,7 +188,7 @@ namespace CSharpDialogs
                     disableButtons();
 
                     CompareResults ret = getBaseSystemFile();
-                    if (ret == CompareResults.NO_ERROR)
+                    if (ret == CompareResults.SUCCESS)
                     {
                         saveConfiguration(baseData.dsData, saveMultiConfigFileDialog.FileName);
                     }

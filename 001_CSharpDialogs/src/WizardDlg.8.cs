@@ -434,7 +434,7 @@ namespace CSharpDialogs
 			}
 			catch (Exception e)
 			{
-				RetVal = DataStatus.Error;
+				RetVal = DataStatus.dsFail;
 			}
 			return RetVal;
 		}
@@ -786,7 +786,7 @@ namespace CSharpDialogs
 								AddrType keyType = spec.addressType(AddressData, pageNum);
 
 								// Is this a page access?, do not access pages
-								if (keyType != AddrType.PAGE)
+								if (keyType != AddrType.InvalidType)
 								{
 									if (spec.isConfigAddress(AddressData, pageNum))
 									{
