@@ -11,7 +11,7 @@ namespace CSharpDialogs
     {
         #region private members.
 
-        private PowerCodeCallBacks powerCodeCallbacks = null;
+        private PowerCodeCallBacks powerCodeCallbacks;
 
         /// <summary>
         /// list of controls used in POL
@@ -776,7 +776,7 @@ namespace CSharpDialogs
         /// <param name="sender"></param>
         /// <param name="writeBit"></param>
         /// <param name="extended"></param>
-        private void ResponseComboToRegister(DevExpress.XtraEditors.ComboBoxEdit sender, int writeBit, bool extended)
+        private void ResponseComboToRegister(DevExpress.XtraEditors.ComboBoxEdit sender, int writeBit, bool extended = false)
         {
             string regName = "shutdown_mask";
             string hregName = "hiccup_shutdown_mask";
