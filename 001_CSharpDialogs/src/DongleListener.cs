@@ -35,9 +35,9 @@ namespace CSharpDialogs
 
             WqlEventQuery query;
             ManagementScope scope = new ManagementScope(@"root\CIMV2");
-            scope.Options.EnablePrivileges = true;
             try
             {
+                scope.Options.EnablePrivileges = true;
                 /*
                  * Watch for device plug in
                  */

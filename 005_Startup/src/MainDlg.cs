@@ -248,7 +248,7 @@ namespace Startup
 		private bool showTreeList = true;
 		private bool showTreeView;
 		bool okToStartTimer;
-		private Context context;
+		private Context context = new Context();
 		private CSharpDialogs.DongleListener listener;
 
 		private CSharpDialogs.PowerCodeCallBacks callbacks;
