@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using System.IO;
 using System.Windows.Forms;
 using CSharpDialogs;
 using Taldelix.Core;
@@ -29,12 +28,6 @@ namespace PowerCode.Tests
                 ChipHandle h = chip.getChipHandle();
                 Assert.Equal(OfflineStatus.OfflineGood, h.RegFactory.getRegister("config_delay").assign(25u, h));
                 Assert.Equal(OfflineStatus.OfflineGood, h.RegFactory.getRegister("mode_shutdown_fault").assign(1u, h));
-
-                // xunit runs a shadow copy of CSharpDialogs.dll: the native user32 stand-in its .config maps
-                // user32.dll to must sit beside that copy.
-                string lib = Path.Combine(Path.GetDirectoryName(typeof(DXOnOffDlg).Assembly.Location), "libuser32.so");
-                if (!File.Exists(lib))
-                    File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "libuser32.so"), lib);
 
                 PowerCodeCallBacks callbacks = new PowerCodeCallBacks();
                 callbacks.GetRegisterReport = () => false;

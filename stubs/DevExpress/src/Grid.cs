@@ -390,10 +390,20 @@ namespace DevExpress.XtraGrid
 
         internal void ViewLayoutChanged(BaseView view) { Rebuild(); }
 
+        private void SourceInitialized(object sender, EventArgs e) { Rebuild(); }
+
         /// <summary>Makes the binding sources and the grids again from the current settings.</summary>
         internal void Rebuild()
         {
             if (initLevel > 0) return;
+            // A DataSet adds its tables when its own initialization ends, which may come after the grid's: bind then.
+            ISupportInitializeNotification pending = dataSource as ISupportInitializeNotification;
+            if (pending != null && !pending.IsInitialized)
+            {
+                pending.Initialized -= SourceInitialized;
+                pending.Initialized += SourceInitialized;
+                return;
+            }
             SuspendLayout();
             Control[] old = new Control[Controls.Count];
             Controls.CopyTo(old, 0);
