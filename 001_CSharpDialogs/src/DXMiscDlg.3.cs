@@ -704,6 +704,10 @@ namespace CSharpDialogs
         /// </summary>
         private void New_TW_to_Registers()
         {
+            // The constructor's default selection comes before any chip is loaded: nothing to
+            // write to yet.
+            if (CurrentContext.FirstChipHandle().hChip == null)
+                return;
             //MDAC options selector part
             uint mdacEN = 0x00;
             uint mdacSel = 0x00;
