@@ -194,6 +194,9 @@ public partial class PmbServer
     {
         if (m_hUSBRead == ((IntPtr)(0)) || m_hUSBRead == ((IntPtr)(-1)))
             return Status.NoUSB;
+        // The read goes out at once: writes queued before it (a PAGE write) go first, in program order.
+        if (m_bBundle && outBuffer[0] != 0)
+            flushOutputBuf();
 
         byte[] cmd;
         int nData;
