@@ -145,4 +145,24 @@ public class TransportTests
             server.Reset();
         }
     }
+
+    [Fact]
+    public void AReadWhileBundlingComesAfterTheWritesQueuedBeforeIt()
+    {
+        PmbServer server = DiPolCore.the().hDongle.hPmbServer;
+        Bus.hw_write(PMBusCommandProtocol.Word, 0x21, 0x44, 0x23, 0x1357, false);
+        bool bundle = server.setBundle(true);
+        try
+        {
+            // Queued: PAGE = 0x24, then the word. The read must not reach the chip before them.
+            Bus.hw_write(PMBusCommandProtocol.Word, 0x21, 0x44, 0x24, 0x2468, false);
+            uint v = 0;
+            Assert.Equal(OfflineStatus.OfflineGood, Bus.hw_read(PMBusCommandProtocol.Word, 0x21, 0x44, 0x24, ref v));
+            Assert.Equal(0x2468u, v);
+        }
+        finally
+        {
+            server.setBundle(bundle);
+        }
+    }
 }
