@@ -1,5 +1,4 @@
-// PowerCode's start (005): MainDlg built as Program.Main builds it and a system file loaded the way MainDlg_Load loads the
-// last one (the silent LoadSystemFile), against the dongle stand-in of the "DiPolCore" collection (0x40 E1610A, 0x44 C1211B).
+// PowerCode's start (005) through MainWindow: the sample system file loaded on the dongle stand-in.
 // Forms need a display: run under Xvfb (xvfb-run -a dotnet test).
 using System;
 using System.Data;
@@ -18,17 +17,6 @@ namespace PowerCode.Tests
     [Collection("DiPolCore")]
     public class StartupTests
     {
-        static readonly string Sample = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SampleSystem.xml");
-
-        static MainDlg Load(string systemFile)
-        {
-            MainDlg dlg = new MainDlg();
-            dlg.projFile = systemFile;
-            typeof(MainDlg).GetMethod("LoadSystemFile", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(dlg, new object[] { systemFile, false, true, false, false });
-            return dlg;
-        }
-
         static OfflineStatus StatusAt(uint slaveAddress)
         {
             ChipStatusMgr.Instance.Update();   // what the heartbeat runs each tick
@@ -38,17 +26,15 @@ namespace PowerCode.Tests
         [Fact]
         public void SampleSystemFillsTheTreeAndItsDevicesAreOnline()
         {
-            using (MainDlg dlg = Load(Sample))
+            using (MainWindow main = new MainWindow())
             {
-                TreeList tree = (TreeList)dlg.Controls.Find("treeList", true)[0];
-                TreeListNode group = tree.Nodes[0].Nodes[0];
+                TreeListNode group = main.Tree.Nodes[0].Nodes[0];
                 Assert.Equal("Board", group.GetValue(0));
                 Assert.Equal(new object[] { "U1 - 40 (PXE1610A)", "U2 - 44 (PXC1211B)" },
                     Enumerable.Range(0, group.Nodes.Count).Select(i => group.Nodes[i].GetValue(0)).ToArray());
                 Assert.Equal(OfflineStatus.OfflineGood, StatusAt(0x40));
                 Assert.Equal(OfflineStatus.OfflineGood, StatusAt(0x44));
             }
-            DiPolCore.the().hDeviceMgr.clear();
         }
 
         [Fact]
@@ -56,13 +42,13 @@ namespace PowerCode.Tests
         {
             // The sample with a third device, U3 at 0x46, that the stand-in does not play.
             DataSet system = new DataSet();
-            system.ReadXml(Sample, XmlReadMode.ReadSchema);
+            system.ReadXml(MainWindow.Sample, XmlReadMode.ReadSchema);
             system.Tables["DEVICE"].Rows.Add("Board", "VDD_CORE", "0x46", "E1610A", "0", "U3");
             string file = Path.Combine(Path.GetTempPath(), "StartupTests" + System.Diagnostics.Process.GetCurrentProcess().Id + ".xml");
             system.WriteXml(file, XmlWriteMode.WriteSchema);
             try
             {
-                using (MainDlg dlg = Load(file))
+                using (new MainWindow(file))
                 {
                     Assert.Equal(OfflineStatus.OfflineChip, StatusAt(0x46));
                     Assert.Equal(OfflineStatus.OfflineGood, StatusAt(0x40));
@@ -71,7 +57,6 @@ namespace PowerCode.Tests
             finally
             {
                 File.Delete(file);
-                DiPolCore.the().hDeviceMgr.clear();
             }
         }
     }
