@@ -1,0 +1,35 @@
+// Test helper: answers the modal windows a job opens (message boxes, modal dialogs) as a user would, and records what
+// each said: a message box's text, else the form's type and caption.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace PowerCode.Tests
+{
+    public static class Modal
+    {
+        /// <summary>Runs job; every modal form it opens is recorded, then closed with what answer returns for it
+        /// (answer may fill the form first; by default OK).</summary>
+        public static List<string> Answer(Action job, Func<Form, DialogResult> answer = null)
+        {
+            List<string> said = new List<string>();
+            HashSet<Form> seen = new HashSet<Form>();
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && seen.Add(f)).ToArray())
+                {
+                    FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    said.Add(text != null ? (string)text.GetValue(f) : f.GetType().Name + ": " + f.Text);
+                    f.DialogResult = answer != null ? answer(f) : DialogResult.OK;
+                }
+            };
+            timer.Start();
+            try { job(); }
+            finally { timer.Dispose(); }
+            return said;
+        }
+    }
+}
