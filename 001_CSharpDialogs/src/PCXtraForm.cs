@@ -491,8 +491,23 @@ namespace CSharpDialogs
         {
         }
 
+        // Mono's Control.OnEnabledChanged calls Refresh() (Windows only repaints), and Mono's ShowDialog disables the other
+        // forms: without this a message box or modal dialog re-read every open dialog and dropped its unwritten edits.
+        private bool enabledChanging;
+        protected override void OnEnabledChanged(EventArgs e)
+        {
+            enabledChanging = true;
+            try { base.OnEnabledChanged(e); }
+            finally { enabledChanging = false; }
+        }
+
         public override void Refresh()
         {
+            if (enabledChanging)
+            {
+                base.Refresh();
+                return;
+            }
             m_refreshing = true;
             base.Refresh();
 
