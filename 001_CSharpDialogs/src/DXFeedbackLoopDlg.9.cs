@@ -273,7 +273,7 @@ namespace CSharpDialogs
 			double ki = 0.0;
 			double kd = 0.0;
 			double kp_avp = 0.0;
-			GetPIDValues(loopType, SelectedTab, ref kp, ref kfp, ref ki, ref kd, ref kp_avp);
+			GetPIDValues(loopType, SelectedTab, ref kp, ref ki, ref kd, ref kfp, ref kp_avp);
 			Complex openLoop = new Complex();
 			Complex closedLoop = new Complex();
 			Complex compensator = new Complex();
