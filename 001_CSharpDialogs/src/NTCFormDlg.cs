@@ -103,7 +103,8 @@ namespace CSharpDialogs
         {
             DataSet ds = new DataSet();
 
-            ds.ReadXml("C:\\Build\\Files\\Magni3\\RegisterTable.xml", XmlReadMode.Auto);
+            // The register table ships beside the program (it was read from a fixed build folder, C:\Build\Files\Magni3).
+            ds.ReadXml(System.IO.Path.Combine(System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location), "RegisterTable.xml"), XmlReadMode.Auto);
 
         }
 
@@ -305,11 +306,12 @@ namespace CSharpDialogs
                 DataRow newRow = registerDataTable.NewRow();
 
                 int address = 0;
-                // A page of -1 or 0 leaves the address unchanged. Otherwise the page sits above a
-                // 9-bit offset, so page 2 with address 0x10 gives 0x0410.
+                // A page of -1 or 0 leaves the address unchanged. Otherwise the page sits above the
+                // command as in the address rows (fillAddressTable): an 8-bit one on Opus parts, so
+                // page 0x20 with address 0xB3 gives 0x20B3, else a 9-bit one (page 2, 0x10 gives 0x0410).
                 if ((theElement.iPage != -1) && (theElement.iPage != 0))
                 {
-                    address = (int)(theElement.iPage << 9);
+                    address = (int)(theElement.iPage << (CurrentChip.Opus ? 8 : 9));
                 }
                 address += (int)theElement.uAddress;
 
