@@ -963,7 +963,7 @@ internal static partial class Module1
         a(r, 0x3107, 16, RO, W, "lp0_iph_slow");
         a(r, 0x3108, 16, RO, W, "lp0_lo_mark_output_power");
         a(r, 0x3109, 16, RO, W, "lp0_lo_mark_phase_current");
-        a(r, 0x310A, 16, RO, W, "lp0_osrate");
+        a(r, 0x310A, 16, RW, W, "lp0_osrate");
         a(r, 0x310B, 16, RO, W, "lp0_pout_fast");
         a(r, 0x310C, 16, RO, W, "lp0_ps3_exit_latency");
         a(r, 0x310D, 16, RO, W, "lp0_ss_rate");
@@ -982,7 +982,7 @@ internal static partial class Module1
         a(r, 0x3207, 16, RO, W, "lp1_iph_slow");
         a(r, 0x3208, 16, RO, W, "lp1_lo_mark_output_power");
         a(r, 0x3209, 16, RO, W, "lp1_lo_mark_phase_current");
-        a(r, 0x320A, 16, RO, W, "lp1_osrate");
+        a(r, 0x320A, 16, RW, W, "lp1_osrate");
         a(r, 0x320B, 16, RO, W, "lp1_pout_fast");
         a(r, 0x320C, 16, RO, W, "lp1_ps3_exit_latency");
         a(r, 0x320D, 16, RO, W, "lp1_ss_rate");
@@ -1000,7 +1000,7 @@ internal static partial class Module1
         a(r, 0x3307, 16, RO, W, "lp2_iph_slow");
         a(r, 0x3308, 16, RO, W, "lp2_lo_mark_output_power");
         a(r, 0x3309, 16, RO, W, "lp2_lo_mark_phase_current");
-        a(r, 0x330A, 16, RO, W, "lp2_osrate");
+        a(r, 0x330A, 16, RW, W, "lp2_osrate");
         a(r, 0x330B, 16, RO, W, "lp2_pout_fast");
         a(r, 0x330C, 16, RO, W, "lp2_ps3_exit_latency");
         a(r, 0x330D, 16, RO, W, "lp2_ss_rate");

@@ -35,7 +35,11 @@ namespace DongleSim
 
         public Bus(byte firmware) { Firmware = firmware; }
 
-        public void Add(SimChip c) { chips[c.Address] = c; }
+        public void Add(SimChip c)
+        {
+            chips[c.Address] = c;
+            c.Enabled = () => (Port & 1) != 0;
+        }
 
         public byte[] Process(byte[] req)
         {

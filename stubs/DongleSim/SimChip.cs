@@ -26,6 +26,9 @@ namespace DongleSim
         readonly Dictionary<long, byte[]> regs = new Dictionary<long, byte[]>();
         readonly Dictionary<long, byte[]> resets = new Dictionary<long, byte[]>();
 
+        /// <summary>The chip's enable pin (the dongle's output-enable line): while it is low every loop is off.</summary>
+        public Func<bool> Enabled = () => true;
+
         public byte Address { get; }
         public string Type { get; }
         public byte Page { get; private set; }
@@ -124,6 +127,9 @@ namespace DongleSim
                 if (key >= KeyAlertMask)
                     value.Add(1);
                 value.AddRange(Value(key));
+                // STATUS_BYTE / STATUS_WORD of a loop: bit 6 (OFF) tells whether the loop is off.
+                if ((key == 0x78 || key == 0x79) && Page <= 2 && value.Count > 0)
+                    value[0] = (byte)(Enabled() ? value[0] & ~0x40 : value[0] | 0x40);
             }
             byte pec = Crc8(msg.Length > 0 ? Crc8(Crc8(0, addrWrite), msg) : (byte)0, addrRead);
             value.Add(Crc8(pec, value));

@@ -435,12 +435,9 @@ namespace Taldelix.Core
             r(l, "lp0_ncl_ilimit_dvid_down", 0x206D, 0, 16);
             r(l, "lp0_ncl_tmin", 0x206E, 0, 3);
             r(l, "lp0_nph_max", 0x206F, 0, 16);
-            r(l, "lp0_nph_max_1", 0x206F, 1, 1);
-            r(l, "lp0_nph_max_2", 0x206F, 2, 1);
-            r(l, "lp0_nph_max_3", 0x206F, 3, 1);
-            r(l, "lp0_nph_max_4", 0x206F, 4, 1);
-            r(l, "lp0_nph_max_5", 0x206F, 5, 1);
-            r(l, "lp0_nph_max_6", 0x206F, 6, 1);
+            // lp0_nph_max_<N>: lp0_nph_max itself on a chip whose Loop A has at most N phases (1..N).
+            for (uint n = 1; n <= 6; n++)
+                l.Add(new RegisterTableElement("lp0_nph_max_" + n, 0x6F, 0, 16, true, true, true, true, false, 1, 0, n, 1, 0x20));
             r(l, "lp0_nph_ps0_max", 0x2070, 0, 16);
             r(l, "lp0_nph_ps0_min", 0x2071, 0, 16);
             r(l, "lp0_nph_ps0_min_max", 0x2072, 0, 16);

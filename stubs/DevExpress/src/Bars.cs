@@ -522,6 +522,7 @@ namespace DevExpress.XtraBars
             Strip.SuspendLayout();
             BarManager.ClearItems(Strip.Items);
             foreach (BarItemLink link in itemLinks) BarManager.AddLinkView(Strip.Items, link, place);
+            if (Manager != null && Manager.MainMenu == this) Manager.AddShortcuts(Strip.Items);
             Strip.ResumeLayout();
         }
     }
@@ -647,7 +648,22 @@ namespace DevExpress.XtraBars
                 Form f = form as Form;
                 if (strip is MenuStrip && f != null && f.MainMenuStrip == null) f.MainMenuStrip = (MenuStrip)strip;
             }
+            if (MainMenu != null && MainMenu.Strip != null) MainMenu.FillStrip();
             SizeDockControls();
+        }
+
+        /// <summary>A toolbar button's shortcut works as a menu item's does: a hidden item of the main menu carries it.</summary>
+        internal void AddShortcuts(ToolStripItemCollection menu)
+        {
+            foreach (BarItem item in items)
+            {
+                if (item.ItemShortcut == null || !ToolStripManager.IsValidShortcut(item.ItemShortcut.Key)
+                    || item.Views.Count == 0 || item.Views.Exists(v => v.Key is ToolStripMenuItem)) continue;
+                BarItem shortcutItem = item;
+                ToolStripMenuItem key = new ToolStripMenuItem { ShortcutKeys = item.ItemShortcut.Key, Visible = false };
+                key.Click += (s, e) => { if (shortcutItem.IsVisible) shortcutItem.PerformClick(null); };
+                menu.Add(key);
+            }
         }
 
         /// <summary>Sizes each dock control to the bars it holds.</summary>
