@@ -861,12 +861,12 @@ namespace CSharpDialogs
 
                                 try
                                 {
-                                    // The field is taken as length characters ending one character
-                                    // before the end of DATA. For DATA "01101001" with length 3,
-                                    // Substring(4, 3) gives "100". Start bit is not used to pick
-                                    // the characters.
-                                    registerData1 = registerData1.Substring(registerData1.Length - 1 - (length1), length1);
-                                    registerData2 = registerData2.Substring(registerData2.Length - 1 - (length2), length2);
+                                    // DATA is the register's bit string, most significant bit first,
+                                    // so the field is the length characters ending startBit from the
+                                    // end. For DATA "01101001", start 1 and length 3, Substring(4, 3)
+                                    // gives "100".
+                                    registerData1 = registerData1.Substring(registerData1.Length - startBit1 - (length1), length1);
+                                    registerData2 = registerData2.Substring(registerData2.Length - startBit2 - (length2), length2);
                                 }
                                 catch (Exception ex)
                                 {
@@ -1013,7 +1013,7 @@ namespace CSharpDialogs
                                 prevRegElem = (RegisterTableElement)retVal[retVal.Count - 1];
                             }
                             //only add registers that don't have duplicates (some registers in .PFP files occur twice)
-                            if (prevRegElem.uStart != regElem.uStart && prevRegElem.uLength != regElem.uLength)
+                            if (prevRegElem.uStart != regElem.uStart || prevRegElem.uLength != regElem.uLength)
                             {
                                 retVal.Add(regElem);
                             }
