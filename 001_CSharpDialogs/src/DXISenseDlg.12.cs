@@ -33,7 +33,8 @@ namespace CSharpDialogs
             // least 1 or the table lookup below throws.
             int mode = Mode - 1;
             int index = -1;
-            for (int i = 0; i < 6; i++)
+            // Only the sense types both tables hold a row for can be recognised.
+            for (int i = 0; i < Math.Min(WriteValues.GetLength(0), ps4SwitchEnValues.GetLength(0)); i++)
             {
                 // Each candidate row starts out as a match and is ruled out by the first register
                 // that differs, so the checks below run in order and skip the rest once one fails.
@@ -274,7 +275,8 @@ namespace CSharpDialogs
             int value;
             int mode = Mode - 1;
             int index = loop0 ? mpSenseTypeCombo.SelectedIndex : loop1 ? spSenseTypeCombo.SelectedIndex : lp2SenseTypeCombo.SelectedIndex;
-            if (index != -1)
+            // A sense type the tables hold no row for has no register settings to write.
+            if (index != -1 && index < Math.Min(WriteValues.GetLength(0), ps4SwitchEnValues.GetLength(0)))
             {
                 // The DCR mode is always written. Gain select, offset select and traveler are
                 // written only when their table entry is not -1, so -1 leaves the device's current

@@ -80,5 +80,62 @@ namespace PowerCode.Tests
                 Assert.Equal(16u, Get(0x31, 0x0A) >> 8);
             }
         }
+
+        [Fact]
+        public void InputVoltageShowsTheLoopsVinThresholdsAndWritesThem()
+        {
+            Put(0x20, 0xD9, 1);            // lp0_vin_src_sel: VIN SENSE
+            Put(0x20, 0xD8, 9);            // lp0_vin_on_thr
+            using (MainWindow main = new MainWindow())
+            {
+                DXInputSettingsDlg dlg = Open<DXInputSettingsDlg>(main, "viewInputVoltageSettings");
+                ExpressSpinControl on = MainWindow.Find<ExpressSpinControl>(dlg, "loopAvinOnSpin");
+                Assert.Equal("9.000", on.Text);
+                // The sample's rail has no divider and the blank chip no input power source: the user sets them first.
+                Assert.True(Enter(MainWindow.Find<ComboBoxEdit>(dlg, "inputPowerSourceCombo"), "Disabled"));
+                Assert.True(Enter(MainWindow.Find<TextEdit>(dlg, "r1Text"), "10"));
+                Assert.True(Enter(MainWindow.Find<TextEdit>(dlg, "r2Text"), "1"));
+                Assert.True(Enter(on, "10"));
+                Write(dlg);
+                Assert.Equal(10u, Get(0x20, 0xD8));
+            }
+        }
+
+        [Fact]
+        public void OutputVoltageShowsTheLoopsOvpThresholdAndWritesIt()
+        {
+            Put(0x20, 0x6E, 1 << 15);      // lp0_oovp_fixed_en
+            Put(0x20, 0x84, 40);           // lp0_oovp_fixed_thr
+            Put(0x23, 0x74, 1);            // svid_pmbus_sel: controlled through PMBus
+            using (MainWindow main = new MainWindow())
+            {
+                DXOutputSettingsDlg dlg = Open<DXOutputSettingsDlg>(main, "viewOutputVoltageSettings");
+                ExpressSpinControl ovp = MainWindow.Find<ExpressSpinControl>(dlg, "loopAFixedOOVPSpin");
+                Assert.Equal("40.00", ovp.Text);
+                Assert.True(Enter(ovp, "50"));
+                Write(dlg);
+                Assert.Equal(50u, Get(0x20, 0x84));
+            }
+        }
+
+        [Fact]
+        public void CurrentSenseShowsTheLoopsAverageGainAndWritesItToEachPhase()
+        {
+            Put(0x20, 0x6F, 2);            // lp0_nph_max: phases on ch1 and ch2 (mode M1)
+            Put(0x23, 0x10, 1 << 1);       // ch1_apc 1
+            Put(0x23, 0x12, 0);            // ch2_apc 0
+            using (MainWindow main = new MainWindow())
+            {
+                DXISenseDlg dlg = Open<DXISenseDlg>(main, "viewCurrentSense");
+                ExpressSpinControl gain = MainWindow.Find<ExpressSpinControl>(dlg, "mpIsenGainSpin");
+                Assert.Equal("0.5000", gain.Text);
+                // The blank chip has no sense type, the sample's rail no sense network: the user sets them first.
+                Assert.True(Enter(MainWindow.Find<ComboBoxEdit>(dlg, "mpSenseTypeCombo"), "DCR (20mV Max)"));
+                Assert.True(Enter(MainWindow.Find<TextEdit>(dlg, "mpRealRbText"), "1"));
+                Assert.True(Enter(gain, "1"));
+                Write(dlg);
+                Assert.Equal(1u, Get(0x23, 0x12) & 0xFF);
+            }
+        }
     }
 }
