@@ -751,11 +751,12 @@ namespace CSharpDialogs
 				int  addr	= 0;
 				if( element.iPage != -1 && element.iPage != 0 )
 				{
-					// This rebuilds the address as page << 9 plus the register offset. Pages -1
-					// and 0 add nothing. For example, page 2 with uAddress 0x49 gives 0x449. The
+					// This rebuilds the address as page << 8 (Opus) or << 9 plus the register
+					// offset, as fillAddressTable splits it. Pages -1 and 0 add nothing. For
+					// example, page 2 with uAddress 0x49 gives 0x449 (0x249 on Opus). The
 					// result must match the address table's REG_ADDR text for the Find below and
 					// for the Registers relation.
-					addr = element.iPage << 9;
+					addr = element.iPage << (CurrentChip.Opus ? 8 : 9);
 				}
 				addr += (int)element.uAddress;
 
@@ -1062,7 +1063,8 @@ namespace CSharpDialogs
 			string cont = CurrentChip.GetChipName();
 			string ind = CurrentChip.GetSiliconLetter().ToString();
 			// The workbook has to be opened before initialize, which reads from it.
-			SpreadsheetWrapper.openWorkbook( "C:\\temp\\magni4bc_crc_0p2.xls" );
+			// The rule workbook that ships beside the program (was a scratch copy in C:\temp).
+			SpreadsheetWrapper.openWorkbook( System.IO.Path.Combine(System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location), "opusb11_crc_0p2.xls") );
 
 			// If initialization fails, the tables keep the results of the previous run.
 			bool inited = SpreadsheetWrapper.initialize( m_powerCodeFunctions, m_currentContext, cont, ind );

@@ -512,13 +512,9 @@ namespace CSharpDialogs
             string sSilicon = CurrentChip.GetSiliconLetter().ToString();
 
             string filename = drc_filename;
-            string xlFullPath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase);
-            xlFullPath += "\\" + filename;
-
-            // CodeBase is a file URI, not a plain path. After GetDirectoryName, the first six
-            // characters are the leftover URI scheme prefix. Dropping them leaves a local path
-            // that File.Exists can test.
-            xlFullPath = xlFullPath.Remove(0, 6);
+            // The rule file ships beside the program (the assembly's folder; its CodeBase URI less
+            // "file:\" is that folder on Windows only).
+            string xlFullPath = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), filename);
 
             if (File.Exists(xlFullPath))
             {

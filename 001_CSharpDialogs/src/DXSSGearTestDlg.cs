@@ -275,7 +275,9 @@ namespace CSharpDialogs
 		/// </summary>
 		private void openButton_Click(object sender, System.EventArgs e)
         {
-            SpreadsheetWrapper.openWorkbook("C:\\temp\\Copy of magni4bc_crc_0p2.xls");
+            // The rule workbook that ships beside the program (was a scratch copy in C:\temp).
+            SpreadsheetWrapper.openWorkbook(System.IO.Path.Combine(System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location), "opusb11_crc_0p2.xls"));
+            workbook = SpreadsheetWrapper.workbook;   // Check All reads the workbook Initialize fills
         }
 
 		private void initButton_Click(object sender, System.EventArgs e)

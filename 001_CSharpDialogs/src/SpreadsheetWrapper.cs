@@ -21,7 +21,7 @@ namespace CSharpDialogs
         private const int COL_RULE = 17;
         private const int COL_VIOLATION = 22;
 
-        private static IWorkbook workbook;
+        internal static IWorkbook workbook;   // also DXSSGearTestDlg's
         private static IWorksheet worksheet;
         private static IRange cells;
         private static Context context;
