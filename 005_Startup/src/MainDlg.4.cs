@@ -606,11 +606,13 @@ namespace Startup
             try
             {
                 // PC 5.0 help dialog
-                string thisAssemblyPath = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase);
-                // Change the path to start at C:/ instead of file:///C:/
-                thisAssemblyPath = thisAssemblyPath.Remove(0, 8);
+                string thisAssemblyPath = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
                 string helpPath = thisAssemblyPath + "/AN-E1610-005B.pdf";
-                Process.Start(helpPath);
+                // Mono's shell execute of a document never reaches the desktop's opener, so it is named
+                if (Environment.OSVersion.Platform == PlatformID.Unix)
+                    Process.Start("xdg-open", "\"" + helpPath + "\"");
+                else
+                    Process.Start(helpPath);
 
                 // Work around a paint bug which can cause the xp scroll arrows buttons not to draw.
                 Application.DoEvents();

@@ -1080,8 +1080,7 @@ namespace Startup
             try
             {
                 string mainVersion = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString();
-                string userGuide = System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase;
-                userGuide = userGuide.Remove(0, 8); //remove file:///
+                string userGuide = System.Reflection.Assembly.GetExecutingAssembly().Location;
 
                 ProcessStartInfo UpgradeCheck = new ProcessStartInfo("PowerUp.exe");
                 // UseShellExecute false starts PowerUp.exe directly, resolved relative to the

@@ -229,6 +229,19 @@ namespace Startup
 			catch (Exception) { }
 		}
 
+        /// <summary>
+        /// Windows raises HelpRequested when F1 is pressed; Mono does not, so F1 raises it here.
+        /// </summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (keyData == Keys.F1 && Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                OnHelpRequested(new HelpEventArgs(MousePosition));
+                return true;
+            }
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
+
         void treeView_AfterSelect(object sender, TreeViewEventArgs e)
         {
             treeViewHandler.AfterSelect(sender, e, context);

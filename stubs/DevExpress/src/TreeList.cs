@@ -277,8 +277,10 @@ namespace DevExpress.XtraTreeList
             if (now == focused) return;
             TreeListNode old = focused;
             focused = now;
-            if (FocusedNodeChanged != null) FocusedNodeChanged(this, new FocusedNodeChangedEventArgs(old, now));
+            // Both fire at the same point; AfterFocusNode first, as PowerCode's FocusedNodeChanged handler reads the
+            // device that its AfterFocusNode handler has just made current.
             if (AfterFocusNode != null) AfterFocusNode(this, new NodeEventArgs(now));
+            if (FocusedNodeChanged != null) FocusedNodeChanged(this, new FocusedNodeChangedEventArgs(old, now));
         }
 
         internal void ColumnsChanged()
