@@ -1,0 +1,141 @@
+// View > power settings dialogs (issue 10) through MainWindow: each opens from its View item on the selected device,
+// shows a value read from the dongle stand-in and writes a changed value back to it.
+// Forms need a display: run under Xvfb (xvfb-run -a dotnet test).
+using System.ComponentModel;
+using System.Reflection;
+using System.Windows.Forms;
+using CSharpDialogs;
+using DevExpress.XtraEditors;
+using Taldelix.Core;
+using Xunit;
+
+namespace PowerCode.Tests
+{
+    [Collection("DiPolCore")]
+    public class PowerSettingsTests
+    {
+        const uint U1 = 0x40;
+        static PMBus Bus { get { return DiPolCore.the().hDongle.hPMBus; } }
+
+        /// <summary>Puts a word on the bus at page/cmd of the chip at U1, as another tool would.</summary>
+        static void Put(uint page, uint cmd, uint word)
+        {
+            Assert.Equal(OfflineStatus.OfflineGood, Bus.hw_write(PMBusCommandProtocol.Word, cmd, U1, page, word, false));
+        }
+
+        static uint Get(uint page, uint cmd)
+        {
+            uint v = 0;
+            Assert.Equal(OfflineStatus.OfflineGood, Bus.hw_read(PMBusCommandProtocol.Word, cmd, U1, page, ref v));
+            return v;
+        }
+
+        /// <summary>Types text into an editor and leaves it, so its Validating and Validated handlers run.</summary>
+        static bool Enter(Control editor, string text)
+        {
+            editor.Text = text;
+            CancelEventArgs e = new CancelEventArgs();
+            typeof(Control).GetMethod("OnValidating", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(editor, new object[] { e });
+            if (!e.Cancel)
+                typeof(Control).GetMethod("OnValidated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(editor, new object[] { System.EventArgs.Empty });
+            return !e.Cancel;
+        }
+
+        static T Open<T>(MainWindow main, string item) where T : Form
+        {
+            main.Select("U1 - 40 (PXE1610A)");
+            main.Click(item);
+            return MainWindow.Open<T>();
+        }
+
+        static void Write(Form dlg)
+        {
+            Assert.Empty(Modal.Answer(() => MainWindow.Find<SimpleButton>(dlg, "writeButton").PerformClick()));
+        }
+
+        [Fact]
+        public void PhasesAndFrequencyShowsTheLoopsPhasesAndFswAndWritesThem()
+        {
+            Put(0x20, 0x6F, 4);            // lp0_nph_max
+            Put(0x20, 0x3A, 1 << 8);       // lp0_fsrate 1
+            Put(0x31, 0x0A, 24 << 8);      // lp0_osrate_B11 24: 260.42 kHz in the 4-phase table
+            Put(0x20, 0x70, 4);            // lp0_nph_ps0_max .. ps3_max: 4, 2, 1, 1
+            Put(0x20, 0x73, 2);
+            Put(0x20, 0x75, 1);
+            Put(0x20, 0x77, 1);
+            using (MainWindow main = new MainWindow())
+            {
+                DXPhasesAndFreqDlg dlg = Open<DXPhasesAndFreqDlg>(main, "viewPhasesAndFrequency");
+                Assert.Equal("4", MainWindow.Find<ExpressSpinControl>(dlg, "mpMaxPhasesSpin").Text);
+                ComboBoxEdit fsw = MainWindow.Find<ComboBoxEdit>(dlg, "mpFswCombo");
+                Assert.Equal("260.42 (2x)", fsw.Text);
+
+                // 3 phases: the Fsw list is the 3-phase table's; its first entry is (0, 16) at 260.42 kHz.
+                Assert.True(Enter(MainWindow.Find<ExpressSpinControl>(dlg, "mpMaxPhasesSpin"), "3"));
+                fsw.SelectedIndex = 0;
+                Write(dlg);
+                Assert.Equal(3u, Get(0x20, 0x6F));
+                Assert.Equal(3u, Get(0x20, 0x70));   // PS0 follows the lower maximum
+                Assert.Equal(0u, Get(0x20, 0x3A) >> 8);
+                Assert.Equal(16u, Get(0x31, 0x0A) >> 8);
+            }
+        }
+
+        [Fact]
+        public void InputVoltageShowsTheLoopsVinThresholdsAndWritesThem()
+        {
+            Put(0x20, 0xD9, 1);            // lp0_vin_src_sel: VIN SENSE
+            Put(0x20, 0xD8, 9);            // lp0_vin_on_thr
+            using (MainWindow main = new MainWindow())
+            {
+                DXInputSettingsDlg dlg = Open<DXInputSettingsDlg>(main, "viewInputVoltageSettings");
+                ExpressSpinControl on = MainWindow.Find<ExpressSpinControl>(dlg, "loopAvinOnSpin");
+                Assert.Equal("9.000", on.Text);
+                // The sample's rail has no divider and the blank chip no input power source: the user sets them first.
+                Assert.True(Enter(MainWindow.Find<ComboBoxEdit>(dlg, "inputPowerSourceCombo"), "Disabled"));
+                Assert.True(Enter(MainWindow.Find<TextEdit>(dlg, "r1Text"), "10"));
+                Assert.True(Enter(MainWindow.Find<TextEdit>(dlg, "r2Text"), "1"));
+                Assert.True(Enter(on, "10"));
+                Write(dlg);
+                Assert.Equal(10u, Get(0x20, 0xD8));
+            }
+        }
+
+        [Fact]
+        public void OutputVoltageShowsTheLoopsOvpThresholdAndWritesIt()
+        {
+            Put(0x20, 0x6E, 1 << 15);      // lp0_oovp_fixed_en
+            Put(0x20, 0x84, 40);           // lp0_oovp_fixed_thr
+            Put(0x23, 0x74, 1);            // svid_pmbus_sel: controlled through PMBus
+            using (MainWindow main = new MainWindow())
+            {
+                DXOutputSettingsDlg dlg = Open<DXOutputSettingsDlg>(main, "viewOutputVoltageSettings");
+                ExpressSpinControl ovp = MainWindow.Find<ExpressSpinControl>(dlg, "loopAFixedOOVPSpin");
+                Assert.Equal("40.00", ovp.Text);
+                Assert.True(Enter(ovp, "50"));
+                Write(dlg);
+                Assert.Equal(50u, Get(0x20, 0x84));
+            }
+        }
+
+        [Fact]
+        public void CurrentSenseShowsTheLoopsAverageGainAndWritesItToEachPhase()
+        {
+            Put(0x20, 0x6F, 2);            // lp0_nph_max: phases on ch1 and ch2 (mode M1)
+            Put(0x23, 0x10, 1 << 1);       // ch1_apc 1
+            Put(0x23, 0x12, 0);            // ch2_apc 0
+            using (MainWindow main = new MainWindow())
+            {
+                DXISenseDlg dlg = Open<DXISenseDlg>(main, "viewCurrentSense");
+                ExpressSpinControl gain = MainWindow.Find<ExpressSpinControl>(dlg, "mpIsenGainSpin");
+                Assert.Equal("0.5000", gain.Text);
+                // The blank chip has no sense type, the sample's rail no sense network: the user sets them first.
+                Assert.True(Enter(MainWindow.Find<ComboBoxEdit>(dlg, "mpSenseTypeCombo"), "DCR (20mV Max)"));
+                Assert.True(Enter(MainWindow.Find<TextEdit>(dlg, "mpRealRbText"), "1"));
+                Assert.True(Enter(gain, "1"));
+                Write(dlg);
+                Assert.Equal(1u, Get(0x23, 0x12) & 0xFF);
+            }
+        }
+    }
+}
