@@ -342,7 +342,8 @@ namespace CSharpDialogs
 
             this.m_chipList = new ArrayList();
             Context context = new Context();
-            context.Level = Context.TreeLevel.Device;
+            // Every chip of the system: the loop-0 ones are kept below.
+            context.Level = Context.TreeLevel.System;
             DeviceManager.getGroupItems(context, ref this.m_chipList);
 
             // Remove all chips that are not on loop 0 because PMBus only has loop 0 and because

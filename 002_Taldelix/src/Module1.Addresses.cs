@@ -1014,5 +1014,50 @@ internal static partial class Module1
         a(r, 0x3F29, 16, WO, W, "nvm_password");
         a(r, 0x3F2A, 16, WO, W, "svid_password");
         a(r, 0x3F51, 16, WO, W, "pmb_password");
+        PMBusDirectAccessCommands(r);
+    }
+
+    /// <summary>
+    /// The standard PMBus commands that PMBus Direct Access (DXPMBusDlg) offers by code and no register name uses,
+    /// with the format the PMBus specification gives them. Page 0 only: PolState holds at most 1085 rows.
+    /// </summary>
+    static void PMBusDirectAccessCommands(ArrayList r)
+    {
+        a(r, 0x0010, 8, RW, B, "WRITE_PROTECT");
+        a(r, 0x0016, 8, WO, S, "RESTORE_USER_ALL");
+        a(r, 0x0021, 16, RW, V, "VOUT_COMMAND");
+        a(r, 0x0027, 16, RW, L, "VOUT_TRANSITION_RATE");
+        a(r, 0x0028, 16, RW, L, "VOUT_DROOP");
+        a(r, 0x0032, 16, RW, L, "MAX_DUTY");
+        a(r, 0x0035, 16, RW, L, "VIN_ON");
+        a(r, 0x0036, 16, RW, L, "VIN_OFF");
+        a(r, 0x0039, 16, RW, L, "IOUT_CAL_OFFSET");
+        a(r, 0x0040, 16, RW, V, "VOUT_OV_FAULT_LIMIT");
+        a(r, 0x0041, 8, RW, B, "VOUT_OV_FAULT_RESPONSE");
+        a(r, 0x0046, 16, RW, L, "IOUT_OC_FAULT_LIMIT");
+        a(r, 0x0047, 8, RW, B, "IOUT_OC_FAULT_RESPONSE");
+        a(r, 0x004F, 16, RW, L, "OT_FAULT_LIMIT");
+        a(r, 0x0050, 8, RW, B, "OT_FAULT_RESPONSE");
+        a(r, 0x0051, 16, RW, L, "OT_WARN_LIMIT");
+        a(r, 0x0055, 16, RW, L, "VIN_OV_FAULT_LIMIT");
+        a(r, 0x0056, 8, RW, B, "VIN_OV_FAULT_RESPONSE");
+        a(r, 0x0059, 16, RW, L, "VIN_UV_FAULT_LIMIT");
+        a(r, 0x005A, 8, RW, B, "VIN_UV_FAULT_RESPONSE");
+        a(r, 0x007F, 8, RO, B, "STATUS_OTHER");
+        a(r, 0x0088, 16, RO, L, "READ_VIN");
+        a(r, 0x0089, 16, RO, L, "READ_IIN");
+        a(r, 0x008B, 16, RO, V, "READ_VOUT");
+        a(r, 0x008C, 16, RO, L, "READ_IOUT");
+        a(r, 0x008D, 16, RO, L, "READ_TEMPERATURE_1");
+        a(r, 0x008E, 16, RO, L, "READ_TEMPERATURE_2");
+        a(r, 0x0094, 16, RO, L, "READ_DUTY_CYCLE");
+        a(r, 0x0095, 16, RO, L, "READ_FREQUENCY");
+        a(r, 0x0096, 16, RO, L, "READ_POUT");
+        a(r, 0x0097, 16, RO, L, "READ_PIN");
+        a(r, 0x0098, 8, RO, B, "PMBUS_REVISION");
+        a(r, 0x009A, 16, RW, W, "MFR_MODEL");
+        a(r, 0x009D, 32, RW, PMBusCommandProtocol.Block, "MFR_DATE");
+        a(r, 0x00D1, 16, RW, W, "REGISTER_PASSWORD");
+        a(r, 0x00D3, 32, RW, PMBusCommandProtocol.Block, "MFR_SERIAL");
     }
 }
