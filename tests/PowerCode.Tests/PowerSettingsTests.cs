@@ -137,5 +137,73 @@ namespace PowerCode.Tests
                 Assert.Equal(1u, Get(0x23, 0x12) & 0xFF);
             }
         }
+
+        [Fact]
+        public void TemperatureShowsTheLoopsOtpThresholdsAndWritesThem()
+        {
+            Put(0x20, 0xCD, 100);          // lp0_temp_alert_thr
+            using (MainWindow main = new MainWindow())
+            {
+                DXTempSettings dlg = Open<DXTempSettings>(main, "viewTemperatureSettings");
+                ExpressSpinControl alert = MainWindow.Find<ExpressSpinControl>(dlg, "extOTPAlertSpin");
+                Assert.Equal("100", alert.Text);
+                Assert.True(Enter(alert, "110"));
+                Write(dlg);
+                Assert.Equal(110u, Get(0x20, 0xCD));
+            }
+        }
+
+        [Fact]
+        public void OnOffShowsTheShutdownRateItComputesAndWritesIt()
+        {
+            Put(0x20, 0xC4, 1);            // lp0_shut_rate_raw
+            using (MainWindow main = new MainWindow())
+            {
+                DXOnOffDlg dlg = Open<DXOnOffDlg>(main, "viewOnOffSettings");
+                ExpressSpinControl rate = MainWindow.Find<ExpressSpinControl>(dlg, "loopAshutRateSpin");
+                Assert.Equal("1", rate.Text);
+                Assert.Equal("12.4844", MainWindow.Find<TextEdit>(dlg, "loopAshutRateCalcText").Text);
+                Assert.True(Enter(rate, "15"));
+                Assert.Equal("0.9868", MainWindow.Find<TextEdit>(dlg, "loopAshutRateCalcText").Text);
+                Write(dlg);
+                Assert.Equal(15u, Get(0x20, 0xC4));
+            }
+        }
+
+        [Fact]
+        public void PowerStageShowsTheMaxDutyCycleAndWritesIt()
+        {
+            Put(0x23, 0x68, 80);           // sv0_duty_limit
+            using (MainWindow main = new MainWindow())
+            {
+                // viewPowerStage is the only way in: MainDlg links it into no menu (as in the first commit).
+                DXPowerStageDlg dlg = Open<DXPowerStageDlg>(main, "viewPowerStage");
+                ExpressSpinControl duty = MainWindow.Find<ExpressSpinControl>(dlg, "mpMaxDutySpin");
+                Assert.Equal("80.000", duty.Text);
+                Assert.True(Enter(duty, "90"));
+                Write(dlg);
+                Assert.Equal(90u, Get(0x23, 0x68));
+            }
+        }
+
+        [Fact]
+        public void CurrentBalanceShowsThePhaseOffsetsAndTheFirstPhasesBalanceAndWritesTheGain()
+        {
+            Put(0x20, 0x6F, 3);            // lp0_nph_max: the dialog is for 2 phases or more
+            Put(0x20, 0x44, 2);            // lp0_ibal_offset_pct_ph2 (the dialog shows its negation)
+            Put(0x20, 0x45, 1);            // lp0_ibal_offset_pct_ph3
+            Put(0x20, 0x42, 5 << 8);       // lp0_ibal_kp
+            using (MainWindow main = new MainWindow())
+            {
+                DXCurrentBalanceDlg dlg = Open<DXCurrentBalanceDlg>(main, "viewCurrentBalance");
+                Assert.Equal("-1.5625", MainWindow.Find<ExpressSpinControl>(dlg, "ph2Spin").Text);   // to the spin's 1.5625 % step
+                Assert.Equal("3.1250", MainWindow.Find<TextEdit>(dlg, "ph1Text").Text);   // phase 1 takes what the others give
+                ExpressSpinControl kp = MainWindow.Find<ExpressSpinControl>(dlg, "compPSpin");
+                Assert.Equal("5", kp.Text);
+                Assert.True(Enter(kp, "7"));
+                Write(dlg);
+                Assert.Equal(7u, Get(0x20, 0x42) >> 8);
+            }
+        }
     }
 }
