@@ -501,6 +501,41 @@ namespace CSharpDialogs
             finally { enabledChanging = false; }
         }
 
+        static readonly System.Reflection.MethodInfo onValidating = typeof(Control).GetMethod("OnValidating",
+            System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+        static readonly System.Reflection.MethodInfo onValidated = typeof(Control).GetMethod("OnValidated",
+            System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+
+        /// <summary>
+        /// Validates every child that meets the constraints, as the .NET Framework does: Mono's ContainerControl stops
+        /// at the first child whose Validating cancels, so the fields after it were neither checked nor derived.
+        /// </summary>
+        public override bool ValidateChildren(ValidationConstraints validationConstraints)
+        {
+            return ValidateChildren(Controls, validationConstraints);
+        }
+
+        private static bool ValidateChildren(Control.ControlCollection controls, ValidationConstraints constraints)
+        {
+            bool valid = true;
+            foreach (Control c in controls)
+            {
+                // A container's children first, then the control itself
+                if ((constraints & ValidationConstraints.ImmediateChildren) == 0 && !ValidateChildren(c.Controls, constraints))
+                    valid = false;
+                if (((constraints & ValidationConstraints.Enabled) != 0 && !c.Enabled) ||
+                    ((constraints & ValidationConstraints.Visible) != 0 && !c.Visible) || !c.CausesValidation)
+                    continue;
+                CancelEventArgs e = new CancelEventArgs();
+                onValidating.Invoke(c, new object[] { e });
+                if (e.Cancel)
+                    valid = false;
+                else
+                    onValidated.Invoke(c, new object[] { EventArgs.Empty });
+            }
+            return valid;
+        }
+
         public override void Refresh()
         {
             if (enabledChanging)

@@ -132,6 +132,7 @@ namespace PowerCode.Tests
                 // The blank chip has no sense type, the sample's rail no sense network: the user sets them first.
                 Assert.True(Enter(MainWindow.Find<ComboBoxEdit>(dlg, "mpSenseTypeCombo"), "DCR (20mV Max)"));
                 Assert.True(Enter(MainWindow.Find<TextEdit>(dlg, "mpRealRbText"), "1"));
+                Assert.True(Enter(MainWindow.Find<ComboBoxEdit>(dlg, "mpRealCbCombo"), "0.1"));
                 Assert.True(Enter(gain, "1"));
                 Write(dlg);
                 Assert.Equal(1u, Get(0x23, 0x12) & 0xFF);
