@@ -205,5 +205,40 @@ namespace PowerCode.Tests
                 Assert.Equal(7u, Get(0x20, 0x42) >> 8);
             }
         }
+
+        [Fact]
+        public void PowerStateTransitionShowsTheRebalancingDelayAndWritesIt()
+        {
+            Put(0x20, 0x97, 12);           // lp0_pd_drop_ibal_dly
+            using (MainWindow main = new MainWindow())
+            {
+                DXPowerStateTransDlg dlg = Open<DXPowerStateTransDlg>(main, "viewPowerStateTransition");
+                ExpressSpinControl delay = MainWindow.Find<ExpressSpinControl>(dlg, "loopArebalancingSpin");
+                Assert.Equal("12.0", delay.Text);
+                Assert.True(Enter(delay, "20"));
+                Write(dlg);
+                Assert.Equal(20u, Get(0x20, 0x97));
+            }
+        }
+
+        [Fact]
+        public void SvidShowsTheLoopsIccMaxAndWritesIt()
+        {
+            Put(0x20, 0x49, 120);          // lp0_icc_max
+            using (MainWindow main = new MainWindow())
+            {
+                DXSVIDDlg dlg = Open<DXSVIDDlg>(main, "viewSVID");
+                // It opens on the loop's telemetry page, where it writes nothing; the settings are on the next page.
+                MainWindow.Find<DevExpress.XtraTab.XtraTabControl>(dlg, "loopATabControl").SelectedTabPageIndex = 1;
+                ExpressSpinControl icc = MainWindow.Find<ExpressSpinControl>(dlg, "mpIccMaxSpin");
+                Assert.Equal("120", icc.Text);
+                // The blank chip has no VID control method and no SVID address: the user picks them first.
+                Assert.True(Enter(MainWindow.Find<ComboBoxEdit>(dlg, "mpVidCtrlMethodCombo"), "SVID"));
+                Assert.True(Enter(MainWindow.Find<ComboBoxEdit>(dlg, "inputPwrAddr1Combo"), "Normal Rail with SVID Addr 0x0"));
+                Assert.True(Enter(icc, "150"));
+                Write(dlg);
+                Assert.Equal(150u, Get(0x20, 0x49));
+            }
+        }
     }
 }
