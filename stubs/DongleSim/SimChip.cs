@@ -26,6 +26,12 @@ namespace DongleSim
         readonly Dictionary<long, byte[]> regs = new Dictionary<long, byte[]>();
         readonly Dictionary<long, byte[]> resets = new Dictionary<long, byte[]>();
 
+        // Page 0x80, the firmware's memory port: cmd 1 = high address, 2 = low address, 4 = write the
+        // next word there, 5 = read the next word; 4 and 5 move the address on by 2 (a word).
+        const int MemoryPage = 0x80;
+        readonly Dictionary<uint, byte[]> memory = new Dictionary<uint, byte[]>();
+        uint memoryAddress;
+
         /// <summary>The chip's enable pin (the dongle's output-enable line): while it is low every loop is off.</summary>
         public Func<bool> Enabled = () => true;
 
@@ -126,7 +132,14 @@ namespace DongleSim
                 int key = Split(msg, true, out rest);
                 if (key >= KeyAlertMask)
                     value.Add(1);
-                value.AddRange(Value(key));
+                if (Page == MemoryPage && key == 5)
+                {
+                    byte[] word;
+                    value.AddRange(memory.TryGetValue(memoryAddress, out word) ? word : new byte[2]);
+                    memoryAddress += 2;
+                }
+                else
+                    value.AddRange(Value(key));
                 // STATUS_BYTE / STATUS_WORD of a loop: bit 6 (OFF) tells whether the loop is off.
                 if ((key == 0x78 || key == 0x79) && Page <= 2 && value.Count > 0)
                     value[0] = (byte)(Enabled() ? value[0] & ~0x40 : value[0] | 0x40);
@@ -170,6 +183,19 @@ namespace DongleSim
                 Page = data[0];
             else
                 regs[Key(Page, key)] = data;
+            if (Page == MemoryPage && data.Length == 2)
+            {
+                uint word = (uint)(data[0] | data[1] << 8);
+                if (key == 1)
+                    memoryAddress = word << 16 | (memoryAddress & 0xFFFF);
+                else if (key == 2)
+                    memoryAddress = (memoryAddress & 0xFFFF0000) | word;
+                else if (key == 4)
+                {
+                    memory[memoryAddress] = data;
+                    memoryAddress += 2;
+                }
+            }
             return true;
         }
     }
