@@ -53,8 +53,7 @@ namespace PowerCode.Tests
             Assert.Empty(Modal.Answer(() => MainWindow.Find<SimpleButton>(dlg, "writeButton").PerformClick()));
         }
 
-        [Fact]
-        public void PhasesAndFrequencyShowsTheLoopsPhasesAndFswAndWritesThem()
+        static void SeedPhases()
         {
             Put(0x20, 0x6F, 4);            // lp0_nph_max
             Put(0x20, 0x3A, 1 << 8);       // lp0_fsrate 1
@@ -63,6 +62,12 @@ namespace PowerCode.Tests
             Put(0x20, 0x73, 2);
             Put(0x20, 0x75, 1);
             Put(0x20, 0x77, 1);
+        }
+
+        [Fact]
+        public void PhasesAndFrequencyShowsTheLoopsPhasesAndFswAndWritesThem()
+        {
+            SeedPhases();
             using (MainWindow main = new MainWindow())
             {
                 DXPhasesAndFreqDlg dlg = Open<DXPhasesAndFreqDlg>(main, "viewPhasesAndFrequency");
@@ -238,6 +243,76 @@ namespace PowerCode.Tests
                 Assert.True(Enter(icc, "150"));
                 Write(dlg);
                 Assert.Equal(150u, Get(0x20, 0x49));
+            }
+        }
+
+        /// <summary>The message the dialog shows at a control (its error icon's text).</summary>
+        static string Error(Form dlg, Control control)
+        {
+            return (string)typeof(PCXtraForm).GetMethod("GetError", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dlg, new object[] { control });
+        }
+
+        static bool WriteEnabled(Form dlg)
+        {
+            return MainWindow.Find<SimpleButton>(dlg, "writeButton").Enabled;
+        }
+
+        [Fact]
+        public void AValueOutsideItsRangeOrAnEmptyFieldShowsItsMessageAndBlocksTheWrite()
+        {
+            Put(0x20, 0x6F, 4);            // lp0_nph_max
+            Put(0x20, 0xD9, 1);            // lp0_vin_src_sel: VIN SENSE
+            Put(0x20, 0xD5, 2);            // lp0_vin_iovp_thr
+            using (MainWindow main = new MainWindow())
+            {
+                // The range of a register field: the Loop A phase count of a 6-phase chip is 1..6.
+                DXPhasesAndFreqDlg pnf = Open<DXPhasesAndFreqDlg>(main, "viewPhasesAndFrequency");
+                ExpressSpinControl phases = MainWindow.Find<ExpressSpinControl>(pnf, "mpMaxPhasesSpin");
+                Assert.False(Enter(phases, "7"));
+                Assert.Equal("Please enter a number between 1 and 6.", Error(pnf, phases));
+                Assert.False(WriteEnabled(pnf));
+                Assert.True(Enter(phases, "4"));
+                Assert.Equal("", Error(pnf, phases));
+
+                // An empty field the dialog needs, then a limit it computes from others: OVP at most 0.24 (R1 + R2) / R2.
+                DXInputSettingsDlg vin = Open<DXInputSettingsDlg>(main, "viewInputVoltageSettings");
+                TextEdit r1 = MainWindow.Find<TextEdit>(vin, "r1Text");
+                Enter(r1, "");
+                Assert.Equal("R1 value should be between 0.1 and 99999.0", Error(vin, r1));
+                Assert.False(WriteEnabled(vin));
+                Enter(MainWindow.Find<ComboBoxEdit>(vin, "inputPowerSourceCombo"), "Disabled");
+                Enter(r1, "10");
+                Enter(MainWindow.Find<TextEdit>(vin, "r2Text"), "1");
+                Assert.True(WriteEnabled(vin));
+                ExpressSpinControl ovp = MainWindow.Find<ExpressSpinControl>(vin, "loopAvinOvpSpin");
+                Assert.False(Enter(ovp, "3"));
+                Assert.Equal("Please enter a number between 0.000 and 2.640.\nPlease make sure R1 and R2 are correct.", Error(vin, ovp));
+                Assert.False(WriteEnabled(vin));
+                Assert.Equal(2u, Get(0x20, 0xD5));
+            }
+        }
+
+        [Fact]
+        public void PhasesAreNotWrittenWhileThePowerStageRegulates()
+        {
+            SeedPhases();
+            Parallel lines = DiPolCore.the().hDongle.hParallel;
+            lines.OutputEnable = true;     // OE high: the loops run
+            try
+            {
+                using (MainWindow main = new MainWindow())
+                {
+                    DXPhasesAndFreqDlg dlg = Open<DXPhasesAndFreqDlg>(main, "viewPhasesAndFrequency");
+                    Assert.True(Enter(MainWindow.Find<ExpressSpinControl>(dlg, "mpMaxPhasesSpin"), "3"));
+                    MainWindow.Find<ComboBoxEdit>(dlg, "mpFswCombo").SelectedIndex = 0;
+                    var said = Modal.Answer(() => MainWindow.Find<SimpleButton>(dlg, "writeButton").PerformClick());
+                    Assert.StartsWith("Power stage is regulating...", Assert.Single(said));
+                    Assert.Equal(4u, Get(0x20, 0x6F));
+                }
+            }
+            finally
+            {
+                lines.OutputEnable = false;
             }
         }
     }
