@@ -689,15 +689,15 @@ namespace CSharpDialogs
 
                     if (chip.Loop == 0)
                     {
-                        this.RegisterToData("lp0_nph_max", out Nph);
+                        this.RegisterToData("lp0_nph_max", out Nph, hChip_1);
                     }
                     else if (chip.Loop == 1)
                     {
-                        this.RegisterToData("lp1_nph_max", out Nph);
+                        this.RegisterToData("lp1_nph_max", out Nph, hChip_1);
                     }
                     else
                     {
-                        this.RegisterToData("lp2_nph_max", out Nph);
+                        this.RegisterToData("lp2_nph_max", out Nph, hChip_1);
                     }
 
                     // Each phase is selected through the phase_sel register before the shared iph
@@ -708,7 +708,7 @@ namespace CSharpDialogs
                     {
                         if (Nph > 0)
                         {
-                            this.DataToRegister("lp0_iph_phase_sel", 1);
+                            this.DataToRegister("lp0_iph_phase_sel", 1, chip.GetContext());
                             this.ReadRegisterField(hChip_1, this.slow ? "lp0_iph_slow" : "lp0_iph_fast", MRTLM_IPH1_HEADER, "F3", chipIndex);
                         }
                         else
@@ -718,7 +718,7 @@ namespace CSharpDialogs
 
                         if (Nph > 1)
                         {
-                            this.DataToRegister("lp0_iph_phase_sel", 2);
+                            this.DataToRegister("lp0_iph_phase_sel", 2, chip.GetContext());
                             this.ReadRegisterField(hChip_1, this.slow ? "lp0_iph_slow" : "lp0_iph_fast", MRTLM_IPH2_HEADER, "F3", chipIndex);
                         }
                         else
@@ -728,7 +728,7 @@ namespace CSharpDialogs
 
                         if (Nph > 2)
                         {
-                            this.DataToRegister("lp0_iph_phase_sel", 3);
+                            this.DataToRegister("lp0_iph_phase_sel", 3, chip.GetContext());
                             this.ReadRegisterField(hChip_1, this.slow ? "lp0_iph_slow" : "lp0_iph_fast", MRTLM_IPH3_HEADER, "F3", chipIndex);
                         }
                         else
@@ -738,7 +738,7 @@ namespace CSharpDialogs
 
                         if (Nph > 3)
                         {
-                            this.DataToRegister("lp0_iph_phase_sel", 4);
+                            this.DataToRegister("lp0_iph_phase_sel", 4, chip.GetContext());
                             this.ReadRegisterField(hChip_1, this.slow ? "lp0_iph_slow" : "lp0_iph_fast", MRTLM_IPH4_HEADER, "F3", chipIndex);
                         }
                         else
@@ -748,7 +748,7 @@ namespace CSharpDialogs
 
                         if (Nph > 4)
                         {
-                            this.DataToRegister("lp0_iph_phase_sel", 5);
+                            this.DataToRegister("lp0_iph_phase_sel", 5, chip.GetContext());
                             this.ReadRegisterField(hChip_1, this.slow ? "lp0_iph_slow" : "lp0_iph_fast", MRTLM_IPH5_HEADER, "F3", chipIndex);
                         }
                         else
@@ -758,7 +758,7 @@ namespace CSharpDialogs
 
                         if (Nph > 5)
                         {
-                            this.DataToRegister("lp0_iph_phase_sel", 6);
+                            this.DataToRegister("lp0_iph_phase_sel", 6, chip.GetContext());
                             this.ReadRegisterField(hChip_1, this.slow ? "lp0_iph_slow" : "lp0_iph_fast", MRTLM_IPH6_HEADER, "F3", chipIndex);
                         }
                         else
@@ -770,7 +770,7 @@ namespace CSharpDialogs
                     {
                         if (Nph > 0)
                         {
-                            this.DataToRegister("lp1_iph_phase_sel", 1);
+                            this.DataToRegister("lp1_iph_phase_sel", 1, chip.GetContext());
                             this.ReadRegisterField(hChip_1, this.slow ? "lp1_iph_slow" : "lp1_iph_fast", MRTLM_IPH1_HEADER, "F3", chipIndex);
                         }
                         else
@@ -780,7 +780,7 @@ namespace CSharpDialogs
 
                         if (Nph > 1)
                         {
-                            this.DataToRegister("lp1_iph_phase_sel", 2);
+                            this.DataToRegister("lp1_iph_phase_sel", 2, chip.GetContext());
                             this.ReadRegisterField(hChip_1, this.slow ? "lp1_iph_slow" : "lp1_iph_fast", MRTLM_IPH2_HEADER, "F3", chipIndex);
                         }
                         else
@@ -790,7 +790,7 @@ namespace CSharpDialogs
 
                         if (Nph > 2)
                         {
-                            this.DataToRegister("lp1_iph_phase_sel", 3);
+                            this.DataToRegister("lp1_iph_phase_sel", 3, chip.GetContext());
                             this.ReadRegisterField(hChip_1, this.slow ? "lp1_iph_slow" : "lp1_iph_fast", MRTLM_IPH3_HEADER, "F3", chipIndex);
                         }
                         else
@@ -802,7 +802,7 @@ namespace CSharpDialogs
                     {
                         if (Nph > 0)
                         {
-                            this.DataToRegister("lp2_iph_phase_sel", 1);
+                            this.DataToRegister("lp2_iph_phase_sel", 1, chip.GetContext());
                             this.ReadRegisterField(hChip_1, this.slow ? "lp2_iph_slow" : "lp2_iph_fast", MRTLM_IPH1_HEADER, "F3", chipIndex);
                         }
                         else
@@ -911,6 +911,19 @@ namespace CSharpDialogs
         {
             double Voltage = 0;
 
+            if (chip.Loop == 0)
+            {
+                this.RegisterToData(this.slow ? "lp0_vout_slow" : "lp0_vout_fast", out Voltage, chip.getChipHandle());
+            }
+            else if (chip.Loop == 1)
+            {
+                this.RegisterToData(this.slow ? "lp1_vout_slow" : "lp1_vout_fast", out Voltage, chip.getChipHandle());
+            }
+            else
+            {
+                this.RegisterToData(this.slow ? "lp2_vout_slow" : "lp2_vout_fast", out Voltage, chip.getChipHandle());
+            }
+
             // Bounds only widen. After a reset to zero, the next readings are compared against
             // zero.
             if (Voltage > this.m_voutHiList[col])
@@ -945,15 +958,15 @@ namespace CSharpDialogs
 
             if (hChip.hChip.Loop == 0)
             {
-                this.RegisterToData(this.slow ? "lp0_iout_slow" : "lp0_iout_fast", out Current);
+                this.RegisterToData(this.slow ? "lp0_iout_slow" : "lp0_iout_fast", out Current, hChip);
             }
             else if (hChip.hChip.Loop == 1)
             {
-                this.RegisterToData(this.slow ? "lp1_iout_slow" : "lp1_iout_fast", out Current);
+                this.RegisterToData(this.slow ? "lp1_iout_slow" : "lp1_iout_fast", out Current, hChip);
             }
             else
             {
-                this.RegisterToData(this.slow ? "lp2_iout_slow" : "lp2_iout_fast", out Current);
+                this.RegisterToData(this.slow ? "lp2_iout_slow" : "lp2_iout_fast", out Current, hChip);
             }
 
             if (Current > this.m_ioutHiList[col])
@@ -993,18 +1006,18 @@ namespace CSharpDialogs
 
             if (hChip.hChip.Loop == 0)
             {
-                this.RegisterToData(this.slow ? "lp0_iout_slow" : "lp0_iout_fast", out Current);
-                this.RegisterToData(this.slow ? "lp0_vout_slow" : "lp0_vout_fast", out Voltage);
+                this.RegisterToData(this.slow ? "lp0_iout_slow" : "lp0_iout_fast", out Current, hChip);
+                this.RegisterToData(this.slow ? "lp0_vout_slow" : "lp0_vout_fast", out Voltage, hChip);
             }
             else if (hChip.hChip.Loop == 1)
             {
-                this.RegisterToData(this.slow ? "lp1_iout_slow" : "lp1_iout_fast", out Current);
-                this.RegisterToData(this.slow ? "lp1_vout_slow" : "lp1_vout_fast", out Voltage);
+                this.RegisterToData(this.slow ? "lp1_iout_slow" : "lp1_iout_fast", out Current, hChip);
+                this.RegisterToData(this.slow ? "lp1_vout_slow" : "lp1_vout_fast", out Voltage, hChip);
             }
             else
             {
-                this.RegisterToData(this.slow ? "lp2_iout_slow" : "lp2_iout_fast", out Current);
-                this.RegisterToData(this.slow ? "lp2_vout_slow" : "lp2_vout_fast", out Voltage);
+                this.RegisterToData(this.slow ? "lp2_iout_slow" : "lp2_iout_fast", out Current, hChip);
+                this.RegisterToData(this.slow ? "lp2_vout_slow" : "lp2_vout_fast", out Voltage, hChip);
             }
 
             double pout = Current * Voltage;
@@ -1030,11 +1043,11 @@ namespace CSharpDialogs
 
             if (hChip.hChip.Loop == 0)
             {
-                this.RegisterToData("lp0_status_byte", out status_byte);
+                this.RegisterToData("lp0_status_byte", out status_byte, hChip);
             }
             else
             {
-                this.RegisterToData("lp1_status_byte", out status_byte);
+                this.RegisterToData("lp1_status_byte", out status_byte, hChip);
             }
 
             status_byte = 192;
@@ -1168,7 +1181,7 @@ namespace CSharpDialogs
             if (this.m_Headers.Contains(field))
             {
                 double value = 0;
-                this.RegisterToData(registerName, out value);
+                this.RegisterToData(registerName, out value, hChip);
                 string text = value.ToString(format);
 
                 try
