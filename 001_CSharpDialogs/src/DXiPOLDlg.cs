@@ -555,9 +555,10 @@ namespace CSharpDialogs
         #region Helper Functions
         bool isPMBusPart(ref uint SA, ref uint ic_version)
         {
-            // get_Block fills buf and validBytes; only the first byte is used as the version.
+            // get_Block reads validBytes bytes of the block into buf (0 would read none); only the
+            // first byte is used as the version.
             byte[] buf = new byte[4];
-            int validBytes = 0;
+            int validBytes = buf.Length;
 
             ic_version = 0;
 

@@ -11,7 +11,8 @@ namespace DongleSim
 {
     /// <summary>
     /// DongleSim [--link PATH] [--offline FILE] [--firmware N] [--trace] CHIP...
-    ///   CHIP      SA=TYPE (8-bit hex slave address, part name with silicon letter, e.g. 40=E1610A),
+    ///   CHIP      SA=TYPE (8-bit hex slave address, part name with silicon letter, e.g. 40=E1610A, or an
+    ///             iPOL part, e.g. 60=IR38165),
     ///             or a system file (.xml with inline schema, or .psf) whose DEVICE rows name them.
     ///   --link    also make PATH a symbolic link to the pseudo-terminal.
     ///   --offline FILE lists hex slave addresses (one a line) whose chips stop answering (NACK);

@@ -23,7 +23,13 @@ namespace DongleSim
             0x54, 0x56, 0x5A, 0x5C, 0x63, 0x69, 0x78, 0x7A, 0x7B, 0x7C, 0x7D, 0x7E, 0x7F, 0x80, 0x81, 0x82, 0x98 };
         static readonly byte[] SendByteCommands = { 0x03, 0x11, 0x12, 0x15, 0x16 };
 
-        readonly Dictionary<long, byte[]> regs = new Dictionary<long, byte[]>();
+        /// <summary>iPOL parts (point-of-load regulators on the same bus) and their version codes.</summary>
+        static readonly Dictionary<string, byte> IpolVersions = new Dictionary<string, byte> {
+            { "IR38060", 48 }, { "IR38062", 50 }, { "IR38063", 51 }, { "IR38064", 52 }, { "IRPS5401", 82 },
+            { "IR38163", 99 }, { "IR38165", 100 }, { "IR38363", 101 }, { "IR38365", 102 }, { "IR38263", 103 }, { "IR38265", 104 } };
+
+        Dictionary<long, byte[]> regs = new Dictionary<long, byte[]>();
+        Dictionary<long, byte[]> nvm = new Dictionary<long, byte[]>();   // what STORE_DEFAULT_ALL stored
         readonly Dictionary<long, byte[]> resets = new Dictionary<long, byte[]>();
 
         // Page 0x80, the firmware's memory port: cmd 1 = high address, 2 = low address, 4 = write the
@@ -40,11 +46,23 @@ namespace DongleSim
         public byte Page { get; private set; }
 
         /// <param name="address">8-bit slave address (write form)</param>
-        /// <param name="type">part name with silicon letter, e.g. E1610A</param>
+        /// <param name="type">part name with silicon letter, e.g. E1610A, or an iPOL part, e.g. IR38165</param>
         public SimChip(byte address, string type)
         {
             Address = address;
             Type = type.Trim().ToUpperInvariant();
+            byte version;
+            if (IpolVersions.TryGetValue(Type, out version))
+            {
+                // An iPOL part: its version at 0xFB (I2C) and in IC_DEVICE_ID (0xAD); its 7-bit address as
+                // PMBus (low byte) and I2C (high byte) address base in 0x20, as I2C address in 0x21 (bit 7,
+                // the offset enable, clear); offset 0x9B 0.
+                resets[Key(AnyPage, 0xFB)] = new byte[] { version, 0 };
+                resets[Key(AnyPage, 0xAD)] = new byte[] { 1, version };
+                resets[Key(AnyPage, 0x20)] = new byte[] { (byte)(address >> 1), (byte)(address >> 1) };
+                resets[Key(AnyPage, 0x21)] = new byte[] { (byte)(address >> 1), 0 };
+                return;
+            }
             if (Type.Length != 6 || "ECMP".IndexOf(Type[0]) < 0)
                 throw new ArgumentException("chip type must be a part name and a silicon letter, e.g. E1610A: " + type);
 
@@ -177,6 +195,10 @@ namespace DongleSim
                 // a block of another length: count, data, PEC
                 Array.Resize(ref data, data.Length - 1);
             }
+            if (data.Length == 0 && Page < 0x20 && key == 0x11)
+                nvm = new Dictionary<long, byte[]>(regs);       // STORE_DEFAULT_ALL: the registers to the NVM
+            else if (data.Length == 0 && Page < 0x20 && key == 0x12)
+                regs = new Dictionary<long, byte[]>(nvm);       // RESTORE_DEFAULT_ALL: the registers from it
             if (data.Length == 0)
                 return true;    // send byte: a command with no data
             if (key == 0)
