@@ -192,22 +192,22 @@ namespace PowerCode.Tests
         }
 
         [Fact]
-        public void CurrentBalanceShowsThePhaseOffsetsAndTheFirstPhasesBalanceAndWritesTheGain()
+        public void CurrentBalanceShowsThePhaseOffsetsAndTheFirstPhasesBalanceAndWritesThem()
         {
             Put(0x20, 0x6F, 3);            // lp0_nph_max: the dialog is for 2 phases or more
-            Put(0x20, 0x44, 2);            // lp0_ibal_offset_pct_ph2 (the dialog shows its negation)
-            Put(0x20, 0x45, 1);            // lp0_ibal_offset_pct_ph3
-            Put(0x20, 0x42, 5 << 8);       // lp0_ibal_kp
+            Put(0x20, 0x44, 2);            // lp0_ibal_offset_pct_ph2: 2 steps of 1.5625 % (the dialog shows its negation)
+            Put(0x20, 0x45, 0x1F);         // lp0_ibal_offset_pct_ph3: -1 step
             using (MainWindow main = new MainWindow())
             {
                 DXCurrentBalanceDlg dlg = Open<DXCurrentBalanceDlg>(main, "viewCurrentBalance");
-                Assert.Equal("-1.5625", MainWindow.Find<ExpressSpinControl>(dlg, "ph2Spin").Text);   // to the spin's 1.5625 % step
-                Assert.Equal("3.1250", MainWindow.Find<TextEdit>(dlg, "ph1Text").Text);   // phase 1 takes what the others give
-                ExpressSpinControl kp = MainWindow.Find<ExpressSpinControl>(dlg, "compPSpin");
-                Assert.Equal("5", kp.Text);
-                Assert.True(Enter(kp, "7"));
+                ExpressSpinControl ph2 = MainWindow.Find<ExpressSpinControl>(dlg, "ph2Spin");
+                Assert.Equal("-3.1250", ph2.Text);
+                Assert.Equal("1.5625", MainWindow.Find<ExpressSpinControl>(dlg, "ph3Spin").Text);
+                Assert.Equal("1.5625", MainWindow.Find<TextEdit>(dlg, "ph1Text").Text);   // phase 1 takes what the others give
+                Assert.True(Enter(ph2, "4.6875"));
+                Assert.Equal("-6.2500", MainWindow.Find<TextEdit>(dlg, "ph1Text").Text);
                 Write(dlg);
-                Assert.Equal(7u, Get(0x20, 0x42) >> 8);
+                Assert.Equal(0x1Du, Get(0x20, 0x44) & 0x1F);   // -3 steps
             }
         }
 

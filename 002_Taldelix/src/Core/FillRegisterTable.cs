@@ -16,6 +16,12 @@ namespace Taldelix.Core
             l.Add(new RegisterTableElement(name, addr & 0xFF, start, bits, true, true, true, true, false, 1, 0, -1, 0, (int)(addr >> 8)));
         }
 
+        // A signed field in steps of delta (two's complement of its bits).
+        static void rs(ArrayList l, string name, uint addr, uint start, uint bits, double delta)
+        {
+            l.Add(new RegisterTableElement(name, addr & 0xFF, start, bits, true, true, true, true, true, delta, 0, -1, 0, (int)(addr >> 8)));
+        }
+
         // A PMBus command on the chip's own loop: page -1 makes the loop the PMBus page.
         static void q(ArrayList l, string name, uint cmd, uint start, uint bits)
         {
@@ -344,11 +350,11 @@ namespace Taldelix.Core
             r(l, "lp0_ibal_ki_index", 0x2042, 0, 8);
             r(l, "lp0_ibal_kp", 0x2042, 8, 8);
             r(l, "lp0_ibal_kp_fatr", 0x2043, 0, 8);
-            r(l, "lp0_ibal_offset_pct_ph2", 0x2044, 0, 16);
-            r(l, "lp0_ibal_offset_pct_ph3", 0x2045, 0, 16);
-            r(l, "lp0_ibal_offset_pct_ph4", 0x2046, 0, 16);
-            r(l, "lp0_ibal_offset_pct_ph5", 0x2047, 0, 16);
-            r(l, "lp0_ibal_offset_pct_ph6", 0x2048, 0, 16);
+            rs(l, "lp0_ibal_offset_pct_ph2", 0x2044, 0, 5, 1.5625);   // DXCurrentBalanceDlg: -25..23.4375 %
+            rs(l, "lp0_ibal_offset_pct_ph3", 0x2045, 0, 5, 1.5625);   // DXCurrentBalanceDlg: -25..23.4375 %
+            rs(l, "lp0_ibal_offset_pct_ph4", 0x2046, 0, 5, 1.5625);   // DXCurrentBalanceDlg: -25..23.4375 %
+            rs(l, "lp0_ibal_offset_pct_ph5", 0x2047, 0, 5, 1.5625);   // DXCurrentBalanceDlg: -25..23.4375 %
+            rs(l, "lp0_ibal_offset_pct_ph6", 0x2048, 0, 5, 1.5625);   // DXCurrentBalanceDlg: -25..23.4375 %
             r(l, "lp0_icc_max", 0x2049, 0, 16);
             r(l, "lp0_icur_scale", 0x203B, 12, 4);
             r(l, "lp0_iin_fast", 0x3104, 8, 8);
@@ -814,8 +820,8 @@ namespace Taldelix.Core
             r(l, "lp1_ibal_ki_index", 0x2142, 0, 8);
             r(l, "lp1_ibal_kp", 0x2142, 8, 8);
             r(l, "lp1_ibal_kp_fatr", 0x2143, 0, 8);
-            r(l, "lp1_ibal_offset_pct_ph2", 0x2144, 0, 16);
-            r(l, "lp1_ibal_offset_pct_ph3", 0x2145, 0, 16);
+            rs(l, "lp1_ibal_offset_pct_ph2", 0x2144, 0, 5, 1.5625);   // DXCurrentBalanceDlg: -25..23.4375 %
+            rs(l, "lp1_ibal_offset_pct_ph3", 0x2145, 0, 5, 1.5625);   // DXCurrentBalanceDlg: -25..23.4375 %
             r(l, "lp1_icc_max", 0x2149, 0, 16);
             r(l, "lp1_icur_scale", 0x213B, 12, 4);
             r(l, "lp1_iin_fast", 0x3204, 8, 8);

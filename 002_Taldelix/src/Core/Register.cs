@@ -1494,7 +1494,9 @@ namespace Taldelix.Core
             // The half-step has the same sign as (Data - Offset), so rounding moves away from the
             // offset on both sides of it.
             double factor = (Data - Offset > 0) ? (Math.Abs(Delta) * 0.5) : (Math.Abs(Delta) * -0.5);
-            return (UInt32)(((Data - Offset) + factor) / Delta);
+            double count = ((Data - Offset) + factor) / Delta;
+            // A negative count keeps its two's complement, as x86 converts it (arm64 would give 0).
+            return count < 0 ? (UInt32)(Int32)count : (UInt32)count;
         }
         /// <summary>
         /// Largest raw count for the width: 2^(Bits-1)-1 when signed, 2^Bits-1 when unsigned. For
