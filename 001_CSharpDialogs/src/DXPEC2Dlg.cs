@@ -994,9 +994,11 @@ namespace CSharpDialogs
               dataArray[i] = Convert.ToByte(txtWriteData[i].Text, 16);
           }
 
+          // D1 is the low byte, as sent first on the wire (and covered first by the PEC below) and
+          // as the read shows it: D1 34, D2 12 give 0x1234.
           for (int i = 0; i < byteCount; i++)
           {
-              data = (uint)(data * (256 ^ i) + Convert.ToUInt32(txtWriteData[i].Text, 16));
+              data = (uint)(data + (Convert.ToUInt32(txtWriteData[i].Text, 16) << (8 * i)));
           }
 
           pageIndex = cboPage.SelectedIndex;
