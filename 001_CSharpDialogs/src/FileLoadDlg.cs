@@ -208,10 +208,13 @@ namespace CSharpDialogs
                     // configuration stages, because both require Status == 19.
                     Status = dataHolder.getData(fileName);
 
+                    // As for a file without a supported device (code 5 below), the name is cleared, so the
+                    // caller keeps its project file and reloads it rather than this one.
                     if (Status != 19)
                     {
                         statusLog.Add("The File " + fileName + " Is Corrupt or Does Not Contain Valid System Data");
                         statusText.Text = "Incorrect or Corrupt System File";
+                        fileName = "";
                     }
 
                     Application.DoEvents();
@@ -1726,7 +1729,7 @@ namespace CSharpDialogs
                                                 {
                                                     // This is a read and masking operation, read the data from the Turbo structures
                                                     bool found = false;
-                                                    temp = LookUp(regAddress, (uint)pageAddrInt, inBuffer, pages, rawData, found);
+                                                    temp = LookUp(regularAddr, (uint)pageAddrInt, inBuffer, pages, rawData, found);
 
                                                 }
                                                 else
@@ -1786,7 +1789,7 @@ namespace CSharpDialogs
                                                 {
                                                     if (VerifyConfig && !DiPolCore.the().hDongle.Simulated)
                                                     {
-                                                        dataBundled = LookUp(regAddress, (uint)pageAddrInt, inBuffer, pages, rawData, found);
+                                                        dataBundled = LookUp(regularAddr, (uint)pageAddrInt, inBuffer, pages, rawData, found);
                                                     }
                                                 }
                                                 x2 = interactWithAddress(regAddress, tmpChipHandle,

@@ -268,9 +268,8 @@ namespace CSharpDialogs
                 DataTable configTable = new DataTable("ConfigTable");
                 DataRow myRow;
                 // Read Schema
-                string xmlSchemaPath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase);
+                string xmlSchemaPath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
                 xmlSchemaPath += "\\template.xsd";
-                xmlSchemaPath = xmlSchemaPath.Remove(0, 6);
                 if (!File.Exists(xmlSchemaPath))
                 {
                     xmlSchemaPath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase);
@@ -286,7 +285,7 @@ namespace CSharpDialogs
                     // The schema supplies the tables and the LAYOUT-CRC and LAYOUT-GROUP relations
                     // that SaveConfiguration walks, so it must be read before any row is added.
                     pwrSystemData.ReadXmlSchema(xmlSchemaPath);
-                    int idStart = FileName.LastIndexOf("\\") + 1;
+                    int idStart = FileName.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1;
                     int idEnd = FileName.LastIndexOf(".xml");
                     string systemID;
                     // idStart is never -1 here because one is added to LastIndexOf, so a name with

@@ -88,19 +88,19 @@ namespace Startup
     /// <returns>string containing only the base (core) name of the file</returns>
     private string getFileBaseName( string FileName )
     {
-      // Keeps only the text after the last backslash and before the first dot. For example,
-      // "C:\proj\Board.v2.xml" becomes "Board". Forward slashes are not treated as separators.
+      // Keeps only the text after the last directory separator and before the first dot. For example,
+      // "C:\proj\Board.v2.xml" becomes "Board".
       // With no dot, Substring(0, -1) throws and the directory-stripped name is returned
       // unchanged.
       string FileBaseName = FileName;
       //get file base
       try
       {
-        int index = FileBaseName.IndexOf( '\\' );
+        int index = FileBaseName.IndexOf( System.IO.Path.DirectorySeparatorChar );
         while( index != -1 )
         {
           FileBaseName = FileBaseName.Substring( index + 1 );
-          index = FileBaseName.IndexOf( '\\' );
+          index = FileBaseName.IndexOf( System.IO.Path.DirectorySeparatorChar );
         }
         index = FileBaseName.IndexOf( "." );
         FileBaseName = FileBaseName.Substring( 0, index );

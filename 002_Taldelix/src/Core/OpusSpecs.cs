@@ -30,16 +30,20 @@ namespace Taldelix.Core
             return iPage >= 0 && iPage <= 0xFF;
         }
 
+        /// <summary>
+        /// A command code, or the system file's form of it: the page times two in the high byte (page 0x20,
+        /// command 0x03 is 0x4003), which must then match the page given.
+        /// </summary>
         public override bool rangeCheck(uint uAddress, int iPage)
         {
-            return uAddress <= 0xFF && IsValidPage(iPage);
+            return (uAddress <= 0xFF || uAddress >> 8 == (uint)iPage * 2) && IsValidPage(iPage);
         }
 
         public override uint mergeAddressPage(uint uAddress, int iPage)
         {
             if (!rangeCheck(uAddress, iPage))
                 return (uint)eDeviceAddrs.kIllegalAddress;
-            return ((uint)iPage << 8) | uAddress;
+            return ((uint)iPage << 8) | (uAddress & 0xFF);
         }
 
         /// <summary>

@@ -1,0 +1,234 @@
+// The File menu jobs (issue 9) through MainDlg's own items, on the dongle stand-in of the "DiPolCore" collection
+// (0x40 E1610A "U1", 0x44 C1211B "U2"). Forms need a display: run under Xvfb.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using CSharpDialogs;
+using DevExpress.XtraEditors;
+using Taldelix.Core;
+using Xunit;
+
+namespace PowerCode.Tests
+{
+    [Collection("DiPolCore")]
+    public class FileJobsTests
+    {
+        static PMBus Bus => DiPolCore.the().hDongle.hPMBus;
+
+        static uint Read(uint sa, uint page, uint cmd)
+        {
+            uint v = 0;
+            Assert.Equal(OfflineStatus.OfflineGood, Bus.hw_read(PMBusCommandProtocol.Word, cmd, sa, page, ref v));
+            return v;
+        }
+
+        /// <summary>Writes a register as the dialogs do (through the register cache).</summary>
+        static void Assign(uint sa, string register, uint value)
+        {
+            ChipHandle h = DiPolCore.the().hDeviceMgr.getItemAtSlaveAddress(sa, 0).getChipHandle();
+            Assert.Equal(OfflineStatus.OfflineGood, h.RegFactory.getRegister(register).assign(value, h));
+        }
+
+        static string Temp(string name)
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "FileJobsTests" + System.Diagnostics.Process.GetCurrentProcess().Id);
+            Directory.CreateDirectory(dir);
+            return Path.Combine(dir, name);
+        }
+
+        static IEnumerable<Control> All(Control c)
+        {
+            foreach (Control x in c.Controls)
+            {
+                yield return x;
+                foreach (Control y in All(x))
+                    yield return y;
+            }
+        }
+
+        /// <summary>Answers as a user: presses Load in the load dialog (noting its event log in log), types path into a
+        /// file dialog and confirms it; other windows get OK.</summary>
+        static Func<Form, DialogResult> User(string path, List<string> log = null, DialogResult other = DialogResult.OK)
+        {
+            return f =>
+            {
+                if (f is FileLoadDlg && !MainWindow.Find<SimpleButton>(f, "loadButton").Visible)
+                {
+                    // The load the dialog runs by itself (auto mode) closes it on success; close it if it stays.
+                    Timer watchdog = new Timer { Interval = 60000 };
+                    watchdog.Tick += (s, e) => { watchdog.Dispose(); if (!f.IsDisposed && f.Visible) f.Close(); };
+                    watchdog.Start();
+                    return DialogResult.None;
+                }
+                if (f is FileLoadDlg)
+                {
+                    f.BeginInvoke((Action)(() =>
+                    {
+                        MainWindow.Find<SimpleButton>(f, "loadButton").PerformClick();
+                        if (log != null)
+                            log.Add(((Control)typeof(FileLoadDlg).GetField("statusText", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f)).Text);
+                        if (log != null)
+                            log.AddRange(MainWindow.Find<ListBoxControl>(f, "statusList").Items.Cast<object>().Select(o => o.ToString()));
+                        if (!f.IsDisposed)
+                            f.Close();
+                    }));
+                    return DialogResult.None;
+                }
+                if (f.GetType().Name == "DialogForm")   // the file dialog's window
+                {
+                    Label label = All(f).OfType<Label>().Single(l => l.Text == "File name:");
+                    All(f).OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && Math.Abs(c.Top - label.Top) < 10).Text = path;
+                    Button ok = All(f).OfType<Button>().Single(b => b.Text == "Open" || b.Text == "Save");
+                    f.BeginInvoke((Action)(() => ok.PerformClick()));
+                    return DialogResult.None;
+                }
+                return other;
+            };
+        }
+
+        /// <summary>The sample without U2.</summary>
+        static string OnlyU1()
+        {
+            DataSet system = new DataSet();
+            system.ReadXml(MainWindow.Sample, XmlReadMode.ReadSchema);
+            system.Tables["DEVICE"].Rows[1].Delete();
+            string file = Temp("OnlyU1.xml");
+            system.WriteXml(file, XmlWriteMode.WriteSchema);
+            return file;
+        }
+
+        /// <summary>The sample with U2 on a rail of its own, VDD_IO (a device is saved with the devices of its rail).</summary>
+        static string OwnRailForU2()
+        {
+            DataSet system = new DataSet();
+            system.ReadXml(MainWindow.Sample, XmlReadMode.ReadSchema);
+            DataTable rails = system.Tables["RAIL"];
+            DataRow io = rails.NewRow();
+            io.ItemArray = rails.Rows[0].ItemArray;
+            io["RAIL_NAME"] = "VDD_IO";
+            rails.Rows.Add(io);
+            system.Tables["DEVICE"].Rows[1]["RAIL_NAME"] = "VDD_IO";
+            string file = Temp("OwnRail.xml");
+            system.WriteXml(file, XmlWriteMode.WriteSchema);
+            return file;
+        }
+
+        static T Field<T>(MainWindow main, string name)
+        {
+            return (T)typeof(Startup.MainDlg).GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(main.Dlg);
+        }
+
+        static string[] Devices(MainWindow main)
+        {
+            var group = main.Tree.Nodes[0].Nodes[0];
+            return Enumerable.Range(0, group.Nodes.Count).Select(i => (string)group.Nodes[i].GetValue(0)).ToArray();
+        }
+
+        [Fact]
+        public void SaveWholeSystemAsXmlThenLoadSystemFileRestoresDevicesAndRegisters()
+        {
+            string file = Temp("Saved.xml");
+            using (MainWindow main = new MainWindow())
+            {
+                Assign(0x40, "lp0_atrh1_gain", 0x12);   // page 0x20 cmd 0x03
+                uint value = Read(0x40, 0x20, 0x03);
+                if (Field<DevExpress.XtraBars.BarCheckItem>(main, "fileCRCOption").Checked)
+                    main.Click("fileCRCOption");
+                Modal.Answer(() => main.Click("fileSaveWholeSystemAs"), User(file));
+                DataSet saved = new DataSet();
+                saved.ReadXml(file);
+                Assert.Equal(new[] { "0x40", "0x44" }, saved.Tables["DEVICE"].Rows.Cast<DataRow>().Select(r => (string)r["SLAVE_ADDRESS"]));
+
+                Assign(0x40, "lp0_atrh1_gain", 0x55);
+                Assert.NotEqual(value, Read(0x40, 0x20, 0x03));
+                List<string> log = new List<string>();
+                Modal.Answer(() => main.Click("fileLoadSystemFile"), User(file, log));
+                Assert.True(log.Count == 1, string.Join("\n", log));
+                Assert.Equal(value, Read(0x40, 0x20, 0x03));
+                Assert.Equal(new[] { "U1 - 40 (PXE1610A)", "U2 - 44 (PXC1211B)" }, Devices(main));
+            }
+        }
+    
+        [Fact]
+        public void SaveSelectedDeviceAsPsfWithFilenameCrcNamesItByCrcAndDateAndLoadsBackThatDevice()
+        {
+            string file = Temp("Device.psf");
+            using (MainWindow main = new MainWindow(OwnRailForU2()))
+            {
+                if (!Field<DevExpress.XtraBars.BarCheckItem>(main, "fileCRCOption").Checked)
+                    main.Click("fileCRCOption");
+                main.Select("U2 - 44 (PXC1211B)");
+                Modal.Answer(() => main.Click("fileSaveSelectedDeviceAs"), User(file));
+                string named = Directory.GetFiles(Path.GetDirectoryName(file), "Device_*.psf").Single();
+                Assert.Matches("Device_[0-9A-F]{8}_" + DateTime.Now.ToString("yyyyMMdd") + "[.]psf$", named);
+                Assert.Equal(named, main.Dlg.projFile);
+
+                Modal.Answer(() => main.Click("fileLoadSystemFile"), User(named));
+                Assert.Equal(new[] { "U2 - 44 (PXC1211B)" }, Devices(main));
+            }
+        }
+    
+        [Fact]
+        public void LoadSystemFileFromTheToolbarADropOnTheTreeAndTheRecentFiles()
+        {
+            string onlyU1 = OnlyU1();
+            using (MainWindow main = new MainWindow())
+            {
+                // The recent files' registry key, as MainDlg_Load opens it, emptied.
+                Microsoft.Win32.RegistryKey recentKey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\Taldelix\PowerCode\5.x");
+                for (int i = 1; i <= 5; i++)
+                    recentKey.SetValue("ProjectFile" + i, "");
+                typeof(Startup.MainDlg).GetField("rk5x", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(main.Dlg, recentKey);
+
+                Modal.Answer(() => main.Click("fileOpenLargeButton"), User(onlyU1));
+                Assert.Equal(new[] { "U1 - 40 (PXE1610A)" }, Devices(main));
+
+                DataObject drop = new DataObject(DataFormats.FileDrop, new[] { MainWindow.Sample });
+                List<string> said = Modal.Answer(() => main.Call("treeView_DragDrop", main.Tree, new DragEventArgs(drop, 0, 0, 0, DragDropEffects.All, DragDropEffects.All)),
+                    User(null, null, DialogResult.Yes));
+                Assert.Equal(new[] { "Do you want to load the file '" + MainWindow.Sample + "'?", "Would you like to load register configuration data?", "FileLoadDlg: " }, said);
+                Assert.Equal(new[] { "U1 - 40 (PXE1610A)", "U2 - 44 (PXC1211B)" }, Devices(main));
+
+                DevExpress.XtraBars.BarItemLinkCollection recent = Field<DevExpress.XtraBars.BarSubItem>(main, "fileRecentSystemFiles").ItemLinks;
+                Assert.Equal(new[] { MainWindow.Sample, onlyU1, "" }, new[] { recent[0].Item.Caption, recent[1].Item.Caption, recent[2].Item.Caption });
+                Modal.Answer(() => recent[1].Item.PerformClick(recent[1]), User(null, null, DialogResult.No));
+                Assert.Equal(new[] { "U1 - 40 (PXE1610A)" }, Devices(main));
+            }
+        }
+    
+        [Fact]
+        public void LoadingAFileThatIsNotASystemFileSaysSoAndKeepsTheDevices()
+        {
+            string bad = Temp("NotASystem.xml");
+            File.WriteAllText(bad, "not a system file");
+            using (MainWindow main = new MainWindow())
+            {
+                List<string> log = new List<string>();
+                Modal.Answer(() => main.Click("fileLoadSystemFile"), User(bad, log));
+                Assert.Equal(new[] { "Incorrect or Corrupt System File", "The File " + bad + " Is Corrupt or Does Not Contain Valid System Data" }, log);
+                Assert.Equal(new[] { "U1 - 40 (PXE1610A)", "U2 - 44 (PXC1211B)" }, Devices(main));
+                Assert.NotNull(DiPolCore.the().hDeviceMgr.getItemAtSlaveAddress(0x44, 0));
+            }
+        }
+
+        [Fact]
+        public void ASaveThatCannotWriteFailsAndKeepsTheDevices()
+        {
+            string notADirectory = Temp("file");
+            File.WriteAllText(notADirectory, "");
+            string file = Path.Combine(notADirectory, "Saved.xml");
+            using (MainWindow main = new MainWindow())
+            {
+                Modal.Answer(() => main.Click("fileSaveWholeSystemAs"), User(file));
+                Assert.Equal("Failed", ((ToolStripItem)typeof(FileSaveDlg).GetField("mStatusText", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .GetValue(Field<FileSaveDlg>(main, "fileSaveDlg"))).Text);
+                Assert.False(File.Exists(file));
+                Assert.Equal(new[] { "U1 - 40 (PXE1610A)", "U2 - 44 (PXC1211B)" }, Devices(main));
+                Assert.NotNull(DiPolCore.the().hDeviceMgr.getItemAtSlaveAddress(0x44, 0));
+            }
+        }
+    }
+}
