@@ -23,8 +23,20 @@ namespace DongleSim
             0x54, 0x56, 0x5A, 0x5C, 0x63, 0x69, 0x78, 0x7A, 0x7B, 0x7C, 0x7D, 0x7E, 0x7F, 0x80, 0x81, 0x82, 0x98 };
         static readonly byte[] SendByteCommands = { 0x03, 0x11, 0x12, 0x15, 0x16 };
 
-        readonly Dictionary<long, byte[]> regs = new Dictionary<long, byte[]>();
+        /// <summary>iPOL parts (point-of-load regulators on the same bus) and their version codes.</summary>
+        static readonly Dictionary<string, byte> IpolVersions = new Dictionary<string, byte> {
+            { "IR38060", 48 }, { "IR38062", 50 }, { "IR38063", 51 }, { "IR38064", 52 }, { "IRPS5401", 82 },
+            { "IR38163", 99 }, { "IR38165", 100 }, { "IR38363", 101 }, { "IR38365", 102 }, { "IR38263", 103 }, { "IR38265", 104 } };
+
+        Dictionary<long, byte[]> regs = new Dictionary<long, byte[]>();
+        Dictionary<long, byte[]> nvm = new Dictionary<long, byte[]>();   // what STORE_DEFAULT_ALL stored
         readonly Dictionary<long, byte[]> resets = new Dictionary<long, byte[]>();
+
+        // Page 0x80, the firmware's memory port: cmd 1 = high address, 2 = low address, 4 = write the
+        // next word there, 5 = read the next word; 4 and 5 move the address on by 2 (a word).
+        const int MemoryPage = 0x80;
+        readonly Dictionary<uint, byte[]> memory = new Dictionary<uint, byte[]>();
+        uint memoryAddress;
 
         /// <summary>The chip's enable pin (the dongle's output-enable line): while it is low every loop is off.</summary>
         public Func<bool> Enabled = () => true;
@@ -34,11 +46,23 @@ namespace DongleSim
         public byte Page { get; private set; }
 
         /// <param name="address">8-bit slave address (write form)</param>
-        /// <param name="type">part name with silicon letter, e.g. E1610A</param>
+        /// <param name="type">part name with silicon letter, e.g. E1610A, or an iPOL part, e.g. IR38165</param>
         public SimChip(byte address, string type)
         {
             Address = address;
             Type = type.Trim().ToUpperInvariant();
+            byte version;
+            if (IpolVersions.TryGetValue(Type, out version))
+            {
+                // An iPOL part: its version at 0xFB (I2C) and in IC_DEVICE_ID (0xAD); its 7-bit address as
+                // PMBus (low byte) and I2C (high byte) address base in 0x20, as I2C address in 0x21 (bit 7,
+                // the offset enable, clear); offset 0x9B 0.
+                resets[Key(AnyPage, 0xFB)] = new byte[] { version, 0 };
+                resets[Key(AnyPage, 0xAD)] = new byte[] { 1, version };
+                resets[Key(AnyPage, 0x20)] = new byte[] { (byte)(address >> 1), (byte)(address >> 1) };
+                resets[Key(AnyPage, 0x21)] = new byte[] { (byte)(address >> 1), 0 };
+                return;
+            }
             if (Type.Length != 6 || "ECMP".IndexOf(Type[0]) < 0)
                 throw new ArgumentException("chip type must be a part name and a silicon letter, e.g. E1610A: " + type);
 
@@ -126,7 +150,14 @@ namespace DongleSim
                 int key = Split(msg, true, out rest);
                 if (key >= KeyAlertMask)
                     value.Add(1);
-                value.AddRange(Value(key));
+                if (Page == MemoryPage && key == 5)
+                {
+                    byte[] word;
+                    value.AddRange(memory.TryGetValue(memoryAddress, out word) ? word : new byte[2]);
+                    memoryAddress += 2;
+                }
+                else
+                    value.AddRange(Value(key));
                 // STATUS_BYTE / STATUS_WORD of a loop: bit 6 (OFF) tells whether the loop is off.
                 if ((key == 0x78 || key == 0x79) && Page <= 2 && value.Count > 0)
                     value[0] = (byte)(Enabled() ? value[0] & ~0x40 : value[0] | 0x40);
@@ -164,12 +195,29 @@ namespace DongleSim
                 // a block of another length: count, data, PEC
                 Array.Resize(ref data, data.Length - 1);
             }
+            if (data.Length == 0 && Page < 0x20 && key == 0x11)
+                nvm = new Dictionary<long, byte[]>(regs);       // STORE_DEFAULT_ALL: the registers to the NVM
+            else if (data.Length == 0 && Page < 0x20 && key == 0x12)
+                regs = new Dictionary<long, byte[]>(nvm);       // RESTORE_DEFAULT_ALL: the registers from it
             if (data.Length == 0)
                 return true;    // send byte: a command with no data
             if (key == 0)
                 Page = data[0];
             else
                 regs[Key(Page, key)] = data;
+            if (Page == MemoryPage && data.Length == 2)
+            {
+                uint word = (uint)(data[0] | data[1] << 8);
+                if (key == 1)
+                    memoryAddress = word << 16 | (memoryAddress & 0xFFFF);
+                else if (key == 2)
+                    memoryAddress = (memoryAddress & 0xFFFF0000) | word;
+                else if (key == 4)
+                {
+                    memory[memoryAddress] = data;
+                    memoryAddress += 2;
+                }
+            }
             return true;
         }
     }
