@@ -224,6 +224,7 @@ namespace CSharpDialogs
         private DevExpress.XtraEditors.LabelControl mp1Label;
         private DevExpress.XtraEditors.TextEdit mp1Text;
         private DevExpress.XtraEditors.SimpleButton mplvButton;
+        private DevExpress.XtraEditors.SimpleButton vidTruthTableButton = new DevExpress.XtraEditors.SimpleButton();
         private DevExpress.XtraEditors.LabelControl mp0Label;
         private DevExpress.XtraEditors.TextEdit mp0Text;
         private DevExpress.XtraEditors.ComboBoxEdit specialCombo;

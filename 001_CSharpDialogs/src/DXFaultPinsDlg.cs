@@ -535,6 +535,7 @@ namespace CSharpDialogs
             this.parallelVidGroup.Controls.Add(this.outputVoltageGroup);
             this.parallelVidGroup.Controls.Add(this.vidPinSelCombo);
             this.parallelVidGroup.Controls.Add(this.vidPinSelLabel);
+            this.parallelVidGroup.Controls.Add(this.vidTruthTableButton);
             this.parallelVidGroup.Controls.Add(this.pvidFuncCombo);
             this.parallelVidGroup.Controls.Add(this.pvidFuncLabel);
             this.parallelVidGroup.Location = new System.Drawing.Point(322, 3);
@@ -542,6 +543,14 @@ namespace CSharpDialogs
             this.parallelVidGroup.Size = new System.Drawing.Size(408, 316);
             this.parallelVidGroup.TabIndex = 1;
             this.parallelVidGroup.Text = "Parallel VID";
+            // 
+            // vidTruthTableButton: shows the truth table of the VID pins chosen beside it
+            // 
+            this.vidTruthTableButton.Location = new System.Drawing.Point(272, 56);
+            this.vidTruthTableButton.Name = "vidTruthTableButton";
+            this.vidTruthTableButton.Size = new System.Drawing.Size(120, 23);
+            this.vidTruthTableButton.Text = "VID Truth Table...";
+            this.vidTruthTableButton.Click += new System.EventHandler(this.vidTruthTableButton_Click);
             // 
             // invertPvidCheck
             // 

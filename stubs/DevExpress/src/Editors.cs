@@ -1066,6 +1066,19 @@ namespace DevExpress.XtraEditors
 
         public int ItemCount { get { return Items.Count; } }
 
+        /// <summary>The selected rows, also enumerated as ints (DXFaultPinsDlg reads them as IEnumerable&lt;int&gt;).</summary>
+        public new SelectedIndexCollection SelectedIndices { get { return new SelectedIndexCollection(this); } }
+
+        public class SelectedIndexCollection : System.Collections.Generic.IEnumerable<int>
+        {
+            private readonly ListBox list;
+            internal SelectedIndexCollection(ListBox list) { this.list = list; }
+            public int Count { get { return list.SelectedIndices.Count; } }
+            public int IndexOf(int index) { return list.SelectedIndices.IndexOf(index); }
+            public System.Collections.Generic.IEnumerator<int> GetEnumerator() { foreach (int i in list.SelectedIndices) yield return i; }
+            System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }
+        }
+
         /// <summary>Scrolls so that the item at index is in view.</summary>
         public void MakeItemVisible(int index)
         {
