@@ -1255,7 +1255,8 @@ namespace Startup {
             new DevExpress.XtraBars.LinkPersistInfo(this.viewCustomerPMBus),
             new DevExpress.XtraBars.LinkPersistInfo(this.viewCustomerPMBus2),
             new DevExpress.XtraBars.LinkPersistInfo(this.viewCustomerPMBus3),
-            new DevExpress.XtraBars.LinkPersistInfo(this.viewSMBAlertMask, true)});
+            new DevExpress.XtraBars.LinkPersistInfo(this.viewSMBAlertMask, true),
+            new DevExpress.XtraBars.LinkPersistInfo(this.viewSpecial)});
             this.viewSubItem.Name = "viewSubItem";
             // 
             // viewPhasesAndFrequency
