@@ -518,10 +518,17 @@ namespace CSharpDialogs
 				dev = RemoveDevice.Name;
 				dev += " (" + RemoveDevice.SlaveAddress + " ";
 				// This sets RailName and loopMode on the passed device as a side effect of
-				// building the lookup text.
-				RemoveDevice.RailName = dev + " - " + RemoveDevice.Type + ")";
-				RemoveDevice.loopMode = 1;
-				dev += " - " + RemoveDevice.Type + " - Loop A+Loop B+Loop C)";
+				// building the lookup text, which is AddDevice's list text (its own for an Unknown type).
+				if (RemoveDevice.Type != "Unknown")
+				{
+					RemoveDevice.RailName = dev + " - " + RemoveDevice.Type + ")";
+					RemoveDevice.loopMode = 1;
+					dev += " - " + RemoveDevice.Type + " - Loop A+Loop B+Loop C)";
+				}
+				else
+				{
+					dev += " - " + RemoveDevice.Type + " )";
+				}
 				location = DevicesList.Items.IndexOf(dev);
 				if(location >= 0)
 				{

@@ -34,11 +34,7 @@ namespace CSharpDialogs
 
             //Find the power code files directory
             #region Set Starting Directory Path
-            string ProgramFilesDirectory = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase);
-
-            // Strip the leading scheme from the path returned by GetDirectoryName, which is of form file:\c:\Program Files\...
-            int lenPath = ProgramFilesDirectory.IndexOf("\\");
-            ProgramFilesDirectory = ProgramFilesDirectory.Remove(0, lenPath + 1);
+            string ProgramFilesDirectory = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
 
             // Preferred location is a "Wizard Files" folder beside the executing assembly; the
             // trailing backslash lets a file name be appended directly.
@@ -51,7 +47,7 @@ namespace CSharpDialogs
                 // is at index 16, giving "C:\Program Files" plus "\PowerCode\", i.e. "C:\Program
                 // Files\PowerCode\".
                 PowerCodeDirectory = ProgramFilesDirectory;
-                int end = ProgramFilesDirectory.LastIndexOf("\\");
+                int end = ProgramFilesDirectory.LastIndexOf(Path.DirectorySeparatorChar);
                 PowerCodeDirectory = PowerCodeDirectory.Substring(0, end) + "\\PowerCode\\";
             }
             #endregion

@@ -48,12 +48,8 @@ namespace CSharpDialogs
 				DataTable ConfigTable = new DataTable("ConfigTable");
 
                 // Load Prototype XML File
-                string sFile = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase);
-                // CodeBase is a "file:" URI, so GetDirectoryName gives a path that begins with the
-                // six characters "file:\". Those are removed below to get a usable file system
-                // path.
+                string sFile = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
                 sFile += "\\template.xsd";
-                sFile = sFile.Remove(0, 6);
                 // The first place looked at is next to the executing assembly. The second is a
                 // PowerCode folder beside that assembly's parent directory.
                 if (!File.Exists(sFile))								// CSDK Using scenario

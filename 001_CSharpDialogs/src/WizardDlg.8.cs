@@ -685,11 +685,7 @@ namespace CSharpDialogs
 		{
 			string CommandFile = "";
 			string executingDirectory = System.IO.Path.GetDirectoryName(
-				Assembly.GetExecutingAssembly().GetName().CodeBase);
-			
-			// REQUIRED THAT THERE BE NO SPACES IN THE EXECUTING DIRECTORY
-			int nStart = executingDirectory.IndexOf(@"\");
-			executingDirectory = executingDirectory.Remove(0, nStart+1);
+				Assembly.GetExecutingAssembly().Location);
 
 			string defaultPath = executingDirectory + @"\Wizard Files\";
 
@@ -697,7 +693,7 @@ namespace CSharpDialogs
 			if (!System.IO.Directory.Exists(defaultPath))
 			{
 				defaultPath = executingDirectory;
-				int nEnd = executingDirectory.LastIndexOf(@"\");
+				int nEnd = executingDirectory.LastIndexOf(System.IO.Path.DirectorySeparatorChar);
 				defaultPath = defaultPath.Substring(0, nEnd) + @"\PowerCode\";
 			}
 

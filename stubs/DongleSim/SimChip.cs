@@ -28,6 +28,13 @@ namespace DongleSim
             { "IR38060", 48 }, { "IR38062", 50 }, { "IR38063", 51 }, { "IR38064", 52 }, { "IRPS5401", 82 },
             { "IR38163", 99 }, { "IR38165", 100 }, { "IR38363", 101 }, { "IR38365", 102 }, { "IR38263", 103 }, { "IR38265", 104 } };
 
+        /// <summary>Part = family code (page 0x4F cmd 0x1A) and device code (page 0x4F cmd 0x32), hex.</summary>
+        const string Codes = "C1110=300541 C1210=300545 C1211=300546 C1300=400548 C1331=200552 C1410=40054D C1610=000555 " +
+            "E1100=300400 E1110=300401 E1210=300405 E1211=300406 E1331=200412 E1410=40040D E1520=100429 E1610=000415 " +
+            "M1200=300804 M1211=300806 M1300=400808 M1310=400809 M1311=20080A M1330=200821 M1331=200812 P1100=301100 " +
+            "P1110=301101 P1111=301102 P1210=301105 P1211=301106 P1300=401108 P1330=201121 P1331=201112 P1410=40110D " +
+            "P1520=101129 P1600=001114 P1610=001115";
+
         Dictionary<long, byte[]> regs = new Dictionary<long, byte[]>();
         Dictionary<long, byte[]> nvm = new Dictionary<long, byte[]>();   // what STORE_DEFAULT_ALL stored
         readonly Dictionary<long, byte[]> resets = new Dictionary<long, byte[]>();
@@ -66,10 +73,18 @@ namespace DongleSim
             if (Type.Length != 6 || "ECMP".IndexOf(Type[0]) < 0)
                 throw new ArgumentException("chip type must be a part name and a silicon letter, e.g. E1610A: " + type);
 
-            // Identification, answered on every page: 0xFD class ID (E, C, M, P = 0xB0..0xB3),
-            // 0xAD IC_DEVICE_ID block with the part name; ic_version (page 0x30, cmd 0x01) holds the
-            // silicon revision in bits 8..11 (A = 0).
-            resets[Key(AnyPage, 0xFD)] = new byte[] { (byte)(0xB0 + "ECMP".IndexOf(Type[0])), 0 };
+            // Identification, answered on every page: 0xFD signature of the silicon (A, B, C, J = 0xB0,
+            // 0xB1, 0xB3, 0xC0), 0xAD IC_DEVICE_ID block with the part name; ic_version (page 0x30,
+            // cmd 0x01) holds the silicon revision in bits 8..11 (A = 0); page 0x4F holds the part's
+            // family code (0x1A) and device code (0x32).
+            resets[Key(AnyPage, 0xFD)] = new byte[] { (byte)(Type[5] == 'J' ? 0xC0 : Type[5] == 'C' ? 0xB3 : Type[5] == 'B' ? 0xB1 : 0xB0), 0 };
+            int code = Codes.IndexOf(Type.Substring(0, 5) + "=");
+            if (code >= 0)
+            {
+                int family = Convert.ToInt32(Codes.Substring(code + 6, 2), 16), device = Convert.ToInt32(Codes.Substring(code + 8, 4), 16);
+                resets[Key(0x4F, 0x1A)] = new byte[] { (byte)family, 0 };
+                resets[Key(0x4F, 0x32)] = new byte[] { (byte)device, (byte)(device >> 8) };
+            }
             byte[] name = Encoding.ASCII.GetBytes(Type.Substring(0, 5));
             byte[] id = new byte[name.Length + 1];
             id[0] = (byte)name.Length;

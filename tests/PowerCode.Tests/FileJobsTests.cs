@@ -230,5 +230,64 @@ namespace PowerCode.Tests
                 Assert.NotNull(DiPolCore.the().hDeviceMgr.getItemAtSlaveAddress(0x44, 0));
             }
         }
+    
+        static void Press(Form f, string button)
+        {
+            MainWindow.Find<Button>(f, button).PerformClick();
+        }
+
+        [Fact]
+        public void DesignWizardWritesASystemFileOfTheDevicesEnteredAndLoadsIt()
+        {
+            string file = Temp("Wizard.xml");
+            using (MainWindow main = new MainWindow())
+            {
+                Modal.Answer(() => main.Click("fileDesignWizard"), f =>
+                {
+                    if (!(f is WizardDlg))
+                        return User(file)(f);
+                    f.BeginInvoke((Action)(() =>
+                    {
+                        Press(f, "AddButton");
+                        MainWindow.Find<TextBox>(f, "ChipNameEdit").Text = "U7";
+                        MainWindow.Find<ComboBox>(f, "ChipSlaveAddressCombo").Text = "44";
+                        MainWindow.Find<ComboBox>(f, "ChipTypeCombo").SelectedItem = "C1211";
+                        MainWindow.Find<ComboBox>(f, "chipICCombo").SelectedItem = "B";
+                        Press(f, "NextButton");     // adds the device
+                        Press(f, "NextButton");     // groups
+                        Press(f, "NextButton");     // overview
+                        Press(f, "SaveButton");
+                        Press(f, "CancelButton");   // Close
+                    }));
+                    return DialogResult.None;
+                });
+                Assert.Equal(file, main.Dlg.projFile);
+                Assert.Equal(new[] { "U7 - 44 (PXC1211B)" }, Devices(main));
+            }
+        }
+    
+        [Fact]
+        public void SlaveAddressDiscoversTheDevicesOnTheBusAndStartsWithTheOneSelected()
+        {
+            using (MainWindow main = new MainWindow(OnlyU1()))
+            {
+                string[] found = null;
+                Modal.Answer(() => main.Click("fileSlaveAddress"), f =>
+                {
+                    f.BeginInvoke((Action)(() =>
+                    {
+                        Press(f, "DiscoverButton");
+                        ListBox devices = MainWindow.Find<ListBox>(f, "DevicesList");
+                        found = devices.Items.Cast<string>().ToArray();
+                        devices.ClearSelected();
+                        devices.SetSelected(found.ToList().FindIndex(d => d.Contains("44")), true);
+                        Press(f, "quickStartButton");
+                    }));
+                    return DialogResult.None;
+                });
+                Assert.Equal(new[] { "U1 (40  - E1610A - Loop A+Loop B+Loop C)", "U2 (44  - C1211B - Loop A+Loop B+Loop C)" }, found.Take(2));
+                Assert.Equal(new[] { "U2 - 44 (PXC1211B)" }, Devices(main));
+            }
+        }
     }
 }

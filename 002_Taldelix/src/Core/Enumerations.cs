@@ -19,9 +19,9 @@ namespace Taldelix.Core
 		// Other names the dialogs (001) give these members
 		BLOCK = Block, BLOCK_CMD = Block, BLOCK_HEX = Block, BLOCK_READ_COMMAND = Block, BLOCK_TRANSFER_HEX = Block,
 		PROTO_BLOCK = Block, ReadBlock = Block, kBlock = Block,
-		BYTE = Byte, OPERATION = Byte, PMB_BYTE = Byte, PROTO_BYTE = Byte, RD_BYTE = Byte, WRITE_BYTE = Byte,
+		BYTE = Byte, OPERATION = Byte, PMB_BYTE = Byte, PROTO_BYTE = Byte, WRITE_BYTE = Byte,
 		kWriteByte = Byte,
-		CMD_PROTOCOL_I2C_READ = Word, COMMAND_PROTOCOL_PMBUS_BYTE = Word, DATA = Word, PMBUS_BLOCK_WRITE_COMMAND = Word,
+		CMD_PROTOCOL_I2C_READ = Word, RD_BYTE = Word, COMMAND_PROTOCOL_PMBUS_BYTE = Word, DATA = Word, PMBUS_BLOCK_WRITE_COMMAND = Word,
 		PMBUS_COMMAND_PROTOCOL_CMD = Word, PMBUS_COMMAND_PROTOCOL_WRITE_BYTE = Word, PMBUS_REG_ACCESS = Word,
 		PMBUS_REG_READ = Word, PMBUS_REG_WRITE = Word, PMB_BLOCK_READ = Word, PMB_CONLY_BUS = Word,
 		PMB_READ_BLOCK_PROCESS_CALL = Word, PM_WORD = Word, PROTOCOL_SEND_WORD = Word, PROTO_WORD = Word,
