@@ -289,5 +289,23 @@ namespace PowerCode.Tests
                 Assert.Equal(new[] { "U2 - 44 (PXC1211B)" }, Devices(main));
             }
         }
+    
+        [Fact]
+        public void RefreshReadsAgainWhatTheDevicesHold()
+        {
+            using (MainWindow main = new MainWindow())
+            {
+                ChipHandle h = DiPolCore.the().hDeviceMgr.getItemAtSlaveAddress(0x40, 0).getChipHandle();
+                Register gain = h.RegFactory.getRegister("lp0_atrh1_gain");
+                uint before = 0, after = 0;
+                gain.asUint(ref before, h);
+                Bus.hw_write(PMBusCommandProtocol.Word, 0x03, 0x40, 0x20, before ^ 0x11, false);   // changed behind the program's back
+
+                List<string> said = Modal.Answer(() => main.Click("fileRefresh"));
+                Assert.Equal(new[] { "RefreshExit: Refresh Complete" }, said);
+                gain.asUint(ref after, h);
+                Assert.Equal(before ^ 0x11, after);
+            }
+        }
     }
 }
