@@ -857,6 +857,10 @@ internal static partial class Module1
         a(r, 0x238A, 16, RW, W, "xv_pinset2_meas");
         a(r, 0x238B, 16, RW, W, "xv_sps_addr2");
         a(r, 0x238C, 16, RW, W, "xv_vaddr_offset");
+        // Read by address only (DXMultiConfigDlg): CONFIG3 (bits 14/15 pin-select enable/lock) and
+        // DRIVER_CONFIG (bit 8 driver-ID enable) of the multi-configuration.
+        a(r, 0x2F0F, 16, RW, W, "CONFIG3");
+        a(r, 0x2F2F, 16, RW, W, "DRIVER_CONFIG");
         a(r, 0x3001, 16, RO, W, "ic_version");
         a(r, 0x3002, 16, RO, W, "b1_mtp_rem_s");
         a(r, 0x3003, 16, RO, W, "ch1_pwm_force_lo_bif");

@@ -121,6 +121,13 @@ namespace PowerCode.Tests
             return (T)typeof(Startup.MainDlg).GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(main.Dlg);
         }
 
+        /// <summary>Sets File > Filename CRC and Date Stamp as a click does.</summary>
+        static void FilenameCrc(MainWindow main, bool on)
+        {
+            if (Field<DevExpress.XtraBars.BarCheckItem>(main, "fileCRCOption").Checked != on)
+                main.Click("fileCRCOption");
+        }
+
         static string[] Devices(MainWindow main)
         {
             var group = main.Tree.Nodes[0].Nodes[0];
@@ -135,8 +142,7 @@ namespace PowerCode.Tests
             {
                 Assign(0x40, "lp0_atrh1_gain", 0x12);   // page 0x20 cmd 0x03
                 uint value = Read(0x40, 0x20, 0x03);
-                if (Field<DevExpress.XtraBars.BarCheckItem>(main, "fileCRCOption").Checked)
-                    main.Click("fileCRCOption");
+                FilenameCrc(main, false);
                 Modal.Answer(() => main.Click("fileSaveWholeSystemAs"), User(file));
                 DataSet saved = new DataSet();
                 saved.ReadXml(file);
@@ -158,8 +164,7 @@ namespace PowerCode.Tests
             string file = Temp("Device.psf");
             using (MainWindow main = new MainWindow(OwnRailForU2()))
             {
-                if (!Field<DevExpress.XtraBars.BarCheckItem>(main, "fileCRCOption").Checked)
-                    main.Click("fileCRCOption");
+                FilenameCrc(main, true);
                 main.Select("U2 - 44 (PXC1211B)");
                 Modal.Answer(() => main.Click("fileSaveSelectedDeviceAs"), User(file));
                 string named = Directory.GetFiles(Path.GetDirectoryName(file), "Device_*.psf").Single();
@@ -305,6 +310,86 @@ namespace PowerCode.Tests
                 Assert.Equal(new[] { "RefreshExit: Refresh Complete" }, said);
                 gain.asUint(ref after, h);
                 Assert.Equal(before ^ 0x11, after);
+            }
+        }
+    
+        /// <summary>Answers each file dialog with the next of paths, other windows with OK.</summary>
+        static Func<Form, DialogResult> Files(params string[] paths)
+        {
+            Queue<string> next = new Queue<string>(paths);
+            return f =>
+            {
+                if (f is ConfigAddressesDlg)   // the device picker: its first device
+                {
+                    f.BeginInvoke((Action)(() => All(f).OfType<Button>().Single(x => x.Text == "&OK").PerformClick()));
+                    return DialogResult.None;
+                }
+                return f.GetType().Name == "DialogForm" ? User(next.Dequeue())(f) : DialogResult.OK;
+            };
+        }
+
+        [Fact]
+        public void MultiConfigCreatesAPmfFileAndLoadsTheConfigurationItsPinSelects()
+        {
+            string a = Temp("MultiA.xml"), b = Temp("MultiB.xml"), pmf = Temp("Multi.pmf");
+            using (MainWindow main = new MainWindow(OnlyU1()))
+            {
+                ChipHandle h = new ChipHandle(DiPolCore.the().hDeviceMgr.getItemAtSlaveAddress(0x40, 0).getChipHandle()) { Page = 0x2F };
+                Assert.Equal(OfflineStatus.OfflineGood, Bus.write(h, 0x0F, 0x4000, false));   // CONFIG3: the XADDR pin selects the configuration
+                Assign(0x40, "lp0_atrh1_gain", 0x12);
+                FilenameCrc(main, false);
+                Modal.Answer(() => main.Click("fileSaveWholeSystemAs"), User(a));
+                Assign(0x40, "lp0_atrh1_gain", 0x34);
+                Modal.Answer(() => main.Click("fileSaveWholeSystemAs"), User(b));
+                Assign(0x40, "lp0_atrh1_gain", 0x56);
+
+                List<string> log = null;
+                Func<Form, DialogResult> files = Files(a, b, pmf, pmf);
+                List<string> said = Modal.Answer(() => main.Click("fileMultiConfig"), f =>
+                {
+                    if (!(f is DXMultiConfigDlg))
+                        return files(f);
+                    f.BeginInvoke((Action)(() =>
+                    {
+                        MainWindow.Find<SimpleButton>(f, "xv1Button").PerformClick();   // Open
+                        MainWindow.Find<SimpleButton>(f, "xv2Button").PerformClick();   // 16.0K
+                        MainWindow.Find<SimpleButton>(f, "saveDataButton").PerformClick();
+                        TabPage loadTab = MainWindow.Find<TabPage>(f, "fileLoadTabPage");
+                        ((TabControl)loadTab.Parent).SelectedTab = loadTab;
+                        MainWindow.Find<SimpleButton>(f, "fileBrowseButton").PerformClick();
+                        MainWindow.Find<CheckEdit>(f, "xv2LoadCheck").Checked = true;
+                        MainWindow.Find<SimpleButton>(f, "loadDataButton").PerformClick();
+                        log = MainWindow.Find<ListBoxControl>(f, "loadStatusList").Items.Cast<object>().Select(o => o.ToString()).ToList();
+                        f.Close();
+                    }));
+                    return DialogResult.None;
+                });
+                Assert.Equal(new[] { "DXMultiConfigDlg: Multi-Config File Functions", "ConfigAddressesDlg: Select Device", "ConfigAddressesDlg: Select Device" },
+                    said.Where(x => !x.StartsWith("DialogForm")));
+                Assert.Contains("%config_table", File.ReadAllText(pmf).ToLower());
+                Assert.Equal(new[] { "The Multi-configuration file was successfully loaded into the operation registers." }, log);
+                Assert.Equal(0x34u, Read(0x40, 0x20, 0x03));
+
+                // The same load through DXMultiConfigLoadDlg, which MainDlg opens from engMultiConfigLoad_ItemClick
+                // (no menu item calls it): the XADDR choice of the first file.
+                files = Files(pmf);
+                said = Modal.Answer(() => typeof(Startup.MainDlg).GetMethod("engMultiConfigLoad_ItemClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(main.Dlg, new object[] { null, null }), f =>
+                {
+                    if (!(f is DXMultiConfigLoadDlg))
+                        return files(f);
+                    f.BeginInvoke((Action)(() =>
+                    {
+                        MainWindow.Find<SimpleButton>(f, "fileBrowseButton").PerformClick();
+                        MainWindow.Find<CheckEdit>(f, "xv1LoadCheck").Checked = true;
+                        MainWindow.Find<SimpleButton>(f, "loadDataButton").PerformClick();
+                        log = MainWindow.Find<ListBoxControl>(f, "loadStatusList").Items.Cast<object>().Select(o => o.ToString()).ToList();
+                        f.Close();
+                    }));
+                    return DialogResult.None;
+                });
+                Assert.Equal(new[] { "The Multi-configuration file was successfully loaded into the operation registers." }, log);
+                Assert.Equal(0x12u, Read(0x40, 0x20, 0x03));
             }
         }
     }

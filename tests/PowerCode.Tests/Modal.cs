@@ -10,8 +10,8 @@ namespace PowerCode.Tests
 {
     public static class Modal
     {
-        /// <summary>Runs job; every modal form it opens is recorded, then closed with what answer returns for it
-        /// (answer may fill the form first; by default OK).</summary>
+        /// <summary>Runs job; every modal form it opens (each time it opens) is recorded, then closed with what answer
+        /// returns for it (answer may fill the form first; by default OK).</summary>
         public static List<string> Answer(Action job, Func<Form, DialogResult> answer = null)
         {
             List<string> said = new List<string>();
@@ -19,6 +19,7 @@ namespace PowerCode.Tests
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
+                seen.RemoveWhere(f => f.IsDisposed || !f.Visible);   // a dialog shown again (a reused file dialog) is answered again
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && seen.Add(f)).ToArray())
                 {
                     FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
