@@ -317,6 +317,9 @@ namespace CSharpDialogs
             e.Cancel = true;
             if (okToClose)
             {
+                // A modal dialog closes for real (not disposed): Mono ends ShowDialog on Hide but re-enables the other
+                // windows only when the dialog closes (Windows does both on Hide).
+                e.Cancel = !Modal;
                 this.Hide();
                 StopTimer();
                 CloseFinalize();
@@ -1783,6 +1786,11 @@ namespace CSharpDialogs
 
         private void CloseButton_Click(object sender, System.EventArgs e)
         {
+            if (Modal && okToClose)
+            {
+                Close();    // hides it as below (PCXtraForm_FormClosing)
+                return;
+            }
             this.closeButton.Focus();
 
             this.Hide();

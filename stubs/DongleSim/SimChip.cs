@@ -17,6 +17,7 @@ namespace DongleSim
         const int KeyExtended = 0x100;      // FE-extended command: 0xFE, cmd
         const int KeyAlertMask = 0x200;     // SMBALERT_MASK (0x1B) per sub-command
         const int AnyPage = -1;
+        const byte MtpSections = 8;
 
         static readonly byte[] ByteCommands = {
             0x01, 0x02, 0x04, 0x10, 0x13, 0x14, 0x17, 0x18, 0x19, 0x20, 0x41, 0x45, 0x47, 0x49, 0x4C, 0x50,
@@ -91,6 +92,8 @@ namespace DongleSim
             name.CopyTo(id, 1);
             resets[Key(AnyPage, 0xAD)] = id;
             resets[Key(0x30, 0x01)] = new byte[] { 0, (byte)((Type[5] - 'A') & 0x0F) };
+            // b1_mtp_rem_s (page 0x30, cmd 0x02): the MTP sections left for storing the configuration.
+            resets[Key(0x30, 0x02)] = new byte[] { MtpSections, 0 };
             // VOUT_MODE: linear, exponent -12.
             for (int loop = 0; loop < 3; ++loop)
                 resets[Key(loop, 0x20)] = new byte[] { 0x14 };
@@ -194,6 +197,7 @@ namespace DongleSim
             Array.Copy(msg, rest, data, 0, data.Length);
             int width = Value(key).Length;
             bool known = Stored(key) != null;
+            byte[] left;
 
             byte[] covered = new byte[msg.Length - 1];
             Array.Copy(msg, covered, covered.Length);
@@ -214,6 +218,13 @@ namespace DongleSim
                 nvm = new Dictionary<long, byte[]>(regs);       // STORE_DEFAULT_ALL: the registers to the NVM
             else if (data.Length == 0 && Page < 0x20 && key == 0x12)
                 regs = new Dictionary<long, byte[]>(nvm);       // RESTORE_DEFAULT_ALL: the registers from it
+            else if (data.Length == 0 && Page == 0x23 && key == 0x7D && resets.TryGetValue(Key(0x30, 0x02), out left) && left[0] > 0)
+            {
+                nvm = new Dictionary<long, byte[]>(regs);       // upload_cfg: the registers to the NVM (MTP), one section used
+                left[0]--;
+            }
+            else if (data.Length == 0 && Page == 0x23 && key == 0x1E)
+                regs = new Dictionary<long, byte[]>(nvm);       // download: the registers from the NVM
             if (data.Length == 0)
                 return true;    // send byte: a command with no data
             if (key == 0)

@@ -238,7 +238,11 @@ namespace PowerCode.Tests
     
         static void Press(Form f, string button)
         {
-            MainWindow.Find<Button>(f, button).PerformClick();
+            Button b = MainWindow.Find<Button>(f, button);
+            for (Control p = b; p != null; p = p.Parent)   // a button is pressed on its tab page
+                if (p is TabPage && p.Parent is TabControl)
+                    ((TabControl)p.Parent).SelectedTab = (TabPage)p;
+            b.PerformClick();
         }
 
         [Fact]
@@ -354,9 +358,7 @@ namespace PowerCode.Tests
                         MainWindow.Find<SimpleButton>(f, "xv1Button").PerformClick();   // Open
                         MainWindow.Find<SimpleButton>(f, "xv2Button").PerformClick();   // 16.0K
                         MainWindow.Find<SimpleButton>(f, "saveDataButton").PerformClick();
-                        TabPage loadTab = MainWindow.Find<TabPage>(f, "fileLoadTabPage");
-                        ((TabControl)loadTab.Parent).SelectedTab = loadTab;
-                        MainWindow.Find<SimpleButton>(f, "fileBrowseButton").PerformClick();
+                        Press(f, "fileBrowseButton");
                         MainWindow.Find<CheckEdit>(f, "xv2LoadCheck").Checked = true;
                         MainWindow.Find<SimpleButton>(f, "loadDataButton").PerformClick();
                         log = MainWindow.Find<ListBoxControl>(f, "loadStatusList").Items.Cast<object>().Select(o => o.ToString()).ToList();
@@ -390,6 +392,48 @@ namespace PowerCode.Tests
                 });
                 Assert.Equal(new[] { "The Multi-configuration file was successfully loaded into the operation registers." }, log);
                 Assert.Equal(0x12u, Read(0x40, 0x20, 0x03));
+            }
+        }
+    
+        /// <summary>Runs File > NVM: the action chosen (store or restore), OK, then the grid's button; returns the grid rows (rail,
+        /// remaining attempts) before and after and what the job said.</summary>
+        static List<string> Nvm(MainWindow main, string action, List<string> rows)
+        {
+            return Modal.Answer(() => main.Click("fileNVM"), f =>
+            {
+                if (!(f is DXNVMDlg))
+                    return DialogResult.OK;
+                f.BeginInvoke((Action)(() =>
+                {
+                    MainWindow.Find<CheckEdit>(f, action).Checked = true;
+                    MainWindow.Find<SimpleButton>(f, "uploadButton").PerformClick();   // OK
+                    DataTable grid = (DataTable)typeof(DXNVMDlg).GetField("nvmStoreTable", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f);
+                    rows.AddRange(grid.Rows.Cast<DataRow>().Select(r => r["Rail (I2C Address)"] + " " + r["Remaining Attempts"]));
+                    MainWindow.Find<SimpleButton>(f, "uploadButton").PerformClick();   // Upload / Download
+                    rows.AddRange(grid.Rows.Cast<DataRow>().Select(r => r["Rail (I2C Address)"] + " " + r["Remaining Attempts"]));
+                    f.Close();
+                }));
+                return DialogResult.None;
+            });
+        }
+
+        [Fact]
+        public void NvmStoresTheConfigurationAndRestoresIt()
+        {
+            using (MainWindow main = new MainWindow(OnlyU1()))
+            {
+                Assign(0x40, "lp0_atrh1_gain", 0x12);
+                uint stored = Read(0x40, 0x20, 0x03);
+                List<string> rows = new List<string>();
+                List<string> said = Nvm(main, "storeRadio", rows);
+                Assert.Equal(new[] { "DXNVMDlg: (Rail: Board:VDD_CORE)", "U1 (0x40) upload successful\n" }, said);
+                int left = int.Parse(rows[0].Substring("U1 (0x40) ".Length));   // one MTP section used
+                Assert.Equal(new[] { "U1 (0x40) " + left, "U1 (0x40) " + (left - 1) }, rows);
+
+                Assign(0x40, "lp0_atrh1_gain", 0x55);
+                said = Nvm(main, "restoreRadio", rows);
+                Assert.Equal(new[] { "DXNVMDlg: (Rail: Board:VDD_CORE)", "NVM Download Successful." }, said);
+                Assert.Equal(stored, Read(0x40, 0x20, 0x03));
             }
         }
     }
