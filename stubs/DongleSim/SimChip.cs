@@ -46,6 +46,34 @@ namespace DongleSim
         readonly Dictionary<uint, byte[]> memory = new Dictionary<uint, byte[]>();
         uint memoryAddress;
 
+        // The OTP array behind pages 0x50/0x51: rows of eight words. Command 3 sets the operation (0 = latch
+        // data word, 1 = program a row, 2 = read a row), 2 the data word, 1 the address (the latched word's
+        // index in bits 13..15, else the row); 0x17 runs it. A read row is answered at 0xA4..0xAB.
+        readonly Dictionary<uint, ushort[]> otp = new Dictionary<uint, ushort[]>();
+        readonly ushort[] otpLatch = new ushort[8];
+
+        ushort Word(int key)
+        {
+            byte[] v = Value(key);
+            return (ushort)(v.Length == 0 ? 0 : v.Length == 1 ? v[0] : v[0] | v[1] << 8);
+        }
+
+        void OtpOperation()
+        {
+            ushort mode = Word(0x03), word = Word(0x02), address = Word(0x01);
+            ushort[] row;
+            if (!otp.TryGetValue(address, out row) && mode != 0)
+                otp[address] = row = new ushort[8];
+            if (mode == 0)
+                otpLatch[address >> 13] = word;
+            else if (mode == 1)
+                for (int i = 0; i < 8; ++i)
+                    row[i] |= otpLatch[i];      // one-time programmable: programmed bits stay set
+            else if (mode == 2)
+                for (int i = 0; i < 8; ++i)
+                    regs[Key(Page, 0xA4 + i)] = new byte[] { (byte)row[i], (byte)(row[i] >> 8) };
+        }
+
         /// <summary>The chip's enable pin (the dongle's output-enable line): while it is low every loop is off.</summary>
         public Func<bool> Enabled = () => true;
 
@@ -231,6 +259,8 @@ namespace DongleSim
                 Page = data[0];
             else
                 regs[Key(Page, key)] = data;
+            if ((Page == 0x50 || Page == 0x51) && key == 0x17)
+                OtpOperation();
             if (Page == MemoryPage && data.Length == 2)
             {
                 uint word = (uint)(data[0] | data[1] << 8);

@@ -436,5 +436,24 @@ namespace PowerCode.Tests
                 Assert.Equal(stored, Read(0x40, 0x20, 0x03));
             }
         }
+    
+        [Fact]
+        public void Otp2AccessReadsTheOtpRowsAndFindsItsFreeSpace()
+        {
+            using (MainWindow main = new MainWindow(OnlyU1()))
+            {
+                main.Select("U1 - 40 (PXE1610A)");
+                main.Click("otp2Access");
+                DXOTP2AccessDlg dlg = MainWindow.Open<DXOTP2AccessDlg>();
+                MainWindow.Find<TextEdit>(dlg, "firstRowText").Text = "0";
+                MainWindow.Find<TextEdit>(dlg, "rowsText").Text = "2";
+                Press(dlg, "otpReadButton");
+                Press(dlg, "findButton");
+                // A blank OTP: odd rows are shown as PATCH_CMD_INVALID minus what they hold; no patch, all rows free.
+                Assert.Equal(new[] { "0000 0x0000  0000 0000 0000 0000 0000 0000 0000 0000", "0001 0x0001  FFFF FFFF FFFF FFFF FFFF FFFF FFFF FFFF",
+                    "Row = 0, Position = 0", "Remaining size of OTP2 is 1024.00 rows" },
+                    MainWindow.Find<ListBoxControl>(dlg, "otpList").Items.Cast<object>().Concat(MainWindow.Find<CheckedListBoxControl>(dlg, "patchList").Items.Cast<object>()).Select(o => o.ToString()));
+            }
+        }
     }
 }
