@@ -1241,6 +1241,7 @@ namespace Startup {
             new DevExpress.XtraBars.LinkPersistInfo(this.viewCurrentSense),
             new DevExpress.XtraBars.LinkPersistInfo(this.viewTemperatureSettings),
             new DevExpress.XtraBars.LinkPersistInfo(this.viewOnOffSettings),
+            new DevExpress.XtraBars.LinkPersistInfo(this.viewPowerStage),
             new DevExpress.XtraBars.LinkPersistInfo(this.viewFeedbackLoop, true),
             new DevExpress.XtraBars.LinkPersistInfo(this.viewFeedbackOther),
             new DevExpress.XtraBars.LinkPersistInfo(this.viewCurrentBalance),

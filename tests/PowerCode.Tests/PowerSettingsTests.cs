@@ -2,6 +2,7 @@
 // shows a value read from the dongle stand-in and writes a changed value back to it.
 // Forms need a display: run under Xvfb (xvfb-run -a dotnet test).
 using System.ComponentModel;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using CSharpDialogs;
@@ -182,8 +183,10 @@ namespace PowerCode.Tests
             Put(0x23, 0x68, 80);           // sv0_duty_limit
             using (MainWindow main = new MainWindow())
             {
-                // viewPowerStage is the only way in: MainDlg links it into no menu (as in the first commit).
-                DXPowerStageDlg dlg = Open<DXPowerStageDlg>(main, "viewPowerStage");
+                main.Select("U1 - 40 (PXE1610A)");
+                ToolStripMenuItem view = main.Dlg.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "View");
+                view.DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == "Power Stage and Max Duty Cycle...").PerformClick();
+                DXPowerStageDlg dlg = MainWindow.Open<DXPowerStageDlg>();
                 ExpressSpinControl duty = MainWindow.Find<ExpressSpinControl>(dlg, "mpMaxDutySpin");
                 Assert.Equal("80.000", duty.Text);
                 Assert.True(Enter(duty, "90"));
