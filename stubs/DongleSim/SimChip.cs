@@ -46,9 +46,10 @@ namespace DongleSim
         readonly Dictionary<uint, byte[]> memory = new Dictionary<uint, byte[]>();
         uint memoryAddress;
 
-        // The OTP array behind pages 0x50/0x51: rows of eight words. Command 3 sets the operation (0 = latch
-        // data word, 1 = program a row, 2 = read a row), 2 the data word, 1 the address (the latched word's
-        // index in bits 13..15, else the row); 0x17 runs it. A read row is answered at 0xA4..0xAB.
+        // The OTP array behind pages 0x50/0x51: rows of eight words, blank 0; a programmed bit stays set. Command 3 sets
+        // the operation (0 = latch a data word, 1 = program a row from the latch, 2 = read a row), 2 the data word, 1 the
+        // address (the latched word's index in bits 13..15, else the row); 0x17 runs it. A read row is answered at
+        // 0xA4..0xAB. Odd rows are read and programmed inverted (a blank odd row reads 0xFFFF).
         readonly Dictionary<uint, ushort[]> otp = new Dictionary<uint, ushort[]>();
         readonly ushort[] otpLatch = new ushort[8];
 
@@ -62,16 +63,18 @@ namespace DongleSim
         {
             ushort mode = Word(0x03), word = Word(0x02), address = Word(0x01);
             ushort[] row;
-            if (!otp.TryGetValue(address, out row) && mode != 0)
-                otp[address] = row = new ushort[8];
             if (mode == 0)
                 otpLatch[address >> 13] = word;
-            else if (mode == 1)
-                for (int i = 0; i < 8; ++i)
-                    row[i] |= otpLatch[i];      // one-time programmable: programmed bits stay set
-            else if (mode == 2)
-                for (int i = 0; i < 8; ++i)
-                    regs[Key(Page, 0xA4 + i)] = new byte[] { (byte)row[i], (byte)(row[i] >> 8) };
+            if (mode != 1 && mode != 2)
+                return;
+            if (!otp.TryGetValue(address, out row))
+                otp[address] = row = new ushort[8];
+            ushort invert = (ushort)(address % 2 == 1 ? 0xFFFF : 0);
+            for (int i = 0; i < 8; ++i)
+                if (mode == 1)
+                    row[i] |= (ushort)(otpLatch[i] ^ invert);
+                else
+                    regs[Key(Page, 0xA4 + i)] = new byte[] { (byte)(row[i] ^ invert), (byte)((row[i] ^ invert) >> 8) };
         }
 
         /// <summary>The chip's enable pin (the dongle's output-enable line): while it is low every loop is off.</summary>
@@ -253,14 +256,14 @@ namespace DongleSim
             }
             else if (data.Length == 0 && Page == 0x23 && key == 0x1E)
                 regs = new Dictionary<long, byte[]>(nvm);       // download: the registers from the NVM
+            if ((Page == 0x50 || Page == 0x51) && key == 0x17)
+                OtpOperation();     // sent as a command or written as a byte
             if (data.Length == 0)
                 return true;    // send byte: a command with no data
             if (key == 0)
                 Page = data[0];
             else
                 regs[Key(Page, key)] = data;
-            if ((Page == 0x50 || Page == 0x51) && key == 0x17)
-                OtpOperation();
             if (Page == MemoryPage && data.Length == 2)
             {
                 uint word = (uint)(data[0] | data[1] << 8);

@@ -449,10 +449,38 @@ namespace PowerCode.Tests
                 MainWindow.Find<TextEdit>(dlg, "rowsText").Text = "2";
                 Press(dlg, "otpReadButton");
                 Press(dlg, "findButton");
-                // A blank OTP: odd rows are shown as PATCH_CMD_INVALID minus what they hold; no patch, all rows free.
-                Assert.Equal(new[] { "0000 0x0000  0000 0000 0000 0000 0000 0000 0000 0000", "0001 0x0001  FFFF FFFF FFFF FFFF FFFF FFFF FFFF FFFF",
+                // A blank OTP: no patch, all rows free.
+                Assert.Equal(new[] { "0000 0x0000  0000 0000 0000 0000 0000 0000 0000 0000", "0001 0x0001  0000 0000 0000 0000 0000 0000 0000 0000",
                     "Row = 0, Position = 0", "Remaining size of OTP2 is 1024.00 rows" },
                     MainWindow.Find<ListBoxControl>(dlg, "otpList").Items.Cast<object>().Concat(MainWindow.Find<CheckedListBoxControl>(dlg, "patchList").Items.Cast<object>()).Select(o => o.ToString()));
+            }
+        }
+
+        [Fact]
+        public void PatchUploadWritesAPatchFileIntoTheOtp()
+        {
+            // A partial patch: cmd 2, size 64 bytes twice (the 32-byte header and 32 bytes of body), header and data CRC,
+            // location, reserved, base version 0, new version 0x0102; then 16 body words.
+            string bin = Temp("Patch.bin");
+            ushort[] words = { 2, 0, 64, 64, 0x1111, 0x2222, 0x3333, 0x4444, 0, 0, 0, 0, 0, 0, 0x0102, 0 };
+            File.WriteAllBytes(bin, words.Concat(Enumerable.Range(0xA0, 16).Select(w => (ushort)w)).SelectMany(BitConverter.GetBytes).ToArray());
+            using (MainWindow main = new MainWindow(OnlyU1()))
+            {
+                main.Select("U1 - 40 (PXE1610A)");
+                main.Call("launchPatchUploadDlg");   // its menu items are hidden (Tag "")
+                DXPatchUploadDlg dlg = MainWindow.Open<DXPatchUploadDlg>();
+                Modal.Answer(() => Press(dlg, "browseButton"), User(bin));
+                MainWindow.Find<CheckedListBoxControl>(dlg, "checkedListBoxControl").SetItemChecked(0, true);
+                Press(dlg, "uploadButton51");
+                Assert.Equal("Patch successfully uploaded for slave address 40",
+                    MainWindow.Find<ListBoxControl>(dlg, "statusList").Items.Cast<object>().Reverse().Skip(1).First().ToString());
+
+                main.Click("otp2Access");   // the patch finder lists it, and the free rows after it
+                DXOTP2AccessDlg otp = MainWindow.Open<DXOTP2AccessDlg>();
+                Press(otp, "findButton");
+                Assert.Equal(new[] { "Row = 0, Position = 0, cmd = 0002, Header CRC = 22221111, Data CRC = 44443333, Version = 00000102",
+                    "Row = 4, Position = 0", "Remaining size of OTP2 is 1020.00 rows" },
+                    MainWindow.Find<CheckedListBoxControl>(otp, "patchList").Items.Cast<object>().Select(o => o.ToString()));
             }
         }
     }
