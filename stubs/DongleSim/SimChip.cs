@@ -77,6 +77,45 @@ namespace DongleSim
                     regs[Key(Page, 0xA4 + i)] = new byte[] { (byte)(row[i] ^ invert), (byte)((row[i] ^ invert) >> 8) };
         }
 
+        // download_config_0_crc (page 0x30, cmd 0x0A low / 0x0B high word): set at each download from the NVM, the CRC-32 of
+        // the configuration downloaded: the registers of these address ranges (page << 8 | cmd), each word low byte first,
+        // from 0xFFFFFFFF, one byte a step; bit n of the next value is the parity of (value ^ byte) & CrcMasks[n].
+        static readonly int[] CrcRanges = { 0x2001, 0x2088, 0x2101, 0x2188, 0x2201, 0x2288, 0x2301, 0x2302, 0x2350, 0x2350,
+            0x2372, 0x2372, 0x2376, 0x2377, 0x2F01, 0x2F60 };
+        static readonly uint[] CrcMasks = { 0xf7011641, 0x19033ac3, 0xc50763c7, 0x8a0ec78e, 0xe31c995d, 0x313824fb, 0x627049f6,
+            0x33e185ad, 0x90c21d1b, 0x21843a36, 0xb409622d, 0x9f13d21b, 0xc926b277, 0x924d64ee, 0x249ac5f4, 0x49358be8, 0x656a3131,
+            0xcad46262, 0x95a8c4c4, 0x2b518988, 0x56a31310, 0xad462620, 0xad8d5a01, 0xac1ba243, 0x58374486, 0xb06e890c, 0x97dc0459,
+            0x2fb808b2, 0x5f701164, 0xbee022c8, 0x7dc04590, 0xfb808b20 };
+
+        static uint CrcStep(uint crc, int b)
+        {
+            uint next = 0;
+            for (int n = 0; n < 32; ++n)
+            {
+                int parity = 0;
+                for (uint bits = (crc ^ (uint)b) & CrcMasks[n]; bits != 0; bits &= bits - 1)
+                    parity ^= 1;
+                next |= (uint)parity << n;
+            }
+            return next;
+        }
+
+        void ConfigCrc()
+        {
+            byte page = Page;
+            uint crc = 0xFFFFFFFF;
+            for (int r = 0; r < CrcRanges.Length; r += 2)
+                for (int a = CrcRanges[r]; a <= CrcRanges[r + 1]; ++a)
+                {
+                    Page = (byte)(a >> 8);
+                    ushort w = Word(a & 0xFF);
+                    crc = CrcStep(CrcStep(crc, w & 0xFF), w >> 8);
+                }
+            Page = page;
+            regs[Key(0x30, 0x0A)] = new byte[] { (byte)crc, (byte)(crc >> 8) };
+            regs[Key(0x30, 0x0B)] = new byte[] { (byte)(crc >> 16), (byte)(crc >> 24) };
+        }
+
         /// <summary>The chip's enable pin (the dongle's output-enable line): while it is low every loop is off.</summary>
         public Func<bool> Enabled = () => true;
 
@@ -255,7 +294,10 @@ namespace DongleSim
                 left[0]--;
             }
             else if (data.Length == 0 && Page == 0x23 && key == 0x1E)
+            {
                 regs = new Dictionary<long, byte[]>(nvm);       // download: the registers from the NVM
+                ConfigCrc();
+            }
             if ((Page == 0x50 || Page == 0x51) && key == 0x17)
                 OtpOperation();     // sent as a command or written as a byte
             if (data.Length == 0)

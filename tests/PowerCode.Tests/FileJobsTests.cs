@@ -483,5 +483,33 @@ namespace PowerCode.Tests
                     MainWindow.Find<CheckedListBoxControl>(otp, "patchList").Items.Cast<object>().Select(o => o.ToString()));
             }
         }
+
+        [Fact]
+        public void CrcComparesTheRegistersChecksumWithTheOneTheChipDownloadedFromNvm()
+        {
+            using (MainWindow main = new MainWindow(OnlyU1()))
+            {
+                List<string> rows = new List<string>();
+                Assign(0x40, "lp0_atrh1_gain", 0x12);
+                Nvm(main, "storeRadio", rows);
+                Nvm(main, "restoreRadio", rows);   // the chip sets its CRC of what it downloaded
+                main.Select("U1 - 40 (PXE1610A)");
+                Func<string> crc = () =>
+                {
+                    main.Click("fileCRC");
+                    DXCRCDlg dlg = MainWindow.Open<DXCRCDlg>();
+                    string row = string.Join(" ", dlg.Controls.OfType<ListView>().Single().Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>().Select(c => c.Text));
+                    dlg.Hide();
+                    return row;
+                };
+                string[] same = crc().Split(' ');
+                Assign(0x40, "lp0_atrh1_gain", 0x55);   // a configuration register changes
+                string[] changed = crc().Split(' ');
+
+                Assert.Equal(new[] { "U1", "-", "40", "E1610A", same[4], same[4], "Yes" }, same);
+                Assert.Equal(new[] { "U1", "-", "40", "E1610A", changed[4], same[5], "No" }, changed);
+                Assert.NotEqual(same[4], changed[4]);
+            }
+        }
     }
 }
