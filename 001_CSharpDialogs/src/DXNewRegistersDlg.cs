@@ -231,7 +231,7 @@ namespace CSharpDialogs
                     registerDescription = str;
 
                     //Create 
-                    tempRegList = new RegisterList(registerFileName, registerAddress, registerPage, registerStart, registerLength, registerAccessType, registerWrite, registerMin, registerMax, registerDelta, registerOffset, registerUnit, registerDescription);
+                    tempRegList = new RegisterList(registerFileName, registerPage, registerAddress, registerStart, registerLength, registerAccessType, registerWrite, registerDelta, registerOffset, registerMax, registerMin, registerUnit, registerDescription);
 
                     //Add the new RegisterList to the dictionary for distribution to the main window.
                     NewRegisterDictionary.Add(registerFileName, tempRegList);
@@ -359,7 +359,7 @@ namespace CSharpDialogs
                     registerDescription = str;
 
                     //Create 
-                    tempRegList = new RegisterList(registerFileName, registerAddress, registerPage, registerStart, registerLength, registerAccessType, registerWrite, registerMin, registerMax, registerDelta, registerOffset, registerUnit, registerDescription);
+                    tempRegList = new RegisterList(registerFileName, registerPage, registerAddress, registerStart, registerLength, registerAccessType, registerWrite, registerDelta, registerOffset, registerMax, registerMin, registerUnit, registerDescription);
 
                     //Add the new RegisterList to the dictionary for distribution to the main window.
                     NewRegisterDictionary.Add(registerFileName, tempRegList);

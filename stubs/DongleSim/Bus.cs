@@ -19,6 +19,8 @@ namespace DongleSim
 
         readonly Dictionary<int, SimChip> chips = new Dictionary<int, SimChip>();
         public Func<int, bool> Offline = sa => false;
+        /// <summary>A chip's password (command at page 0x3F, word), by slave address; empty: none.</summary>
+        public Func<int, IDictionary<int, int>> Passwords = sa => new Dictionary<int, int>();
         public ushort Port = 0xFFF8;   // bit 0 output enable, 1 GP0, 2 GP1; bits 3+ read as 1
         public byte Firmware;
 
@@ -39,6 +41,7 @@ namespace DongleSim
         {
             chips[c.Address] = c;
             c.Enabled = () => (Port & 1) != 0;
+            c.Password = () => Passwords(c.Address);
         }
 
         public byte[] Process(byte[] req)

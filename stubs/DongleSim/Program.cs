@@ -10,13 +10,15 @@ using System.Threading;
 namespace DongleSim
 {
     /// <summary>
-    /// DongleSim [--link PATH] [--offline FILE] [--firmware N] [--trace] CHIP...
+    /// DongleSim [--link PATH] [--offline FILE] [--passwords FILE] [--firmware N] [--trace] CHIP...
     ///   CHIP      SA=TYPE (8-bit hex slave address, part name with silicon letter, e.g. 40=E1610A, or an
     ///             iPOL part, e.g. 60=IR38165),
     ///             or a system file (.xml with inline schema, or .psf) whose DEVICE rows name them.
     ///   --link    also make PATH a symbolic link to the pseudo-terminal.
     ///   --offline FILE lists hex slave addresses (one a line) whose chips stop answering (NACK);
     ///             read again before each report.
+    ///   --passwords FILE gives chips a password: lines SA CMD=WORD... (hex; the words the chip wants at
+    ///             page 0x3F); read again before each report.
     /// Prints the pseudo-terminal's path as its first line, then answers each 65-byte request
     /// (report ID 0, then the 64-byte report) with a 64-byte reply. Ending the process takes the
     /// device away.
@@ -40,7 +42,7 @@ namespace DongleSim
 
         static int Main(string[] args)
         {
-            string link = null, offlineFile = null;
+            string link = null, offlineFile = null, passwordFile = null;
             bool trace = false;
             Bus bus = new Bus(1);
             try
@@ -50,6 +52,7 @@ namespace DongleSim
                     string a = args[i];
                     if (a == "--link") link = args[++i];
                     else if (a == "--offline") offlineFile = args[++i];
+                    else if (a == "--passwords") passwordFile = args[++i];
                     else if (a == "--firmware") bus.Firmware = byte.Parse(args[++i]);
                     else if (a == "--trace") trace = true;
                     else if (a.Contains("=")) bus.Add(new SimChip(Hex(a.Substring(0, a.IndexOf('='))), a.Substring(a.IndexOf('=') + 1)));
@@ -59,7 +62,7 @@ namespace DongleSim
             catch (Exception e)
             {
                 Console.Error.WriteLine("DongleSim: " + e.Message);
-                Console.Error.WriteLine("usage: DongleSim [--link PATH] [--offline FILE] [--firmware N] [--trace] SA=TYPE|SYSTEMFILE...");
+                Console.Error.WriteLine("usage: DongleSim [--link PATH] [--offline FILE] [--passwords FILE] [--firmware N] [--trace] SA=TYPE|SYSTEMFILE...");
                 return 2;
             }
 
@@ -86,6 +89,8 @@ namespace DongleSim
 
             HashSet<int> offline = new HashSet<int>();
             bus.Offline = sa => offline.Contains(sa);
+            Dictionary<int, IDictionary<int, int>> passwords = new Dictionary<int, IDictionary<int, int>>();
+            bus.Passwords = sa => passwords.ContainsKey(sa) ? passwords[sa] : new Dictionary<int, int>();
 
             Console.Out.WriteLine(link ?? slave);
             Console.Out.Flush();
@@ -109,6 +114,8 @@ namespace DongleSim
                 }
                 if (offlineFile != null)
                     ReadOffline(offlineFile, offline);
+                if (passwordFile != null)
+                    ReadPasswords(passwordFile, passwords);
 
                 byte[] report = new byte[64];
                 Array.Copy(req, 1, report, 0, 64);
@@ -141,6 +148,22 @@ namespace DongleSim
                 foreach (string line in File.ReadAllLines(path))
                     if (line.Trim().Length > 0)
                         offline.Add(Hex(line) & 0xFE);
+        }
+
+        static void ReadPasswords(string path, Dictionary<int, IDictionary<int, int>> passwords)
+        {
+            passwords.Clear();
+            if (File.Exists(path))
+                foreach (string line in File.ReadAllLines(path))
+                {
+                    string[] f = line.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+                    if (f.Length < 2)
+                        continue;
+                    Dictionary<int, int> words = new Dictionary<int, int>();
+                    for (int i = 1; i < f.Length; ++i)
+                        words[Hex(f[i].Substring(0, f[i].IndexOf('=')))] = int.Parse(f[i].Substring(f[i].IndexOf('=') + 1), NumberStyles.HexNumber);
+                    passwords[Hex(f[0]) & 0xFE] = words;
+                }
         }
 
         /// <summary>The DEVICE rows (SLAVE_ADDRESS hex, TYPE) of a system file.</summary>

@@ -48,6 +48,24 @@ namespace DongleSim
         /// <summary>The chip's enable pin (the dongle's output-enable line): while it is low every loop is off.</summary>
         public Func<bool> Enabled = () => true;
 
+        /// <summary>
+        /// The chip's password: the word each command at page 0x3F must hold. A chip with one reads
+        /// password_setup_en (page 0x30, cmd 0x2F) as 1; it is unlocked (page 0x82, cmd 2, bit 0) while
+        /// those commands hold their words, and while locked its configuration pages (0x20-0x2F) read as 0.
+        /// </summary>
+        public Func<IDictionary<int, int>> Password = () => new Dictionary<int, int>();
+
+        bool Unlocked()
+        {
+            foreach (KeyValuePair<int, int> p in Password())
+            {
+                byte[] v;
+                if (!regs.TryGetValue(Key(0x3F, p.Key), out v) || v.Length < 2 || (v[0] | v[1] << 8) != p.Value)
+                    return false;
+            }
+            return true;
+        }
+
         public byte Address { get; }
         public string Type { get; }
         public byte Page { get; private set; }
@@ -171,6 +189,12 @@ namespace DongleSim
                     value.AddRange(memory.TryGetValue(memoryAddress, out word) ? word : new byte[2]);
                     memoryAddress += 2;
                 }
+                else if (Page == 0x30 && key == 0x2F)
+                    value.AddRange(new byte[] { (byte)(Password().Count > 0 ? 1 : 0), 0 });
+                else if (Page == 0x82 && key == 2)
+                    value.AddRange(new byte[] { (byte)(Unlocked() ? 1 : 0), 0 });
+                else if (Page >= 0x20 && Page <= 0x2F && !Unlocked())
+                    value.AddRange(new byte[Value(key).Length]);
                 else
                     value.AddRange(Value(key));
                 // STATUS_BYTE / STATUS_WORD of a loop: bit 6 (OFF) tells whether the loop is off.

@@ -8,7 +8,7 @@ using Taldelix.PMBServer;
 using Xunit;
 
 /// <summary>Starts a DongleSim playing chips at 0x40 (E1610A) and 0x44 (C1211B), and an iPOL part at 0x60 (IR38165), and points POWERCODE_DONGLE at it;
-/// a chip stops answering while its hex address is written to POWERCODE_DONGLE + ".offline".</summary>
+/// a chip stops answering while its hex address is written to POWERCODE_DONGLE + ".offline"; POWERCODE_DONGLE + ".passwords" gives chips a password.</summary>
 public class DongleFixture : IDisposable
 {
     public Process Sim;
@@ -16,7 +16,7 @@ public class DongleFixture : IDisposable
     public static Process Start(string link)
     {
         string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DongleSim.exe");
-        Process p = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" --link " + link + " --offline " + link + ".offline 40=E1610A 44=C1211B 60=IR38165")
+        Process p = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" --link " + link + " --offline " + link + ".offline --passwords " + link + ".passwords 40=E1610A 44=C1211B 60=IR38165")
             { UseShellExecute = false, RedirectStandardOutput = true });
         Assert.Equal(link, p.StandardOutput.ReadLine());
         return p;

@@ -217,16 +217,16 @@ namespace DevExpress.XtraGrid.Views.Base
             grid.AutoGenerateColumns = columns.Count == 0;
             foreach (GridColumn c in shown)
             {
-                DataGridViewTextBoxColumn gc = new DataGridViewTextBoxColumn
-                {
-                    Name = string.IsNullOrEmpty(c.Name) ? c.FieldName : c.Name,
-                    DataPropertyName = c.FieldName,
-                    HeaderText = c.HeaderText,
-                    ReadOnly = c.IsReadOnly,
-                    Width = c.Width,
-                    Tag = c,
-                    SortMode = DataGridViewColumnSortMode.NotSortable,
-                };
+                // A bool field gets a check box, as DevExpress gives it by default.
+                PropertyDescriptor field = Source == null ? null : Source.GetItemProperties(null).Find(c.FieldName, true);
+                DataGridViewColumn gc = field != null && field.PropertyType == typeof(bool) ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
+                gc.Name = string.IsNullOrEmpty(c.Name) ? c.FieldName : c.Name;
+                gc.DataPropertyName = c.FieldName;
+                gc.HeaderText = c.HeaderText;
+                gc.ReadOnly = c.IsReadOnly;
+                gc.Width = c.Width;
+                gc.Tag = c;
+                gc.SortMode = DataGridViewColumnSortMode.NotSortable;
                 grid.Columns.Add(gc);
             }
             grid.CellValueChanged += (s, e) =>
