@@ -17,6 +17,7 @@ namespace DongleSim
         const int KeyExtended = 0x100;      // FE-extended command: 0xFE, cmd
         const int KeyAlertMask = 0x200;     // SMBALERT_MASK (0x1B) per sub-command
         const int AnyPage = -1;
+        const byte MtpSections = 8;
 
         static readonly byte[] ByteCommands = {
             0x01, 0x02, 0x04, 0x10, 0x13, 0x14, 0x17, 0x18, 0x19, 0x20, 0x41, 0x45, 0x47, 0x49, 0x4C, 0x50,
@@ -44,6 +45,34 @@ namespace DongleSim
         const int MemoryPage = 0x80;
         readonly Dictionary<uint, byte[]> memory = new Dictionary<uint, byte[]>();
         uint memoryAddress;
+
+        // The OTP array behind pages 0x50/0x51: rows of eight words. Command 3 sets the operation (0 = latch
+        // data word, 1 = program a row, 2 = read a row), 2 the data word, 1 the address (the latched word's
+        // index in bits 13..15, else the row); 0x17 runs it. A read row is answered at 0xA4..0xAB.
+        readonly Dictionary<uint, ushort[]> otp = new Dictionary<uint, ushort[]>();
+        readonly ushort[] otpLatch = new ushort[8];
+
+        ushort Word(int key)
+        {
+            byte[] v = Value(key);
+            return (ushort)(v.Length == 0 ? 0 : v.Length == 1 ? v[0] : v[0] | v[1] << 8);
+        }
+
+        void OtpOperation()
+        {
+            ushort mode = Word(0x03), word = Word(0x02), address = Word(0x01);
+            ushort[] row;
+            if (!otp.TryGetValue(address, out row) && mode != 0)
+                otp[address] = row = new ushort[8];
+            if (mode == 0)
+                otpLatch[address >> 13] = word;
+            else if (mode == 1)
+                for (int i = 0; i < 8; ++i)
+                    row[i] |= otpLatch[i];      // one-time programmable: programmed bits stay set
+            else if (mode == 2)
+                for (int i = 0; i < 8; ++i)
+                    regs[Key(Page, 0xA4 + i)] = new byte[] { (byte)row[i], (byte)(row[i] >> 8) };
+        }
 
         /// <summary>The chip's enable pin (the dongle's output-enable line): while it is low every loop is off.</summary>
         public Func<bool> Enabled = () => true;
@@ -109,6 +138,8 @@ namespace DongleSim
             name.CopyTo(id, 1);
             resets[Key(AnyPage, 0xAD)] = id;
             resets[Key(0x30, 0x01)] = new byte[] { 0, (byte)((Type[5] - 'A') & 0x0F) };
+            // b1_mtp_rem_s (page 0x30, cmd 0x02): the MTP sections left for storing the configuration.
+            resets[Key(0x30, 0x02)] = new byte[] { MtpSections, 0 };
             // VOUT_MODE: linear, exponent -12.
             for (int loop = 0; loop < 3; ++loop)
                 resets[Key(loop, 0x20)] = new byte[] { 0x14 };
@@ -218,6 +249,7 @@ namespace DongleSim
             Array.Copy(msg, rest, data, 0, data.Length);
             int width = Value(key).Length;
             bool known = Stored(key) != null;
+            byte[] left;
 
             byte[] covered = new byte[msg.Length - 1];
             Array.Copy(msg, covered, covered.Length);
@@ -238,12 +270,21 @@ namespace DongleSim
                 nvm = new Dictionary<long, byte[]>(regs);       // STORE_DEFAULT_ALL: the registers to the NVM
             else if (data.Length == 0 && Page < 0x20 && key == 0x12)
                 regs = new Dictionary<long, byte[]>(nvm);       // RESTORE_DEFAULT_ALL: the registers from it
+            else if (data.Length == 0 && Page == 0x23 && key == 0x7D && resets.TryGetValue(Key(0x30, 0x02), out left) && left[0] > 0)
+            {
+                nvm = new Dictionary<long, byte[]>(regs);       // upload_cfg: the registers to the NVM (MTP), one section used
+                left[0]--;
+            }
+            else if (data.Length == 0 && Page == 0x23 && key == 0x1E)
+                regs = new Dictionary<long, byte[]>(nvm);       // download: the registers from the NVM
             if (data.Length == 0)
                 return true;    // send byte: a command with no data
             if (key == 0)
                 Page = data[0];
             else
                 regs[Key(Page, key)] = data;
+            if ((Page == 0x50 || Page == 0x51) && key == 0x17)
+                OtpOperation();
             if (Page == MemoryPage && data.Length == 2)
             {
                 uint word = (uint)(data[0] | data[1] << 8);
