@@ -504,17 +504,6 @@ namespace CSharpDialogs
             finally { enabledChanging = false; }
         }
 
-        // Mono's ShowDialog disables the other open forms and enables them again only when the dialog closes; these
-        // dialogs never close (they hide), so the main window stayed disabled. Windows re-enables them as the dialog hides.
-        protected override void SetVisibleCore(bool value)
-        {
-            base.SetVisibleCore(value);
-            if (!value && Modal)
-                foreach (Form f in Application.OpenForms)
-                    if (f != this)
-                        f.Enabled = true;
-        }
-
         static readonly System.Reflection.MethodInfo onValidating = typeof(Control).GetMethod("OnValidating",
             System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
         static readonly System.Reflection.MethodInfo onValidated = typeof(Control).GetMethod("OnValidated",
