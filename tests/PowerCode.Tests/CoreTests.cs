@@ -88,7 +88,7 @@ namespace PowerCode.Tests
         [Fact]
         public void LiveChipIsIdentifiedAndItsStateComparesAfterAWrite()
         {
-            // The stand-in plays an E1610A at 0x40 (DongleFixture).
+            // The stand-in plays an E1610B at 0x40 (DongleFixture).
             Chip chip = new Chip("G", "R", "D", 0x40, 0, ChipType.eTypeE1610, true);
             Assert.Equal(ChipType.eTypeE1610, chip.GetChipType());
             DiPolCore.the().hDeviceMgr.clear();
@@ -109,6 +109,21 @@ namespace PowerCode.Tests
             DiPolCore.the().hDongle.hPMBus.hw_write(PMBusCommandProtocol.Word, r.Address, 0x40, r.Page, 0x77, false);
             Assert.True(state.compareState(chip, ref text));
             Assert.Contains(string.Format("{0:X2}{1:X2}\t", r.Page, r.Address), text);
+        }
+
+        [Fact]
+        public void TheSiliconStepFollowsTheChipsSiliconLetter()
+        {
+            // On the bus: 0x40 E1610B (signature 0xB1, the first B step), 0x48 E1110J (the micro Opus, no loop C).
+            Chip b = new Chip("G", "R", "B", 0x40, 0, ChipType.eTypeE1610, true), j = new Chip("G", "R", "J", 0x48, 0, ChipType.eTypeE1110, true);
+            Assert.True(b.OpusB11 && !b.OpusB12 && !b.OpusA11 && !b.OpusC && !b.UOPUS);
+            Assert.True(j.UOPUS && !j.OpusA11 && !j.OpusB11 && !j.OpusC);
+            // Off the bus the system file's TYPE letter decides, in either case.
+            Chip off = new Chip("G", "R", "O", 0x4A, 0, ChipType.eTypeE1610, true);
+            off.SetSiliconLetter('A');
+            Assert.True(off.OpusA11 && !off.UOPUS);
+            off.SetSiliconLetter('c');
+            Assert.True(off.OpusC && !off.OpusA11);
         }
     }
 }

@@ -1,5 +1,5 @@
 // The File menu jobs (issue 9) through MainDlg's own items, on the dongle stand-in of the "DiPolCore" collection
-// (0x40 E1610A "U1", 0x44 C1211B "U2"). Forms need a display: run under Xvfb.
+// (0x40 E1610B "U1", 0x44 C1211B "U2"). Forms need a display: run under Xvfb.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -154,7 +154,7 @@ namespace PowerCode.Tests
                 Modal.Answer(() => main.Click("fileLoadSystemFile"), User(file, log));
                 Assert.True(log.Count == 1, string.Join("\n", log));
                 Assert.Equal(value, Read(0x40, 0x20, 0x03));
-                Assert.Equal(new[] { "U1 - 40 (PXE1610A)", "U2 - 44 (PXC1211B)" }, Devices(main));
+                Assert.Equal(new[] { "U1 - 40 (PXE1610B)", "U2 - 44 (PXC1211B)" }, Devices(main));
             }
         }
     
@@ -189,18 +189,18 @@ namespace PowerCode.Tests
                 typeof(Startup.MainDlg).GetField("rk5x", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(main.Dlg, recentKey);
 
                 Modal.Answer(() => main.Click("fileOpenLargeButton"), User(onlyU1));
-                Assert.Equal(new[] { "U1 - 40 (PXE1610A)" }, Devices(main));
+                Assert.Equal(new[] { "U1 - 40 (PXE1610B)" }, Devices(main));
 
                 DataObject drop = new DataObject(DataFormats.FileDrop, new[] { MainWindow.Sample });
                 List<string> said = Modal.Answer(() => main.Call("treeView_DragDrop", main.Tree, new DragEventArgs(drop, 0, 0, 0, DragDropEffects.All, DragDropEffects.All)),
                     User(null, null, DialogResult.Yes));
                 Assert.Equal(new[] { "Do you want to load the file '" + MainWindow.Sample + "'?", "Would you like to load register configuration data?", "FileLoadDlg: " }, said);
-                Assert.Equal(new[] { "U1 - 40 (PXE1610A)", "U2 - 44 (PXC1211B)" }, Devices(main));
+                Assert.Equal(new[] { "U1 - 40 (PXE1610B)", "U2 - 44 (PXC1211B)" }, Devices(main));
 
                 DevExpress.XtraBars.BarItemLinkCollection recent = Field<DevExpress.XtraBars.BarSubItem>(main, "fileRecentSystemFiles").ItemLinks;
                 Assert.Equal(new[] { MainWindow.Sample, onlyU1, "" }, new[] { recent[0].Item.Caption, recent[1].Item.Caption, recent[2].Item.Caption });
                 Modal.Answer(() => recent[1].Item.PerformClick(recent[1]), User(null, null, DialogResult.No));
-                Assert.Equal(new[] { "U1 - 40 (PXE1610A)" }, Devices(main));
+                Assert.Equal(new[] { "U1 - 40 (PXE1610B)" }, Devices(main));
             }
         }
     
@@ -214,7 +214,7 @@ namespace PowerCode.Tests
                 List<string> log = new List<string>();
                 Modal.Answer(() => main.Click("fileLoadSystemFile"), User(bad, log));
                 Assert.Equal(new[] { "Incorrect or Corrupt System File", "The File " + bad + " Is Corrupt or Does Not Contain Valid System Data" }, log);
-                Assert.Equal(new[] { "U1 - 40 (PXE1610A)", "U2 - 44 (PXC1211B)" }, Devices(main));
+                Assert.Equal(new[] { "U1 - 40 (PXE1610B)", "U2 - 44 (PXC1211B)" }, Devices(main));
                 Assert.NotNull(DiPolCore.the().hDeviceMgr.getItemAtSlaveAddress(0x44, 0));
             }
         }
@@ -231,7 +231,7 @@ namespace PowerCode.Tests
                 Assert.Equal("Failed", ((ToolStripItem)typeof(FileSaveDlg).GetField("mStatusText", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
                     .GetValue(Field<FileSaveDlg>(main, "fileSaveDlg"))).Text);
                 Assert.False(File.Exists(file));
-                Assert.Equal(new[] { "U1 - 40 (PXE1610A)", "U2 - 44 (PXC1211B)" }, Devices(main));
+                Assert.Equal(new[] { "U1 - 40 (PXE1610B)", "U2 - 44 (PXC1211B)" }, Devices(main));
                 Assert.NotNull(DiPolCore.the().hDeviceMgr.getItemAtSlaveAddress(0x44, 0));
             }
         }
@@ -290,7 +290,7 @@ namespace PowerCode.Tests
                     }));
                     return DialogResult.None;
                 });
-                Assert.Equal(new[] { "U1 (40  - E1610A - Loop A+Loop B+Loop C)", "U2 (44  - C1211B - Loop A+Loop B+Loop C)" }, found.Take(2));
+                Assert.Equal(new[] { "U1 (40  - E1610B - Loop A+Loop B+Loop C)", "U2 (44  - C1211B - Loop A+Loop B+Loop C)" }, found.Take(2));
                 Assert.Equal(new[] { "U2 - 44 (PXC1211B)" }, Devices(main));
             }
         }

@@ -184,7 +184,7 @@ namespace PowerCode.Tests
         {
             using (MainWindow main = Open())
             {
-                main.Select("U1 - 40 (PXE1610A)");
+                main.Select("U1 - 40 (PXE1610B)");
                 main.Click("viewOnOffSettings");
                 DXOnOffDlg dialog = MainWindow.Open<DXOnOffDlg>();
 
@@ -209,7 +209,7 @@ namespace PowerCode.Tests
             using (MainWindow main = Open())
             {
                 TreeListNode system = main.Tree.Nodes[0], board = system.Nodes[0], u2 = board.Nodes[1];
-                main.Select("U1 - 40 (PXE1610A)");
+                main.Select("U1 - 40 (PXE1610B)");
                 Rectangle at = ((TreeView)main.Tree).Nodes[0].Nodes[0].Nodes[1].Bounds;
                 Invoke(main, "treeList_MouseDown", main.Tree, new MouseEventArgs(MouseButtons.Right, 1, at.X + 2, at.Y + 2, 0));
                 Assert.Same(u2, main.Tree.FocusedNode);
@@ -255,7 +255,7 @@ namespace PowerCode.Tests
                 mp0Select.assign(1u, Handle(0x40));
                 main.Select("U2 - 44 (PXC1211B)");
                 Assert.False(MainWindow.Find<GroupControl>(main.Dlg, "gp0Group").Enabled);
-                main.Select("U1 - 40 (PXE1610A)");
+                main.Select("U1 - 40 (PXE1610B)");
                 Assert.True(MainWindow.Find<GroupControl>(main.Dlg, "gp0Group").Enabled);
                 Assert.False(MainWindow.Find<GroupControl>(main.Dlg, "gp1Group").Enabled);
                 mp0Select.assign(0u, Handle(0x40));
@@ -267,7 +267,7 @@ namespace PowerCode.Tests
         {
             using (MainWindow main = Open())
             {
-                main.Select("U1 - 40 (PXE1610A)");
+                main.Select("U1 - 40 (PXE1610B)");
                 Chip u1 = DiPolCore.the().hDeviceMgr.getItemAtSlaveAddress(0x40, 0, false);
                 Register(0x40, "vr_en3_in_sel").assign(1u, Handle(0x40));
                 CheckEdit offline = MainWindow.Find<CheckEdit>(main.Dlg, "offlineModeCheckEdit");

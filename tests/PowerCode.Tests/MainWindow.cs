@@ -1,5 +1,5 @@
 // Test helper: PowerCode's main window as Program.Main builds it, with a system file loaded the way MainDlg_Load loads the
-// last one (the silent LoadSystemFile), on the dongle stand-in of the "DiPolCore" collection (0x40 E1610A, 0x44 C1211B).
+// last one (the silent LoadSystemFile), on the dongle stand-in of the "DiPolCore" collection (0x40 E1610B, 0x44 C1211B).
 // Tree nodes are focused and menu items clicked as a user does it; the dialogs a click opens are found among the open forms.
 using System;
 using System.Linq;
@@ -34,7 +34,7 @@ namespace PowerCode.Tests
 
         public TreeList Tree { get { return Find<TreeList>(Dlg, "treeList"); } }
 
-        /// <summary>Focuses the tree node whose first column reads text (the system, a group, "U1 - 40 (PXE1610A)", ...).</summary>
+        /// <summary>Focuses the tree node whose first column reads text (the system, a group, "U1 - 40 (PXE1610B)", ...).</summary>
         public TreeListNode Select(string text)
         {
             TreeListNode node = Nodes(Tree.Nodes).First(n => text.Equals(n.GetValue(0)));
@@ -76,6 +76,7 @@ namespace PowerCode.Tests
                 f.Dispose();
             Dlg.Dispose();
             DiPolCore.the().hDeviceMgr.clear();
+            DiPolCore.the().hDeviceMgr.CurrentDevice = 0;   // the device the tree last focused is gone too
         }
     }
 }

@@ -43,7 +43,7 @@ namespace PowerCode.Tests
 
         static T Open<T>(MainWindow main, string item) where T : Form
         {
-            main.Select("U1 - 40 (PXE1610A)");
+            main.Select("U1 - 40 (PXE1610B)");
             main.Click(item);
             return MainWindow.Open<T>();
         }

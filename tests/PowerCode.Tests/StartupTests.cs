@@ -30,7 +30,7 @@ namespace PowerCode.Tests
             {
                 TreeListNode group = main.Tree.Nodes[0].Nodes[0];
                 Assert.Equal("Board", group.GetValue(0));
-                Assert.Equal(new object[] { "U1 - 40 (PXE1610A)", "U2 - 44 (PXC1211B)" },
+                Assert.Equal(new object[] { "U1 - 40 (PXE1610B)", "U2 - 44 (PXC1211B)" },
                     Enumerable.Range(0, group.Nodes.Count).Select(i => group.Nodes[i].GetValue(0)).ToArray());
                 Assert.Equal(OfflineStatus.OfflineGood, StatusAt(0x40));
                 Assert.Equal(OfflineStatus.OfflineGood, StatusAt(0x44));

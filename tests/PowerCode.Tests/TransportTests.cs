@@ -7,7 +7,7 @@ using Taldelix.Core;
 using Taldelix.PMBServer;
 using Xunit;
 
-/// <summary>Starts a DongleSim playing chips at 0x40 (E1610A) and 0x44 (C1211B), and an iPOL part at 0x60 (IR38165), and points POWERCODE_DONGLE at it;
+/// <summary>Starts a DongleSim playing chips at 0x40 (E1610B), 0x44 (C1211B) and 0x48 (E1110J, a UOPUS), and an iPOL part at 0x60 (IR38165), and points POWERCODE_DONGLE at it;
 /// a chip stops answering while its hex address is written to POWERCODE_DONGLE + ".offline".</summary>
 public class DongleFixture : IDisposable
 {
@@ -16,7 +16,7 @@ public class DongleFixture : IDisposable
     public static Process Start(string link)
     {
         string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DongleSim.exe");
-        Process p = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" --link " + link + " --offline " + link + ".offline 40=E1610A 44=C1211B 60=IR38165")
+        Process p = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" --link " + link + " --offline " + link + ".offline 40=E1610B 44=C1211B 48=E1110J 60=IR38165")
             { UseShellExecute = false, RedirectStandardOutput = true });
         Assert.Equal(link, p.StandardOutput.ReadLine());
         return p;
@@ -102,7 +102,7 @@ public class TransportTests
         ArrayList data = new ArrayList();
         BusProtocol[] prot = { BusProtocol.ReadWriteWord, BusProtocol.ReadWriteWord, BusProtocol.ReadWriteWord };
         Bus.TurboRead(0x40, cmds, pages, prot, ref data, 3);
-        Assert.Equal(new object[] { 0x0102u, 0x0304u, 0xB0u }, data.ToArray());
+        Assert.Equal(new object[] { 0x0102u, 0x0304u, 0xB1u }, data.ToArray());
     }
 
     [Fact]

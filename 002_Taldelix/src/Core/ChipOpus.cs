@@ -26,6 +26,22 @@ namespace Taldelix.Core
             return true;
         }
 
+        // The silicon steps, by the letter the core keeps (ic_version, or the system file's TYPE letter) and the 0xFD
+        // signature WizardDlg.GetChipType reads: A11 = A (0xB0), B11/B12 = B (0xB1/0xB2), C = C (0xB3), UOPUS = J (0xC0,
+        // the parts without loop C: its checksum range has no page 0x22 and the dialogs skip loop C on it). FileLoadDlg
+        // takes the file's letter in either case.
+        bool Silicon(char letter) { return char.ToUpper(siliconLetter) == letter; }
+        public override bool OpusA11(uint uSA) { return Silicon('A'); }
+        public override bool OpusB11(uint uSA) { return Silicon('B') && !OpusB12(uSA); }
+        public override bool OpusB12(uint uSA)
+        {
+            uint signature = 0;
+            return Silicon('B') && DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.Word, 0xFD, uSA, ref signature) == OfflineStatus.OfflineGood
+                && (signature & 0xFF) == 0xB2;
+        }
+        public override bool OpusC(uint uSA) { return Silicon('C'); }
+        public override bool UOPUS(uint uSA) { return Silicon('J'); }
+
         /// <summary>
         /// Reads the part name from IC_DEVICE_ID (page 0) and maps it to the chip type of that name;
         /// a failed read or a name that is no supported type gives eTypeUnknown.
