@@ -442,7 +442,7 @@ namespace PowerCode.Tests
         {
             using (MainWindow main = new MainWindow(OnlyU1()))
             {
-                main.Select("U1 - 40 (PXE1610A)");
+                main.Select("U1 - 40 (PXE1610B)");
                 main.Click("otp2Access");
                 DXOTP2AccessDlg dlg = MainWindow.Open<DXOTP2AccessDlg>();
                 MainWindow.Find<TextEdit>(dlg, "firstRowText").Text = "0";

@@ -183,7 +183,7 @@ namespace PowerCode.Tests
             Put(0x23, 0x68, 80);           // sv0_duty_limit
             using (MainWindow main = new MainWindow())
             {
-                main.Select("U1 - 40 (PXE1610A)");
+                main.Select("U1 - 40 (PXE1610B)");
                 ToolStripMenuItem view = main.Dlg.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "View");
                 view.DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == "Power Stage and Max Duty Cycle...").PerformClick();
                 DXPowerStageDlg dlg = MainWindow.Open<DXPowerStageDlg>();
