@@ -1,5 +1,5 @@
 // File menu jobs of issue 9 (Password Setup, New Firmware Registers, Exit) through MainDlg's own items, on the dongle stand-in of
-// the "DiPolCore" collection (0x40 E1610A "U1", 0x44 C1211B "U2"). Forms need a display: run under Xvfb.
+// the "DiPolCore" collection (0x40 E1610B "U1", 0x44 C1211B "U2"). Forms need a display: run under Xvfb.
 using System;
 using System.Data;
 using System.IO;
@@ -157,7 +157,7 @@ namespace PowerCode.Tests
             string file = RegisterFile("fw_new_ctrl,5A,24,4,3,RW_2,True,0,7,1,0,,New control field\nfw_new_status,5C,24,0,16,R_2,False,0,0,0,0,,Status");
             using (MainWindow main = Open())
             {
-                main.Select("U1 - 40 (PXE1610A)");
+                main.Select("U1 - 40 (PXE1610B)");
                 main.Click("NewFirmwareRegisters");
                 DXNewRegistersDlg dlg = MainWindow.Open<DXNewRegistersDlg>();
                 Modal.Answer(() => MainWindow.Find<Button>(dlg, "btnLoadRegisterFile").PerformClick(), Pick(file));
