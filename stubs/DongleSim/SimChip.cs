@@ -78,10 +78,15 @@ namespace DongleSim
         }
 
         // download_config_0_crc (page 0x30, cmd 0x0A low / 0x0B high word): set at each download from the NVM, the CRC-32 of
-        // the configuration downloaded: the registers of these address ranges (page << 8 | cmd), each word low byte first,
-        // from 0xFFFFFFFF, one byte a step; bit n of the next value is the parity of (value ^ byte) & CrcMasks[n].
-        static readonly int[] CrcRanges = { 0x2001, 0x2088, 0x2101, 0x2188, 0x2201, 0x2288, 0x2301, 0x2302, 0x2350, 0x2350,
+        // the configuration downloaded: the registers of the silicon's address ranges (page << 8 | cmd; A silicon: a zero word
+        // after 0x2301), each word low byte first, from 0xFFFFFFFF, one byte a step; bit n of the next value is the parity of
+        // (value ^ byte) & CrcMasks[n].
+        static readonly int[] CrcRangesA = { 0x2001, 0x2080, 0x2101, 0x2180, 0x2201, 0x2280, 0x2301, 0x2301, 0x2350, 0x2350,
+            0x2372, 0x2372, 0x2376, 0x2377, 0x2F01, 0x2F57 };
+        static readonly int[] CrcRangesB = { 0x2001, 0x2088, 0x2101, 0x2188, 0x2201, 0x2288, 0x2301, 0x2302, 0x2350, 0x2350,
             0x2372, 0x2372, 0x2376, 0x2377, 0x2F01, 0x2F60 };
+        static readonly int[] CrcRangesJ = { 0x2001, 0x2090, 0x2101, 0x2190, 0x2301, 0x2302, 0x2350, 0x2350,
+            0x2372, 0x2372, 0x2376, 0x2377, 0x2F01, 0x2F68 };
         static readonly uint[] CrcMasks = { 0xf7011641, 0x19033ac3, 0xc50763c7, 0x8a0ec78e, 0xe31c995d, 0x313824fb, 0x627049f6,
             0x33e185ad, 0x90c21d1b, 0x21843a36, 0xb409622d, 0x9f13d21b, 0xc926b277, 0x924d64ee, 0x249ac5f4, 0x49358be8, 0x656a3131,
             0xcad46262, 0x95a8c4c4, 0x2b518988, 0x56a31310, 0xad462620, 0xad8d5a01, 0xac1ba243, 0x58374486, 0xb06e890c, 0x97dc0459,
@@ -104,12 +109,15 @@ namespace DongleSim
         {
             byte page = Page;
             uint crc = 0xFFFFFFFF;
-            for (int r = 0; r < CrcRanges.Length; r += 2)
-                for (int a = CrcRanges[r]; a <= CrcRanges[r + 1]; ++a)
+            int[] ranges = Type[5] == 'A' ? CrcRangesA : Type[5] == 'J' ? CrcRangesJ : CrcRangesB;
+            for (int r = 0; r < ranges.Length; r += 2)
+                for (int a = ranges[r]; a <= ranges[r + 1]; ++a)
                 {
                     Page = (byte)(a >> 8);
                     ushort w = Word(a & 0xFF);
                     crc = CrcStep(CrcStep(crc, w & 0xFF), w >> 8);
+                    if (a == 0x2301 && Type[5] == 'A')
+                        crc = CrcStep(CrcStep(crc, 0), 0);
                 }
             Page = page;
             regs[Key(0x30, 0x0A)] = new byte[] { (byte)crc, (byte)(crc >> 8) };

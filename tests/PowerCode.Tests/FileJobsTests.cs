@@ -493,7 +493,7 @@ namespace PowerCode.Tests
                 Assign(0x40, "lp0_atrh1_gain", 0x12);
                 Nvm(main, "storeRadio", rows);
                 Nvm(main, "restoreRadio", rows);   // the chip sets its CRC of what it downloaded
-                main.Select("U1 - 40 (PXE1610A)");
+                main.Select("U1 - 40 (PXE1610B)");
                 Func<string> crc = () =>
                 {
                     main.Click("fileCRC");
@@ -506,8 +506,8 @@ namespace PowerCode.Tests
                 Assign(0x40, "lp0_atrh1_gain", 0x55);   // a configuration register changes
                 string[] changed = crc().Split(' ');
 
-                Assert.Equal(new[] { "U1", "-", "40", "E1610A", same[4], same[4], "Yes" }, same);
-                Assert.Equal(new[] { "U1", "-", "40", "E1610A", changed[4], same[5], "No" }, changed);
+                Assert.Equal(new[] { "U1", "-", "40", "E1610B", same[4], same[4], "Yes" }, same);
+                Assert.Equal(new[] { "U1", "-", "40", "E1610B", changed[4], same[5], "No" }, changed);
                 Assert.NotEqual(same[4], changed[4]);
             }
         }
