@@ -1073,7 +1073,6 @@ namespace DevExpress.XtraEditors
         {
             private readonly ListBox list;
             internal SelectedIndexCollection(ListBox list) { this.list = list; }
-            public int Count { get { return list.SelectedIndices.Count; } }
             public int IndexOf(int index) { return list.SelectedIndices.IndexOf(index); }
             public System.Collections.Generic.IEnumerator<int> GetEnumerator() { foreach (int i in list.SelectedIndices) yield return i; }
             System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }
