@@ -186,8 +186,7 @@ namespace CSharpDialogs
                         {
                             UInt32 vspStatus = 0;
                             Taldelix.Core.OfflineStatus status = Taldelix.Core.DiPolCore.the().hDongle.hPMBus.hw_read(Taldelix.Core.PMBusCommandProtocol.PMBUS_COMMAND_PROTOCOL_WRITE_BYTE, 2, chip.SlaveAddress, 0x82, ref vspStatus);
-                            if ((status == Taldelix.Core.OfflineStatus.OFFLINE_OK) ||
-                                (status == Taldelix.Core.OfflineStatus.OfflineGood))
+                            if (status == Taldelix.Core.OfflineStatus.OFFLINE_OK)
                             {
                                 sendEnable = true;
                                 if ((vspStatus & 0x00000001) == 0)

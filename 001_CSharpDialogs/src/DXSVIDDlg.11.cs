@@ -83,8 +83,7 @@ namespace CSharpDialogs
         }
       }
         // Check if the device is processing faults
-      else if (lastStatus == OfflineStatus.OfflineFault ||
-               lastStatus == OfflineStatus.OfflineFault)
+      else if (lastStatus == OfflineStatus.OfflineFault)
       {
         mpVrSettledLabel.Appearance.ImageIndex = black;
         mpOtpLabel.Appearance.ImageIndex = black;

@@ -674,10 +674,10 @@ namespace CSharpDialogs
 
                 OfflineStatus os = DiPolCore.the().hDongle.hParallel.status(true);
 
-				// The bus is scanned only when the adapter status is EEPROM or lies in the TSTCERR
-				// to TSERR range. Any other status skips the loop and the list stays empty. The
-				// range test depends on the numeric order of the OfflineStatus values.
-				if (os == OfflineStatus.OfflineGood || (os >= OfflineStatus.OfflineGood && os <= OfflineStatus.OfflineGood))
+				// The bus is scanned only when the adapter status is good (EEPROM and the TSTCERR
+				// to TSERR range all stand for it). Any other status skips the loop and the list
+				// stays empty.
+				if (os == OfflineStatus.OfflineGood)
 				{
 					for (slaveAddress = 0x02; slaveAddress < 0xFF; slaveAddress += decrement)
 					{

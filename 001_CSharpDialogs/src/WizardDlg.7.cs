@@ -59,7 +59,7 @@ namespace CSharpDialogs
                     // appended.
                     int iLoc = sFile.LastIndexOf("\\");
                     sFile = sFile.Substring(0, iLoc) + "\\PowerCode\\template.xsd";
-                    // The same six-character "file:\" prefix is removed as in the first lookup.
+                    // CodeBase is a file URI: its six-character "file:\" prefix is removed.
                     sFile = sFile.Remove(0, 6);
                 }
                 if (File.Exists(sFile))
