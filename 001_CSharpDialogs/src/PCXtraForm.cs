@@ -124,9 +124,9 @@ namespace CSharpDialogs
             MF_HILITE = 0x00000080,
         };
 
-        //define unique item id numbers for new menu insertions
         /// <summary>Precision (decimal places) of the whole-number fields.</summary>
         public const int DECIMAL_PLACES_ZERO = 0;
+        //define unique item id numbers for new menu insertions
         private const int IDC_REFRESHMENUITEM = 100;   //the refresh button
         private const int WM_SYSCOMMAND = 0x0112;      //the system menu command message
         
