@@ -10,6 +10,7 @@ using CSharpDialogs;
 using DevExpress.XtraEditors;
 using Taldelix.Core;
 using Xunit;
+using static PowerCode.Tests.MainWindow;
 
 namespace PowerCode.Tests
 {
@@ -17,13 +18,6 @@ namespace PowerCode.Tests
     public class FileJobsTests
     {
         static PMBus Bus => DiPolCore.the().hDongle.hPMBus;
-
-        static uint Read(uint sa, uint page, uint cmd)
-        {
-            uint v = 0;
-            Assert.Equal(OfflineStatus.OfflineGood, Bus.hw_read(PMBusCommandProtocol.Word, cmd, sa, page, ref v));
-            return v;
-        }
 
         /// <summary>Writes a register as the dialogs do (through the register cache).</summary>
         static void Assign(uint sa, string register, uint value)
@@ -37,16 +31,6 @@ namespace PowerCode.Tests
             string dir = Path.Combine(Path.GetTempPath(), "FileJobsTests" + System.Diagnostics.Process.GetCurrentProcess().Id);
             Directory.CreateDirectory(dir);
             return Path.Combine(dir, name);
-        }
-
-        static IEnumerable<Control> All(Control c)
-        {
-            foreach (Control x in c.Controls)
-            {
-                yield return x;
-                foreach (Control y in All(x))
-                    yield return y;
-            }
         }
 
         /// <summary>Answers as a user: presses Load in the load dialog (noting its event log in log), types path into a
@@ -77,54 +61,34 @@ namespace PowerCode.Tests
                     }));
                     return DialogResult.None;
                 }
-                if (f.GetType().Name == "DialogForm")   // the file dialog's window
-                {
-                    Label label = All(f).OfType<Label>().Single(l => l.Text == "File name:");
-                    All(f).OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && Math.Abs(c.Top - label.Top) < 10).Text = path;
-                    Button ok = All(f).OfType<Button>().Single(b => b.Text == "Open" || b.Text == "Save");
-                    f.BeginInvoke((Action)(() => ok.PerformClick()));
-                    return DialogResult.None;
-                }
-                return other;
+                return Modal.FileName(path, other)(f);
             };
         }
 
         /// <summary>The sample without U2.</summary>
         static string OnlyU1()
         {
-            DataSet system = new DataSet();
-            system.ReadXml(MainWindow.Sample, XmlReadMode.ReadSchema);
-            system.Tables["DEVICE"].Rows[1].Delete();
-            string file = Temp("OnlyU1.xml");
-            system.WriteXml(file, XmlWriteMode.WriteSchema);
-            return file;
+            return SampleWith(system => system.Tables["DEVICE"].Rows[1].Delete());
         }
 
         /// <summary>The sample with U2 on a rail of its own, VDD_IO (a device is saved with the devices of its rail).</summary>
         static string OwnRailForU2()
         {
-            DataSet system = new DataSet();
-            system.ReadXml(MainWindow.Sample, XmlReadMode.ReadSchema);
-            DataTable rails = system.Tables["RAIL"];
-            DataRow io = rails.NewRow();
-            io.ItemArray = rails.Rows[0].ItemArray;
-            io["RAIL_NAME"] = "VDD_IO";
-            rails.Rows.Add(io);
-            system.Tables["DEVICE"].Rows[1]["RAIL_NAME"] = "VDD_IO";
-            string file = Temp("OwnRail.xml");
-            system.WriteXml(file, XmlWriteMode.WriteSchema);
-            return file;
-        }
-
-        static T Field<T>(MainWindow main, string name)
-        {
-            return (T)typeof(Startup.MainDlg).GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(main.Dlg);
+            return SampleWith(system =>
+            {
+                DataTable rails = system.Tables["RAIL"];
+                DataRow io = rails.NewRow();
+                io.ItemArray = rails.Rows[0].ItemArray;
+                io["RAIL_NAME"] = "VDD_IO";
+                rails.Rows.Add(io);
+                system.Tables["DEVICE"].Rows[1]["RAIL_NAME"] = "VDD_IO";
+            });
         }
 
         /// <summary>Sets File > Filename CRC and Date Stamp as a click does.</summary>
         static void FilenameCrc(MainWindow main, bool on)
         {
-            if (Field<DevExpress.XtraBars.BarCheckItem>(main, "fileCRCOption").Checked != on)
+            if (main.Field<DevExpress.XtraBars.BarCheckItem>("fileCRCOption").Checked != on)
                 main.Click("fileCRCOption");
         }
 
@@ -197,7 +161,7 @@ namespace PowerCode.Tests
                 Assert.Equal(new[] { "Do you want to load the file '" + MainWindow.Sample + "'?", "Would you like to load register configuration data?", "FileLoadDlg: " }, said);
                 Assert.Equal(new[] { "U1 - 40 (PXE1610B)", "U2 - 44 (PXC1211B)" }, Devices(main));
 
-                DevExpress.XtraBars.BarItemLinkCollection recent = Field<DevExpress.XtraBars.BarSubItem>(main, "fileRecentSystemFiles").ItemLinks;
+                DevExpress.XtraBars.BarItemLinkCollection recent = main.Field<DevExpress.XtraBars.BarSubItem>("fileRecentSystemFiles").ItemLinks;
                 Assert.Equal(new[] { MainWindow.Sample, onlyU1, "" }, new[] { recent[0].Item.Caption, recent[1].Item.Caption, recent[2].Item.Caption });
                 Modal.Answer(() => recent[1].Item.PerformClick(recent[1]), User(null, null, DialogResult.No));
                 Assert.Equal(new[] { "U1 - 40 (PXE1610B)" }, Devices(main));
@@ -229,7 +193,7 @@ namespace PowerCode.Tests
             {
                 Modal.Answer(() => main.Click("fileSaveWholeSystemAs"), User(file));
                 Assert.Equal("Failed", ((ToolStripItem)typeof(FileSaveDlg).GetField("mStatusText", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                    .GetValue(Field<FileSaveDlg>(main, "fileSaveDlg"))).Text);
+                    .GetValue(main.Field<FileSaveDlg>("fileSaveDlg"))).Text);
                 Assert.False(File.Exists(file));
                 Assert.Equal(new[] { "U1 - 40 (PXE1610B)", "U2 - 44 (PXC1211B)" }, Devices(main));
                 Assert.NotNull(DiPolCore.the().hDeviceMgr.getItemAtSlaveAddress(0x44, 0));

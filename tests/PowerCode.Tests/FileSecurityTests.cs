@@ -13,6 +13,7 @@ using DevExpress.XtraEditors;
 using Taldelix.Core;
 using Taldelix.PMBServer;
 using Xunit;
+using static PowerCode.Tests.MainWindow;
 
 namespace PowerCode.Tests
 {
@@ -21,20 +22,6 @@ namespace PowerCode.Tests
     {
         static PMBus Bus => DiPolCore.the().hDongle.hPMBus;
         static string PasswordList => Environment.GetEnvironmentVariable(PmbServer.DongleSetting) + ".passwords";
-
-        static uint Read(uint sa, uint page, uint cmd)
-        {
-            uint v = 0;
-            Assert.Equal(OfflineStatus.OfflineGood, Bus.hw_read(PMBusCommandProtocol.Word, cmd, sa, page, ref v));
-            return v;
-        }
-
-        static MainWindow Open()
-        {
-            MainWindow main = new MainWindow();
-            ((Timer)typeof(Startup.MainDlg).GetField("timer", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main.Dlg)).Stop();
-            return main;
-        }
 
         /// <summary>Puts the main window on the screen without the start-up its MainDlg_Load runs.</summary>
         static void Show(MainWindow main)
@@ -63,7 +50,7 @@ namespace PowerCode.Tests
                     for (int i = 0; i < 4; ++i)
                         MainWindow.Find<TextEdit>(f, fields[i]).Text = values[i];
                     f.ValidateChildren();
-                    err = (string)typeof(PCXtraForm).GetMethod("GetError", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { MainWindow.Find<TextEdit>(f, "h1DataText") });
+                    err = Error(f, MainWindow.Find<TextEdit>(f, "h1DataText"));
                     SimpleButton send = MainWindow.Find<SimpleButton>(f, "sendPasswordButton");
                     enabled = send.Enabled;
                     send.PerformClick();
@@ -83,7 +70,7 @@ namespace PowerCode.Tests
             File.WriteAllText(PasswordList, "44 60=1234 61=ABCD");
             try
             {
-                using (MainWindow main = Open())
+                using (MainWindow main = MainWindow.Quiet())
                 {
                     Show(main);   // Mono's ShowDialog disables it while the dialog is up
                     string error;
@@ -104,7 +91,7 @@ namespace PowerCode.Tests
             File.WriteAllText(PasswordList, "44 60=5555 61=6666");
             try
             {
-                using (MainWindow main = Open())
+                using (MainWindow main = MainWindow.Quiet())
                 {
                     uint before = Read(0x44, 0x3F, 0x60);
                     string error;
@@ -131,36 +118,16 @@ namespace PowerCode.Tests
             return file;
         }
 
-        static System.Collections.Generic.IEnumerable<Control> All(Control c)
-        {
-            return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
-        }
-
-        /// <summary>Answers the file dialog with path.</summary>
-        static Func<Form, DialogResult> Pick(string path)
-        {
-            return f =>
-            {
-                if (f.GetType().Name != "DialogForm")
-                    return DialogResult.OK;
-                Control[] all = All(f).ToArray();
-                Label label = all.OfType<Label>().Single(l => l.Text == "File name:");
-                all.OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && Math.Abs(c.Top - label.Top) < 10).Text = path;
-                f.BeginInvoke((Action)(() => all.OfType<Button>().Single(b => b.Text == "Open").PerformClick()));
-                return DialogResult.None;
-            };
-        }
-
         [Fact]
         public void NewFirmwareRegistersWritesAFieldFromTheRegisterFile()
         {
             string file = RegisterFile("fw_new_ctrl,5A,24,4,3,RW_2,True,0,7,1,0,,New control field\nfw_new_status,5C,24,0,16,R_2,False,0,0,0,0,,Status");
-            using (MainWindow main = Open())
+            using (MainWindow main = MainWindow.Quiet())
             {
                 main.Select("U1 - 40 (PXE1610B)");
                 main.Click("NewFirmwareRegisters");
                 DXNewRegistersDlg dlg = MainWindow.Open<DXNewRegistersDlg>();
-                Modal.Answer(() => MainWindow.Find<Button>(dlg, "btnLoadRegisterFile").PerformClick(), Pick(file));
+                Modal.Answer(() => MainWindow.Find<Button>(dlg, "btnLoadRegisterFile").PerformClick(), Modal.FileName(file));
                 ListBox list = MainWindow.Find<ListBox>(dlg, "lbxNewRegisters");
                 Assert.Equal(new[] { "fw_new_ctrl", "fw_new_status" }, list.Items.Cast<string>());
 
@@ -179,13 +146,13 @@ namespace PowerCode.Tests
             string file = RegisterFile("fw_new_ctrl,5A,24,4,3,RW_2,True,0,7,1,0,,New control field");
             string bad = file + ".bad";
             File.WriteAllText(bad, "not a register file");
-            using (MainWindow main = Open())
+            using (MainWindow main = MainWindow.Quiet())
             {
                 main.Click("NewFirmwareRegisters");
                 DXNewRegistersDlg dlg = MainWindow.Open<DXNewRegistersDlg>();
-                Modal.Answer(() => MainWindow.Find<Button>(dlg, "btnLoadRegisterFile").PerformClick(), Pick(file));
+                Modal.Answer(() => MainWindow.Find<Button>(dlg, "btnLoadRegisterFile").PerformClick(), Modal.FileName(file));
                 Assert.Equal(new[] { "New register file is corrupted." },
-                    Modal.Answer(() => MainWindow.Find<Button>(dlg, "btnLoadRegisterFile").PerformClick(), Pick(bad)).Skip(1));
+                    Modal.Answer(() => MainWindow.Find<Button>(dlg, "btnLoadRegisterFile").PerformClick(), Modal.FileName(bad)).Skip(1));
                 Assert.Equal(new[] { "fw_new_ctrl" }, MainWindow.Find<ListBox>(dlg, "lbxNewRegisters").Items.Cast<string>());
                 Assert.Equal(file, MainWindow.Find<Label>(dlg, "lblRegisterFile").Text);
             }
@@ -194,7 +161,7 @@ namespace PowerCode.Tests
         [Fact]
         public void ExitClosesTheMainWindow()
         {
-            using (MainWindow main = Open())
+            using (MainWindow main = MainWindow.Quiet())
             {
                 Show(main);   // Mono closes only a visible form
                 bool closed = false;

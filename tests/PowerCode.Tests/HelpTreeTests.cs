@@ -25,28 +25,9 @@ namespace PowerCode.Tests
     [Collection("DiPolCore")]
     public class HelpTreeTests
     {
-        /// <summary>The main window with its heartbeat timer stopped, so that no tick runs behind the test's back
-        /// (the test runs a heartbeat itself where it needs one).</summary>
-        static MainWindow Open()
-        {
-            MainWindow main = new MainWindow();
-            Field<System.Windows.Forms.Timer>(main, "timer").Stop();
-            return main;
-        }
-
-        static T Field<T>(MainWindow main, string name)
-        {
-            return (T)typeof(MainDlg).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main.Dlg);
-        }
-
         static object Invoke(MainWindow main, string method, params object[] args)
         {
             return typeof(MainDlg).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main.Dlg, args);
-        }
-
-        static BarItem Item(MainWindow main, string name)
-        {
-            return Field<BarManager>(main, "mainBarManager").Items.Single(i => i.Name == name);
         }
 
         static ChipHandle Handle(uint slaveAddress)
@@ -90,7 +71,7 @@ namespace PowerCode.Tests
             Environment.SetEnvironmentVariable("PATH", dir + ":" + path);
             try
             {
-                using (MainWindow main = Open())
+                using (MainWindow main = MainWindow.Quiet())
                 {
                     main.Click("helpPowerCode");
                     string document = WaitForFile(opened).Trim();
@@ -113,7 +94,7 @@ namespace PowerCode.Tests
         [Fact]
         public void CheckForUpdateStartsPowerUpWithTheArgumentsItReads()
         {
-            using (MainWindow main = Open())
+            using (MainWindow main = MainWindow.Quiet())
             {
                 main.Click("helpCheckForUpdate");
                 string self = Process.GetCurrentProcess().Id.ToString();
@@ -146,11 +127,10 @@ namespace PowerCode.Tests
             object before = key().GetValue("skin");
             try
             {
-                using (MainWindow main = Open())
+                using (MainWindow main = MainWindow.Quiet())
                 {
-                    var said = Modal.Answer(() => main.Click("helpSkins"), f =>
+                    Modal.Answer(() => main.Click("helpSkins"), f =>
                     {
-                        Console.WriteLine("SKIN modal " + f.GetType().Name);
                         MainWindow.Find<ListBoxControl>(f, "skinChoiceListBoxControl").SelectedItem = "Black";
                         MainWindow.Find<SimpleButton>(f, "okButton").PerformClick();
                         return DialogResult.OK;
@@ -171,7 +151,7 @@ namespace PowerCode.Tests
         [Fact]
         public void AboutNamesProductVersionAndCompany()
         {
-            using (MainWindow main = Open())
+            using (MainWindow main = MainWindow.Quiet())
             {
                 string about = Modal.Answer(() => main.Click("helpAbout")).Single();
                 Assert.StartsWith("Taldelix PowerCode\nVersion " + typeof(MainDlg).Assembly.GetName().Version, about);
@@ -182,50 +162,50 @@ namespace PowerCode.Tests
         [Fact]
         public void SelectingANodeChangesTheContextTheMenusAndTheOpenDialogsDevice()
         {
-            using (MainWindow main = Open())
+            using (MainWindow main = MainWindow.Quiet())
             {
                 main.Select("U1 - 40 (PXE1610B)");
                 main.Click("viewOnOffSettings");
                 DXOnOffDlg dialog = MainWindow.Open<DXOnOffDlg>();
 
                 main.Select("U2 - 44 (PXC1211B)");
-                Assert.Equal(0x44u, Field<Context>(main, "context").SlaveAddress);
-                Assert.Equal(Context.TreeLevel.Device, Field<Context>(main, "context").Level);
+                Assert.Equal(0x44u, main.Field<Context>("context").SlaveAddress);
+                Assert.Equal(Context.TreeLevel.Device, main.Field<Context>("context").Level);
                 Assert.Equal(0x44u, dialog.CurrentContext.SlaveAddress);
-                Assert.True(Item(main, "viewOnOffSettings").Enabled);
+                Assert.True(main.Item("viewOnOffSettings").Enabled);
 
                 main.Select("Board");
-                Assert.Equal(Context.TreeLevel.Group, Field<Context>(main, "context").Level);
-                Assert.False(Item(main, "viewOnOffSettings").Enabled);
+                Assert.Equal(Context.TreeLevel.Group, main.Field<Context>("context").Level);
+                Assert.False(main.Item("viewOnOffSettings").Enabled);
 
                 main.Select("SampleSystem");
-                Assert.Equal(Context.TreeLevel.System, Field<Context>(main, "context").Level);
+                Assert.Equal(Context.TreeLevel.System, main.Field<Context>("context").Level);
             }
         }
 
         [Fact]
         public void RightClickSelectsTheNodeAndTheContextMenusExpandAndCollapse()
         {
-            using (MainWindow main = Open())
+            using (MainWindow main = MainWindow.Quiet())
             {
                 TreeListNode system = main.Tree.Nodes[0], board = system.Nodes[0], u2 = board.Nodes[1];
                 main.Select("U1 - 40 (PXE1610B)");
                 Rectangle at = ((TreeView)main.Tree).Nodes[0].Nodes[0].Nodes[1].Bounds;
                 Invoke(main, "treeList_MouseDown", main.Tree, new MouseEventArgs(MouseButtons.Right, 1, at.X + 2, at.Y + 2, 0));
                 Assert.Same(u2, main.Tree.FocusedNode);
-                Assert.Same(Field<ContextMenuStrip>(main, "deviceContextMenuStrip"), main.Tree.ContextMenuStrip);
+                Assert.Same(main.Field<ContextMenuStrip>("deviceContextMenuStrip"), main.Tree.ContextMenuStrip);
 
                 main.Select("Board");
-                Assert.Same(Field<ContextMenuStrip>(main, "groupContextMenuStrip"), main.Tree.ContextMenuStrip);
-                Field<ToolStripMenuItem>(main, "collapseToolStripMenuItem1").PerformClick();
+                Assert.Same(main.Field<ContextMenuStrip>("groupContextMenuStrip"), main.Tree.ContextMenuStrip);
+                main.Field<ToolStripMenuItem>("collapseToolStripMenuItem1").PerformClick();
                 Assert.False(board.Expanded);
-                Field<ToolStripMenuItem>(main, "expandToolStripMenuItem1").PerformClick();
+                main.Field<ToolStripMenuItem>("expandToolStripMenuItem1").PerformClick();
                 Assert.True(board.Expanded);
 
                 main.Select("SampleSystem");
-                Field<ToolStripMenuItem>(main, "collapseAllToolStripMenuItem").PerformClick();
+                main.Field<ToolStripMenuItem>("collapseAllToolStripMenuItem").PerformClick();
                 Assert.False(system.Expanded || board.Expanded);
-                Field<ToolStripMenuItem>(main, "expandAllToolStripMenuItem").PerformClick();
+                main.Field<ToolStripMenuItem>("expandAllToolStripMenuItem").PerformClick();
                 Assert.True(system.Expanded && board.Expanded);
             }
         }
@@ -234,10 +214,10 @@ namespace PowerCode.Tests
         public void SwitchesSetTheDongleBitsAndTheirPicturesFollow()
         {
             Parallel port = DiPolCore.the().hDongle.hParallel;
-            using (MainWindow main = Open())
+            using (MainWindow main = MainWindow.Quiet())
             {
                 CheckButton oe = MainWindow.Find<CheckButton>(main.Dlg, "oeCheckButton"), mp0 = MainWindow.Find<CheckButton>(main.Dlg, "gp0CheckButton");
-                ImageList oePictures = Field<ImageList>(main, "switchList");
+                ImageList oePictures = main.Field<ImageList>("switchList");
                 oe.Checked = true;
                 mp0.Checked = false;
                 port.read_parallel();
@@ -248,7 +228,7 @@ namespace PowerCode.Tests
                 port.read_parallel();
                 Assert.True(!port.OutputEnable && port.GP0Enable);
                 Assert.True(SamePicture(oePictures.Images[0], oe.Image));
-                Assert.True(SamePicture(Field<ImageList>(main, "gp0SwitchList").Images[1], mp0.Image));
+                Assert.True(SamePicture(main.Field<ImageList>("gp0SwitchList").Images[1], mp0.Image));
 
                 // MP0 shows when the first device's vr_en2_in_sel reads 1, MP1 when its vr_en3_in_sel does.
                 Register mp0Select = Register(0x40, "vr_en2_in_sel");
@@ -265,7 +245,7 @@ namespace PowerCode.Tests
         [Fact]
         public void OfflineModeRunsOnTheCachedStateAndComingBackOffersToSave()
         {
-            using (MainWindow main = Open())
+            using (MainWindow main = MainWindow.Quiet())
             {
                 main.Select("U1 - 40 (PXE1610B)");
                 Chip u1 = DiPolCore.the().hDeviceMgr.getItemAtSlaveAddress(0x40, 0, false);
@@ -291,7 +271,7 @@ namespace PowerCode.Tests
         public void TheHeartbeatShowsADeviceGoingOfflineAndBackWithTheOfflineWarning()
         {
             string offlineList = Environment.GetEnvironmentVariable(PmbServer.DongleSetting) + ".offline";
-            using (MainWindow main = Open())
+            using (MainWindow main = MainWindow.Quiet())
             {
                 Func<int[]> images = () => new[] { main.Tree.Nodes[0].Nodes[0].Nodes[0].StateImageIndex, main.Tree.Nodes[0].Nodes[0].Nodes[1].StateImageIndex };
                 Func<string[]> heartbeat = () =>
@@ -321,7 +301,7 @@ namespace PowerCode.Tests
                 }
 
                 // Stop and Start (the heartbeat's timer)
-                System.Windows.Forms.Timer timer = Field<System.Windows.Forms.Timer>(main, "timer");
+                System.Windows.Forms.Timer timer = main.Field<System.Windows.Forms.Timer>("timer");
                 Invoke(main, "simpleStartButton_Click", null, EventArgs.Empty);
                 Assert.True(timer.Enabled);
                 Invoke(main, "simpleStopButton_Click", null, EventArgs.Empty);
@@ -332,9 +312,9 @@ namespace PowerCode.Tests
         [Fact]
         public void UnplugAndPlugInTurnTheDongleDiode()
         {
-            using (MainWindow main = Open())
+            using (MainWindow main = MainWindow.Quiet())
             {
-                BarItem systemFile = Item(main, "systemFileStaticItem");
+                BarItem systemFile = main.Item("systemFileStaticItem");
                 Invoke(main, "UnplugDongle");
                 Assert.Equal(13, systemFile.ImageIndex);   // RedDiode
                 Invoke(main, "PluginDongle");

@@ -32,5 +32,22 @@ namespace PowerCode.Tests
             finally { timer.Dispose(); }
             return said;
         }
+
+        /// <summary>Answers a file dialog as a user: types path as its file name and confirms it (Open or Save); other
+        /// windows get other.</summary>
+        public static Func<Form, DialogResult> FileName(string path, DialogResult other = DialogResult.OK)
+        {
+            return f =>
+            {
+                if (f.GetType().Name != "DialogForm")   // the file dialog's window
+                    return other;
+                Control[] all = MainWindow.All(f).ToArray();
+                Label label = all.OfType<Label>().Single(l => l.Text == "File name:");
+                all.OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && Math.Abs(c.Top - label.Top) < 10).Text = path;
+                Button ok = all.OfType<Button>().Single(b => b.Text == "Open" || b.Text == "Save");
+                f.BeginInvoke((Action)(() => ok.PerformClick()));
+                return DialogResult.None;
+            };
+        }
     }
 }

@@ -1,14 +1,13 @@
 // View > power settings dialogs (issue 10) through MainWindow: each opens from its View item on the selected device,
 // shows a value read from the dongle stand-in and writes a changed value back to it.
 // Forms need a display: run under Xvfb (xvfb-run -a dotnet test).
-using System.ComponentModel;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using CSharpDialogs;
 using DevExpress.XtraEditors;
 using Taldelix.Core;
 using Xunit;
+using static PowerCode.Tests.MainWindow;
 
 namespace PowerCode.Tests
 {
@@ -22,24 +21,6 @@ namespace PowerCode.Tests
         static void Put(uint page, uint cmd, uint word)
         {
             Assert.Equal(OfflineStatus.OfflineGood, Bus.hw_write(PMBusCommandProtocol.Word, cmd, U1, page, word, false));
-        }
-
-        static uint Get(uint page, uint cmd)
-        {
-            uint v = 0;
-            Assert.Equal(OfflineStatus.OfflineGood, Bus.hw_read(PMBusCommandProtocol.Word, cmd, U1, page, ref v));
-            return v;
-        }
-
-        /// <summary>Types text into an editor and leaves it, so its Validating and Validated handlers run.</summary>
-        static bool Enter(Control editor, string text)
-        {
-            editor.Text = text;
-            CancelEventArgs e = new CancelEventArgs();
-            typeof(Control).GetMethod("OnValidating", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(editor, new object[] { e });
-            if (!e.Cancel)
-                typeof(Control).GetMethod("OnValidated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(editor, new object[] { System.EventArgs.Empty });
-            return !e.Cancel;
         }
 
         static T Open<T>(MainWindow main, string item) where T : Form
@@ -80,10 +61,10 @@ namespace PowerCode.Tests
                 Assert.True(Enter(MainWindow.Find<ExpressSpinControl>(dlg, "mpMaxPhasesSpin"), "3"));
                 fsw.SelectedIndex = 0;
                 Write(dlg);
-                Assert.Equal(3u, Get(0x20, 0x6F));
-                Assert.Equal(3u, Get(0x20, 0x70));   // PS0 follows the lower maximum
-                Assert.Equal(0u, Get(0x20, 0x3A) >> 8);
-                Assert.Equal(16u, Get(0x31, 0x0A) >> 8);
+                Assert.Equal(3u, Read(U1, 0x20, 0x6F));
+                Assert.Equal(3u, Read(U1, 0x20, 0x70));   // PS0 follows the lower maximum
+                Assert.Equal(0u, Read(U1, 0x20, 0x3A) >> 8);
+                Assert.Equal(16u, Read(U1, 0x31, 0x0A) >> 8);
             }
         }
 
@@ -103,7 +84,7 @@ namespace PowerCode.Tests
                 Assert.True(Enter(MainWindow.Find<TextEdit>(dlg, "r2Text"), "1"));
                 Assert.True(Enter(on, "10"));
                 Write(dlg);
-                Assert.Equal(10u, Get(0x20, 0xD8));
+                Assert.Equal(10u, Read(U1, 0x20, 0xD8));
             }
         }
 
@@ -120,7 +101,7 @@ namespace PowerCode.Tests
                 Assert.Equal("40.00", ovp.Text);
                 Assert.True(Enter(ovp, "50"));
                 Write(dlg);
-                Assert.Equal(50u, Get(0x20, 0x84));
+                Assert.Equal(50u, Read(U1, 0x20, 0x84));
             }
         }
 
@@ -141,7 +122,7 @@ namespace PowerCode.Tests
                 Assert.True(Enter(MainWindow.Find<ComboBoxEdit>(dlg, "mpRealCbCombo"), "0.1"));
                 Assert.True(Enter(gain, "1"));
                 Write(dlg);
-                Assert.Equal(1u, Get(0x23, 0x12) & 0xFF);
+                Assert.Equal(1u, Read(U1, 0x23, 0x12) & 0xFF);
             }
         }
 
@@ -156,7 +137,7 @@ namespace PowerCode.Tests
                 Assert.Equal("100", alert.Text);
                 Assert.True(Enter(alert, "110"));
                 Write(dlg);
-                Assert.Equal(110u, Get(0x20, 0xCD));
+                Assert.Equal(110u, Read(U1, 0x20, 0xCD));
             }
         }
 
@@ -173,7 +154,7 @@ namespace PowerCode.Tests
                 Assert.True(Enter(rate, "15"));
                 Assert.Equal("0.9868", MainWindow.Find<TextEdit>(dlg, "loopAshutRateCalcText").Text);
                 Write(dlg);
-                Assert.Equal(15u, Get(0x20, 0xC4));
+                Assert.Equal(15u, Read(U1, 0x20, 0xC4));
             }
         }
 
@@ -191,7 +172,7 @@ namespace PowerCode.Tests
                 Assert.Equal("80.000", duty.Text);
                 Assert.True(Enter(duty, "90"));
                 Write(dlg);
-                Assert.Equal(90u, Get(0x23, 0x68));
+                Assert.Equal(90u, Read(U1, 0x23, 0x68));
             }
         }
 
@@ -211,7 +192,7 @@ namespace PowerCode.Tests
                 Assert.True(Enter(ph2, "4.6875"));
                 Assert.Equal("-6.2500", MainWindow.Find<TextEdit>(dlg, "ph1Text").Text);
                 Write(dlg);
-                Assert.Equal(0x1Du, Get(0x20, 0x44) & 0x1F);   // -3 steps
+                Assert.Equal(0x1Du, Read(U1, 0x20, 0x44) & 0x1F);   // -3 steps
             }
         }
 
@@ -226,7 +207,7 @@ namespace PowerCode.Tests
                 Assert.Equal("12.0", delay.Text);
                 Assert.True(Enter(delay, "20"));
                 Write(dlg);
-                Assert.Equal(20u, Get(0x20, 0x97));
+                Assert.Equal(20u, Read(U1, 0x20, 0x97));
             }
         }
 
@@ -246,14 +227,8 @@ namespace PowerCode.Tests
                 Assert.True(Enter(MainWindow.Find<ComboBoxEdit>(dlg, "inputPwrAddr1Combo"), "Normal Rail with SVID Addr 0x0"));
                 Assert.True(Enter(icc, "150"));
                 Write(dlg);
-                Assert.Equal(150u, Get(0x20, 0x49));
+                Assert.Equal(150u, Read(U1, 0x20, 0x49));
             }
-        }
-
-        /// <summary>The message the dialog shows at a control (its error icon's text).</summary>
-        static string Error(Form dlg, Control control)
-        {
-            return (string)typeof(PCXtraForm).GetMethod("GetError", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dlg, new object[] { control });
         }
 
         static bool WriteEnabled(Form dlg)
@@ -292,7 +267,7 @@ namespace PowerCode.Tests
                 Assert.False(Enter(ovp, "3"));
                 Assert.Equal("Please enter a number between 0.000 and 2.640.\nPlease make sure R1 and R2 are correct.", Error(vin, ovp));
                 Assert.False(WriteEnabled(vin));
-                Assert.Equal(2u, Get(0x20, 0xD5));
+                Assert.Equal(2u, Read(U1, 0x20, 0xD5));
             }
         }
 
@@ -311,7 +286,7 @@ namespace PowerCode.Tests
                     MainWindow.Find<ComboBoxEdit>(dlg, "mpFswCombo").SelectedIndex = 0;
                     var said = Modal.Answer(() => MainWindow.Find<SimpleButton>(dlg, "writeButton").PerformClick());
                     Assert.StartsWith("Power stage is regulating...", Assert.Single(said));
-                    Assert.Equal(4u, Get(0x20, 0x6F));
+                    Assert.Equal(4u, Read(U1, 0x20, 0x6F));
                 }
             }
             finally

@@ -1,7 +1,6 @@
 // PowerCode's start (005) through MainWindow: the sample system file loaded on the dongle stand-in.
 // Forms need a display: run under Xvfb (xvfb-run -a dotnet test).
 using System;
-using System.Data;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -41,11 +40,7 @@ namespace PowerCode.Tests
         public void ADeviceTheDongleDoesNotAnswerIsOffline()
         {
             // The sample with a third device, U3 at 0x46, that the stand-in does not play.
-            DataSet system = new DataSet();
-            system.ReadXml(MainWindow.Sample, XmlReadMode.ReadSchema);
-            system.Tables["DEVICE"].Rows.Add("Board", "VDD_CORE", "0x46", "E1610A", "0", "U3");
-            string file = Path.Combine(Path.GetTempPath(), "StartupTests" + System.Diagnostics.Process.GetCurrentProcess().Id + ".xml");
-            system.WriteXml(file, XmlWriteMode.WriteSchema);
+            string file = MainWindow.SampleWith(system => system.Tables["DEVICE"].Rows.Add("Board", "VDD_CORE", "0x46", "E1610A", "0", "U3"));
             try
             {
                 using (new MainWindow(file))
