@@ -1,5 +1,6 @@
-// The File menu jobs (issue 9) through MainDlg's own items, on the dongle stand-in of the "DiPolCore" collection
-// (0x40 E1610B "U1", 0x44 C1211B "U2"). Forms need a display: run under Xvfb.
+// The File menu jobs (Load, Save, Design Wizard, Slave Address, Refresh, Multi-Config, NVM, OTP2 Access, Patch Upload, CRC)
+// through MainDlg's own items, on the dongle stand-in of the "DiPolCore" collection (0x40 E1610B "U1", 0x44 C1211B "U2").
+// Forms need a display: run under Xvfb.
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,4 +1,4 @@
-// File menu jobs of issue 9 (Password Setup, New Firmware Registers, Exit) through MainDlg's own items, on the dongle stand-in of
+// File menu jobs (Password Setup, New Firmware Registers, Exit) through MainDlg's own items, on the dongle stand-in of
 // the "DiPolCore" collection (0x40 E1610B "U1", 0x44 C1211B "U2"). Forms need a display: run under Xvfb.
 using System;
 using System.Data;

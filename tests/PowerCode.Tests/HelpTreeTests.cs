@@ -1,5 +1,5 @@
-// Issue 13 through MainWindow on the dongle stand-in: the Help menu, the system tree and the panel beside it (switches,
-// offline mode, heartbeat). Forms need a display: run under Xvfb (xvfb-run -a dotnet test).
+// The Help menu, the system tree and the panel beside it (switches, offline mode, heartbeat) through MainWindow on the
+// dongle stand-in. Forms need a display: run under Xvfb (xvfb-run -a dotnet test).
 using System;
 using System.ComponentModel;
 using System.Diagnostics;

@@ -34,7 +34,9 @@ namespace PowerCode.Tests
         }
 
         /// <summary>Answers a file dialog as a user: types path as its file name and confirms it (Open or Save); other
-        /// windows get other.</summary>
+        /// windows get other. Mono's file view makes thumbnails of the images in the folder it opens in (the last one used,
+        /// as HOME keeps it) on a thread that holds a lock while the window draws each; confirming takes that lock, so it
+        /// would wait on the thread while the thread waits on the window. The answer confirms while it holds the lock.</summary>
         public static Func<Form, DialogResult> FileName(string path, DialogResult other = DialogResult.OK)
         {
             return f =>
@@ -45,7 +47,17 @@ namespace PowerCode.Tests
                 Label label = all.OfType<Label>().Single(l => l.Text == "File name:");
                 all.OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && Math.Abs(c.Top - label.Top) < 10).Text = path;
                 Button ok = all.OfType<Button>().Single(b => b.Text == "Open" || b.Text == "Save");
-                f.BeginInvoke((Action)(() => ok.PerformClick()));
+                ListView view = all.OfType<ListView>().Single();
+                f.BeginInvoke((Action)(() =>
+                {
+                    BindingFlags own = BindingFlags.NonPublic | BindingFlags.Instance;
+                    object thumbnails = view.GetType().GetField("thumbCreator", own)?.GetValue(view);
+                    object drawing = thumbnails?.GetType().GetField("lockobject", own).GetValue(thumbnails) ?? new object();
+                    while (!System.Threading.Monitor.TryEnter(drawing))
+                        Application.DoEvents();
+                    try { ok.PerformClick(); }
+                    finally { System.Threading.Monitor.Exit(drawing); }
+                }));
                 return DialogResult.None;
             };
         }

@@ -1,4 +1,4 @@
-// View > power settings dialogs (issue 10) through MainWindow: each opens from its View item on the selected device,
+// View > power settings dialogs through MainWindow: each opens from its View item on the selected device,
 // shows a value read from the dongle stand-in and writes a changed value back to it.
 // Forms need a display: run under Xvfb (xvfb-run -a dotnet test).
 using System.Linq;

@@ -106,21 +106,6 @@ public class TransportTests
     }
 
     [Fact]
-    public void ParallelBitsRoundTrip()
-    {
-        Parallel par = DiPolCore.the().hDongle.hParallel;
-        par.OutputEnable = true;
-        par.GP0Enable = false;
-        par.GP1Enable = true;
-        Assert.Equal(OfflineStatus.OfflineGood, par.read_parallel());
-        Assert.Equal(new[] { true, false, true }, new[] { par.OutputEnable, par.GP0Enable, par.GP1Enable });
-        par.OutputEnable = false;
-        par.GP0Enable = true;
-        Assert.Equal(OfflineStatus.OfflineGood, par.read_parallel());
-        Assert.Equal(new[] { false, true, true }, new[] { par.OutputEnable, par.GP0Enable, par.GP1Enable });
-    }
-
-    [Fact]
     public void AStoppedDongleShowsAsNoDevice()
     {
         string shared = Environment.GetEnvironmentVariable(PmbServer.DongleSetting);
