@@ -42,6 +42,10 @@ namespace Taldelix.Core
         public override bool OpusC(uint uSA) { return Silicon('C'); }
         public override bool UOPUS(uint uSA) { return Silicon('J'); }
 
+        // Either fault pin can signal any fault of the core's list.
+        public override string FaultPin1Text(int i, bool loopBDisabled) { return FaultPinText(i); }
+        public override string FaultPin2Text(int i, bool loopBDisabled) { return FaultPinText(i); }
+
         /// <summary>
         /// Reads the part name from IC_DEVICE_ID (page 0) and maps it to the chip type of that name;
         /// a failed read or a name that is no supported type gives eTypeUnknown.
