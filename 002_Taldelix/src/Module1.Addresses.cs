@@ -857,6 +857,8 @@ internal static partial class Module1
         a(r, 0x238A, 16, RW, W, "xv_pinset2_meas");
         a(r, 0x238B, 16, RW, W, "xv_sps_addr2");
         a(r, 0x238C, 16, RW, W, "xv_vaddr_offset");
+        a(r, 0x238D, 16, RW, W, "fault2_mask_15_0");
+        a(r, 0x238E, 16, RW, W, "fault2_mask_27_16");
         // Read by address only (DXMultiConfigDlg): CONFIG3 (bits 14/15 pin-select enable/lock) and
         // DRIVER_CONFIG (bit 8 driver-ID enable) of the multi-configuration.
         a(r, 0x2F0F, 16, RW, W, "CONFIG3");

@@ -114,6 +114,9 @@ namespace Taldelix.Core
             r(l, "fault1_intrpt_mask", 0x2324, 8, 8);
             r(l, "fault1_mask", 0x2301, 0, 15);
             r(l, "fault1_mask_hi", 0x2302, 0, 13);
+            // The Multi-Function dialog's fault1 mask: bits 27-16 stand in fault1_mask_hi from its bit 1, as bit 15 is its bit 0.
+            r(l, "fault1_mask_15_0", 0x2301, 0, 16);
+            r(l, "fault1_mask_27_16", 0x2302, 1, 12);
             r(l, "fault1_mask_lp", 0x2325, 0, 8);
             r(l, "fault1_mask_lsb", 0x300E, 0, 8);
             r(l, "fault1_mask_msb", 0x300E, 8, 8);
@@ -121,6 +124,8 @@ namespace Taldelix.Core
             r(l, "fault1_sel", 0x2326, 0, 4);
             r(l, "fault2_drive_en", 0x2326, 4, 8);
             r(l, "fault2_flip", 0x2327, 0, 8);
+            r(l, "fault2_mask_15_0", 0x238D, 0, 16);
+            r(l, "fault2_mask_27_16", 0x238E, 0, 12);
             r(l, "fault2_mask_lp", 0x2327, 8, 8);
             r(l, "fault2_pad_sel", 0x2328, 0, 8);
             r(l, "fault2_sel", 0x2326, 12, 4);
