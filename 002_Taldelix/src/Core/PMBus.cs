@@ -1039,7 +1039,7 @@ namespace Taldelix.Core
                 Taldelix.PMBServer.Status stat = Taldelix.PMBServer.Status.Successful;
                 fixed (uint* p = values)
                 {
-                    server.setBundle(true, p, ref next);
+                    server.setBundle(true);
                     for (int t = 0; t < count && stat == Taldelix.PMBServer.Status.Successful; t++)
                     {
                         if (iPage != null && iPage[t] != page)
@@ -1049,7 +1049,7 @@ namespace Taldelix.Core
                             page = iPage[t];
                             if (m_pageCache.write(uSlaveAddr, page) != OfflineStatus.OfflineGood)
                                 stat = Taldelix.PMBServer.Status.Failed;
-                            server.setBundle(true, p, ref next);
+                            server.setBundle(true);
                         }
                         BusProtocol prot = protocol[t];
                         if (prot == BusProtocol.ReadWriteByteWithPEC)
