@@ -923,7 +923,9 @@ namespace CSharpDialogs {
                         states[i].loadStateCached(chip);
                     }
                 }
+                BeginRegisterReport();
                 WriteData();
+                EndRegisterReport();
                 for (int i = 0; i < chips.Count; i++) {
                     Chip chip = (Chip)chips[i];
                     if (Core.CheckState) {

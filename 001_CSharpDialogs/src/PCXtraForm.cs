@@ -1703,7 +1703,9 @@ namespace CSharpDialogs
                     }
                 }
 
+                BeginRegisterReport();
                 WriteData();
+                EndRegisterReport();
 
                 for (int i = 0; i < chips.Count; i++)
                 {
