@@ -46,6 +46,13 @@ namespace PowerCode.Tests
             Put(0x20, 0x77, 1);
         }
 
+        static void SeedOutputVoltage()
+        {
+            Put(0x20, 0x6E, 1 << 15);      // lp0_oovp_fixed_en
+            Put(0x20, 0x84, 40);           // lp0_oovp_fixed_thr
+            Put(0x23, 0x74, 1);            // svid_pmbus_sel: controlled through PMBus
+        }
+
         [Fact]
         public void PhasesAndFrequencyShowsTheLoopsPhasesAndFswAndWritesThem()
         {
@@ -91,9 +98,7 @@ namespace PowerCode.Tests
         [Fact]
         public void OutputVoltageShowsTheLoopsOvpThresholdAndWritesIt()
         {
-            Put(0x20, 0x6E, 1 << 15);      // lp0_oovp_fixed_en
-            Put(0x20, 0x84, 40);           // lp0_oovp_fixed_thr
-            Put(0x23, 0x74, 1);            // svid_pmbus_sel: controlled through PMBus
+            SeedOutputVoltage();
             using (MainWindow main = new MainWindow())
             {
                 DXOutputSettingsDlg dlg = Open<DXOutputSettingsDlg>(main, "viewOutputVoltageSettings");
@@ -102,6 +107,32 @@ namespace PowerCode.Tests
                 Assert.True(Enter(ovp, "50"));
                 Write(dlg);
                 Assert.Equal(50u, Read(U1, 0x20, 0x84));
+            }
+        }
+
+        [Fact]
+        public void AWriteWithRegisterReportOnShowsTheRegistersWritten()
+        {
+            SeedOutputVoltage();
+            using (MainWindow main = new MainWindow())
+            {
+                Modal.Answer(() => main.Click("engPreferences"), f =>
+                {
+                    f.Controls.OfType<CheckEdit>().Single(c => c.Text == "Register report").Checked = true;
+                    f.Controls.OfType<SimpleButton>().Single(b => b.Text == "OK").PerformClick();
+                    return DialogResult.OK;
+                });
+                try
+                {
+                    DXOutputSettingsDlg dlg = Open<DXOutputSettingsDlg>(main, "viewOutputVoltageSettings");
+                    Assert.True(Enter(MainWindow.Find<ExpressSpinControl>(dlg, "loopAFixedOOVPSpin"), "50"));
+                    var said = Modal.Answer(() => MainWindow.Find<SimpleButton>(dlg, "writeButton").PerformClick());
+                    Assert.Contains("4084 0032", Assert.Single(said));   // page 0x20 << 9 | cmd 0x84: 50
+                }
+                finally
+                {
+                    main.Call("SetRegisterReport", false);
+                }
             }
         }
 
