@@ -116,18 +116,24 @@ namespace PowerCode.Tests
             SeedOutputVoltage();
             using (MainWindow main = new MainWindow())
             {
-                Modal.Answer(() => main.Click("engPreferences"), f =>
+                System.Action<bool> report = on => Modal.Answer(() => main.Click("engPreferences"), f =>
                 {
-                    f.Controls.OfType<CheckEdit>().Single(c => c.Text == "Register report").Checked = true;
+                    f.Controls.OfType<CheckEdit>().Single(c => c.Text == "Register report").Checked = on;
                     f.Controls.OfType<SimpleButton>().Single(b => b.Text == "OK").PerformClick();
                     return DialogResult.OK;
                 });
+                report(true);
                 try
                 {
                     DXOutputSettingsDlg dlg = Open<DXOutputSettingsDlg>(main, "viewOutputVoltageSettings");
-                    Assert.True(Enter(MainWindow.Find<ExpressSpinControl>(dlg, "loopAFixedOOVPSpin"), "50"));
-                    var said = Modal.Answer(() => MainWindow.Find<SimpleButton>(dlg, "writeButton").PerformClick());
+                    ExpressSpinControl ovp = MainWindow.Find<ExpressSpinControl>(dlg, "loopAFixedOOVPSpin");
+                    SimpleButton write = MainWindow.Find<SimpleButton>(dlg, "writeButton");
+                    Assert.True(Enter(ovp, "50"));
+                    var said = Modal.Answer(() => write.PerformClick());
                     Assert.Contains("4084 0032", Assert.Single(said));   // page 0x20 << 9 | cmd 0x84: 50
+                    report(false);                                       // the open dialog writes without a report
+                    Assert.True(Enter(ovp, "60"));
+                    Assert.Empty(Modal.Answer(() => write.PerformClick()));
                 }
                 finally
                 {
