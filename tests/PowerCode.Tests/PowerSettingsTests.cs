@@ -46,6 +46,13 @@ namespace PowerCode.Tests
             Put(0x20, 0x77, 1);
         }
 
+        static void SeedOutputVoltage()
+        {
+            Put(0x20, 0x6E, 1 << 15);      // lp0_oovp_fixed_en
+            Put(0x20, 0x84, 40);           // lp0_oovp_fixed_thr
+            Put(0x23, 0x74, 1);            // svid_pmbus_sel: controlled through PMBus
+        }
+
         [Fact]
         public void PhasesAndFrequencyShowsTheLoopsPhasesAndFswAndWritesThem()
         {
@@ -91,9 +98,7 @@ namespace PowerCode.Tests
         [Fact]
         public void OutputVoltageShowsTheLoopsOvpThresholdAndWritesIt()
         {
-            Put(0x20, 0x6E, 1 << 15);      // lp0_oovp_fixed_en
-            Put(0x20, 0x84, 40);           // lp0_oovp_fixed_thr
-            Put(0x23, 0x74, 1);            // svid_pmbus_sel: controlled through PMBus
+            SeedOutputVoltage();
             using (MainWindow main = new MainWindow())
             {
                 DXOutputSettingsDlg dlg = Open<DXOutputSettingsDlg>(main, "viewOutputVoltageSettings");
@@ -102,6 +107,38 @@ namespace PowerCode.Tests
                 Assert.True(Enter(ovp, "50"));
                 Write(dlg);
                 Assert.Equal(50u, Read(U1, 0x20, 0x84));
+            }
+        }
+
+        [Fact]
+        public void AWriteWithRegisterReportOnShowsTheRegistersWritten()
+        {
+            SeedOutputVoltage();
+            using (MainWindow main = new MainWindow())
+            {
+                System.Action<bool> report = on => Modal.Answer(() => main.Click("engPreferences"), f =>
+                {
+                    f.Controls.OfType<CheckEdit>().Single(c => c.Text == "Register report").Checked = on;
+                    f.Controls.OfType<SimpleButton>().Single(b => b.Text == "OK").PerformClick();
+                    return DialogResult.OK;
+                });
+                report(true);
+                try
+                {
+                    DXOutputSettingsDlg dlg = Open<DXOutputSettingsDlg>(main, "viewOutputVoltageSettings");
+                    ExpressSpinControl ovp = MainWindow.Find<ExpressSpinControl>(dlg, "loopAFixedOOVPSpin");
+                    SimpleButton write = MainWindow.Find<SimpleButton>(dlg, "writeButton");
+                    Assert.True(Enter(ovp, "50"));
+                    var said = Modal.Answer(() => write.PerformClick());
+                    Assert.Contains("4084 0032", Assert.Single(said));   // page 0x20 << 9 | cmd 0x84: 50
+                    report(false);                                       // the open dialog writes without a report
+                    Assert.True(Enter(ovp, "60"));
+                    Assert.Empty(Modal.Answer(() => write.PerformClick()));
+                }
+                finally
+                {
+                    main.Call("SetRegisterReport", false);
+                }
             }
         }
 
