@@ -50,23 +50,19 @@ namespace CSharpDialogs
                 // in the layout.
                 systemData.Clear();
 
-                string filePathName = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase);
+                string filePathName = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
                 filePathName += "\\template.xsd";
-                // Removes the six-character URI scheme prefix that stays at the front of the
-                // CodeBase directory, so File.Exists gets a plain path.
-                filePathName = filePathName.Remove(0, 6);
 
                 if (!File.Exists(filePathName))
                 {
                     // Falls back to a "PowerCode" folder beside the assembly's folder. The same
                     // fallback appears in ParsePSF and LoadDefaultData.
-                    filePathName = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase);
+                    filePathName = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
                     //need to remove the last path folder and add another one
-                    int lastSlash = filePathName.LastIndexOf("\\");
+                    int lastSlash = filePathName.LastIndexOf(Path.DirectorySeparatorChar);
                     // Drops the last folder of the assembly directory and adds
                     // "PowerCode\template.xsd".
                     filePathName = filePathName.Substring(0, lastSlash) + "\\PowerCode\\template.xsd";
-                    filePathName = filePathName.Remove(0, 6);
                 }
                 if (File.Exists(filePathName) == true)
                 {
@@ -560,17 +556,15 @@ namespace CSharpDialogs
                 DataTable device = new DataTable("DeviceTable");
                 DataTable configuration = new DataTable("ConfigTable");
 
-                string xsdFilePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase);
+                string xsdFilePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
                 xsdFilePath += "\\template.xsd";
-                xsdFilePath = xsdFilePath.Remove(0, 6);
 
                 if (!File.Exists(xsdFilePath))
                 {
-                    xsdFilePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase);
+                    xsdFilePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
                     //need to remove the last path folder and add another one
-                    int lastSlash = xsdFilePath.LastIndexOf("\\");
+                    int lastSlash = xsdFilePath.LastIndexOf(Path.DirectorySeparatorChar);
                     xsdFilePath = xsdFilePath.Substring(0, lastSlash) + "\\PowerCode\\template.xsd";
-                    xsdFilePath = xsdFilePath.Remove(0, 6);
                 }
                 if (File.Exists(xsdFilePath) == true)
                 {
@@ -1559,12 +1553,7 @@ namespace CSharpDialogs
                 }
 
                 // Find the RAIL info from the default with the same print number
-                string filePathName = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase);
-                // lop off the "file:" section of the path
-                int colLoc = filePathName.IndexOf("\\");
-                // Removes everything up to and including the first backslash, which drops the URI
-                // scheme prefix from the CodeBase directory.
-                filePathName = filePathName.Remove(0, colLoc + 1);
+                string filePathName = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
 
                 // for installation
                 string loc = filePathName + "\\Wizard Files\\";
@@ -1574,7 +1563,7 @@ namespace CSharpDialogs
                 {
                     //	for Visual Studio
                     loc = filePathName;
-                    int lastPathSep = filePathName.LastIndexOf("\\");
+                    int lastPathSep = filePathName.LastIndexOf(Path.DirectorySeparatorChar);
                     loc = loc.Substring(0, lastPathSep) + "\\PowerCode\\";
                 }
 
