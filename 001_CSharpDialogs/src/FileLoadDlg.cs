@@ -2781,10 +2781,9 @@ namespace CSharpDialogs
                 // next to the assembly's folder.
                 if (!File.Exists(strCurPath))
                 {
-                    strCurPath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase);
-                    int nLastSlashLocation = strCurPath.LastIndexOf("\\");
+                    strCurPath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
+                    int nLastSlashLocation = strCurPath.LastIndexOf(Path.DirectorySeparatorChar);
                     strCurPath = strCurPath.Substring(0, nLastSlashLocation) + "\\PowerCode\\CDList.xml";
-                    strCurPath = strCurPath.Remove(0, 6);
                 }
 
                 if (File.Exists(strCurPath))

@@ -272,12 +272,11 @@ namespace CSharpDialogs
                 xmlSchemaPath += "\\template.xsd";
                 if (!File.Exists(xmlSchemaPath))
                 {
-                    xmlSchemaPath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase);
-                    int debugPath = xmlSchemaPath.LastIndexOf("\\");
+                    xmlSchemaPath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
+                    int debugPath = xmlSchemaPath.LastIndexOf(System.IO.Path.DirectorySeparatorChar);
                     // Second location tried: a PowerCode folder beside the parent of the assembly
                     // directory, for runs from a build output folder.
                     xmlSchemaPath = xmlSchemaPath.Substring(0, debugPath) + "\\PowerCode\\template.xsd";
-                    xmlSchemaPath = xmlSchemaPath.Remove(0, 6);
                 }
 
                 if (File.Exists(xmlSchemaPath))

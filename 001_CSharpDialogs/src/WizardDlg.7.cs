@@ -54,13 +54,11 @@ namespace CSharpDialogs
                 // PowerCode folder beside that assembly's parent directory.
                 if (!File.Exists(sFile))								// CSDK Using scenario
                 {
-                    sFile = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase);
-                    // Cutting at the last backslash steps up one directory before "PowerCode" is
+                    sFile = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
+                    // Cutting at the last separator steps up one directory before "PowerCode" is
                     // appended.
-                    int iLoc = sFile.LastIndexOf("\\");
+                    int iLoc = sFile.LastIndexOf(System.IO.Path.DirectorySeparatorChar);
                     sFile = sFile.Substring(0, iLoc) + "\\PowerCode\\template.xsd";
-                    // CodeBase is a file URI: its six-character "file:\" prefix is removed.
-                    sFile = sFile.Remove(0, 6);
                 }
                 if (File.Exists(sFile))
                 {

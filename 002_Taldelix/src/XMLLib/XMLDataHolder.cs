@@ -109,17 +109,14 @@ namespace Taldelix.XMLLib
 				configTable = new DataTable("ConfigTable");
 
 				// The schema is looked for beside the assembly. If it is not there, the PowerCode
-				// folder next to the assembly's parent is tried instead (CodeBase is a URI, so
-				// Remove(0, 6) cuts the leading "file:\" that GetDirectoryName leaves).
+				// folder next to the assembly's parent is tried instead.
 				string exeFolder = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
 				exeFolder += @"\template.xsd";
 				if (!File.Exists(exeFolder))
 				{
-					exeFolder = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase);
-					int i = exeFolder.LastIndexOf("\\");
+					exeFolder = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
+					int i = exeFolder.LastIndexOf(Path.DirectorySeparatorChar);
 					exeFolder = exeFolder.Substring(0, i) + @"\PowerCode\template.xsd";
-
-					exeFolder = exeFolder.Remove(0, 6);
 				}
 				if (File.Exists(exeFolder))
 				{
