@@ -779,11 +779,8 @@ namespace CSharpDialogs
             // only this comparison.
             fileCompareTable.Rows.Clear();
 
-            string appDir = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase);
+            string appDir = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
             appDir += "\\t_dialogs.csv";
-            // CodeBase is a URI, so the directory comes back with a leading "file:\". Removing 6
-            // characters leaves a plain path for the CSV.
-            appDir = appDir.Remove(0, 6);
             ArrayList dialogNames = getDialogNames(appDir);
 
             ParseConfigData(ref file1Data, slaveAddress1, ref fileRows1);

@@ -512,8 +512,7 @@ namespace CSharpDialogs
             string sSilicon = CurrentChip.GetSiliconLetter().ToString();
 
             string filename = drc_filename;
-            // The rule file ships beside the program (the assembly's folder; its CodeBase URI less
-            // "file:\" is that folder on Windows only).
+            // The rule file ships beside the program (the assembly's folder).
             string xlFullPath = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), filename);
 
             if (File.Exists(xlFullPath))

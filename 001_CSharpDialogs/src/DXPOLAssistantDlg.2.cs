@@ -48,13 +48,7 @@ namespace CSharpDialogs
 
             string restoreDefaultFilePath = "";
 
-            string execPath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase);
-
-            // get rid of the 'file:\\
-            int pos = execPath.IndexOf("\\");
-            // CodeBase is a URI; dropping everything through the first backslash strips the scheme
-            // prefix that GetDirectoryName leaves.
-            execPath = execPath.Remove(0, pos + 1);
+            string execPath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
 
             string defaultFilesPath = execPath + "\\POL Files\\";
 
@@ -63,7 +57,7 @@ namespace CSharpDialogs
             if(!Directory.Exists(defaultFilesPath))
             {
                 defaultFilesPath = execPath;
-                pos = execPath.LastIndexOf("\\");
+                int pos = execPath.LastIndexOf(Path.DirectorySeparatorChar);
                 defaultFilesPath = defaultFilesPath.Substring(0, pos) + "\\PowerCode\\";
             }
 
