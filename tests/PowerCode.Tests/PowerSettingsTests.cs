@@ -106,6 +106,21 @@ namespace PowerCode.Tests
         }
 
         [Fact]
+        public void OutputVoltageControlMethodIsReadOnlyForThisPartAndRefusesTheKeyboard()
+        {
+            using (MainWindow main = new MainWindow())
+            {
+                ComboBoxEdit method = MainWindow.Find<ComboBoxEdit>(Open<DXOutputSettingsDlg>(main, "viewOutputVoltageSettings"), "loopAControlMethodCombo");
+                Assert.True(method.Properties.ReadOnly);
+                object shown = method.EditValue;
+                ComboBox box = method.Controls.OfType<ComboBox>().Single();
+                typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(box, new object[] { new KeyEventArgs(Keys.Down) });
+                Assert.Equal(shown, method.EditValue);
+                Assert.Equal(method.SelectedIndex, box.SelectedIndex);
+            }
+        }
+
+        [Fact]
         public void CurrentSenseShowsTheLoopsAverageGainAndWritesItToEachPhase()
         {
             Put(0x20, 0x6F, 2);            // lp0_nph_max: phases on ch1 and ch2 (mode M1)

@@ -486,7 +486,7 @@ namespace DevExpress.XtraEditors
     /// <summary>
     /// A combo box editor on a ComboBox. EditValue is the value; SelectedIndex is its place in Properties.Items
     /// (-1 when the value is not an item) and setting it chooses that item. A value that is not an item is still
-    /// shown as text. With TextEditStyle DisableTextEditor/HideTextEditor or ReadOnly the user can only pick.
+    /// shown as text. With TextEditStyle DisableTextEditor/HideTextEditor the user can only pick; ReadOnly refuses picks too.
     /// </summary>
     public class ComboBoxEdit : PopupBaseEdit
     {
@@ -506,8 +506,6 @@ namespace DevExpress.XtraEditors
             {
                 if (CanType) return;
                 if (e.KeyCode == Keys.Delete || e.KeyCode == Keys.Back) e.SuppressKeyPress = e.Handled = true;
-                if (Properties.ReadOnly && (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down || e.KeyCode == Keys.PageUp || e.KeyCode == Keys.PageDown))
-                    e.Handled = true;
             };
         }
 
@@ -559,9 +557,10 @@ namespace DevExpress.XtraEditors
             }
         }
 
-        /// <summary>Typed text that names an item chooses that item.</summary>
+        /// <summary>Typed text that names an item chooses that item; a ReadOnly editor shows its value again.</summary>
         internal override void SetEditValueFromInner(object value)
         {
+            if (Properties.ReadOnly) { ShowEditValue(); return; }
             int before = SelectedIndex;
             base.SetEditValueFromInner(value);
             if (SelectedIndex != before) OnSelectedIndexChanged(EventArgs.Empty);
