@@ -488,6 +488,8 @@ namespace DevExpress.XtraGrid
             };
             view.SetUpGrid(grid);
             grid.DataSource = source;
+            // A detail level's source gets the child rows of each new master row: the grid binds its columns to them again.
+            if (source != null) source.DataSourceChanged += (s, e) => { if (!grid.IsDisposed) { grid.DataSource = null; grid.DataSource = source; } };
             return grid;
         }
     }
