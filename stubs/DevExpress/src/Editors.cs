@@ -50,17 +50,35 @@ namespace DevExpress.XtraEditors
         public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton) { return MessageBox.Show(owner, text, caption, buttons, icon, defaultButton); }
     }
 
-    /// <summary>A label; BorderStyle takes the editors' border styles and AutoSizeMode says how it sizes to its text.</summary>
+    /// <summary>A label; BorderStyle takes the editors' border styles and AutoSizeMode says how it sizes to its text. It shows
+    /// the image Appearance.ImageIndex picks from Appearance.ImageList, placed by Appearance.ImageAlign.</summary>
     public class LabelControl : Label
     {
         private readonly AppearanceObject appearance = new AppearanceObject();
         private BorderStyles borderStyle;
         private LabelAutoSizeMode autoSizeMode;
 
-        public LabelControl() { AutoSize = true; }
+        public LabelControl()
+        {
+            AutoSize = true;
+            appearance.Changed = () =>
+            {
+                ImageList list = appearance.ImageList as ImageList;
+                int i = appearance.ImageIndex;
+                Image = list != null && i >= 0 && i < list.Images.Count ? list.Images[i] : null;
+                ImageAlign = appearance.ImageAlign;
+            };
+        }
 
         public AppearanceObject Appearance { get { return appearance; } }
         public ImageAlignToText ImageAlignToText { get; set; }
+
+        /// <summary>Sized to its text, with room for its image.</summary>
+        public override Size GetPreferredSize(Size proposedSize)
+        {
+            Size size = base.GetPreferredSize(proposedSize);
+            return Image == null ? size : new Size(size.Width + Image.Width, Math.Max(size.Height, Image.Height));
+        }
 
         public new BorderStyles BorderStyle
         {

@@ -1,5 +1,6 @@
 // Stand-in for DevExpress.Utils (appearance objects, ImageCollection and the small enums the designer code sets).
-// Appearance settings are plain properties: they are kept and can be read back, but change nothing on screen.
+// Appearance settings are plain properties: they are kept and can be read back, but change nothing on screen, except
+// the image (ImageList, ImageIndex) a label shows.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -33,7 +34,7 @@ namespace DevExpress.Utils
         public bool UseImage { get; set; }
     }
 
-    /// <summary>Font, colours, alignment and images of one part of a control: kept, not drawn.</summary>
+    /// <summary>Font, colours, alignment and images of one part of a control: kept, not drawn (a label draws its image).</summary>
     public class AppearanceObject
     {
         private TextOptions textOptions = new TextOptions();
@@ -45,10 +46,14 @@ namespace DevExpress.Utils
         public Color BackColor { get; set; }
         public Color BackColor2 { get; set; }
         public Color BorderColor { get; set; }
-        public object ImageList { get; set; }
-        public int ImageIndex { get; set; } = -1;
+        private object imageList;
+        private int imageIndex = -1;
+        /// <summary>Told when ImageList or ImageIndex changes (a label shows that image).</summary>
+        internal Action Changed;
+        public object ImageList { get { return imageList; } set { imageList = value; if (Changed != null) Changed(); } }
+        public int ImageIndex { get { return imageIndex; } set { imageIndex = value; if (Changed != null) Changed(); } }
         public int DisabledImageIndex { get; set; } = -1;
-        public ContentAlignment ImageAlign { get; set; }
+        public ContentAlignment ImageAlign { get; set; } = ContentAlignment.MiddleCenter;
         public TextOptions TextOptions { get { return textOptions; } }
         public AppearanceOptions Options { get { return options; } }
 
