@@ -114,7 +114,8 @@ namespace PowerCode.Tests
                 Assert.True(method.Properties.ReadOnly);
                 object shown = method.EditValue;
                 ComboBox box = method.Controls.OfType<ComboBox>().Single();
-                typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(box, new object[] { new KeyEventArgs(Keys.Down) });
+                for (int i = 0; i < 2; i++)
+                    typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(box, new object[] { new KeyEventArgs(Keys.Down) });
                 Assert.Equal(shown, method.EditValue);
                 Assert.Equal(method.SelectedIndex, box.SelectedIndex);
             }

@@ -514,7 +514,8 @@ namespace DevExpress.XtraEditors
             box.DropDownStyle = ComboBoxStyle.DropDown;
             box.SelectedIndexChanged += (s, e) =>
             {
-                if (!Updating && box.SelectedIndex >= 0 && box.SelectedIndex < Properties.Items.Count)
+                if (!Updating && Properties.ReadOnly) ShowEditValue();
+                else if (!Updating && box.SelectedIndex >= 0 && box.SelectedIndex < Properties.Items.Count)
                     EditValue = Properties.Items[box.SelectedIndex];
             };
             box.DropDownClosed += (s, e) => OnClosed(new ClosedEventArgs(PopupCloseMode.Normal));
