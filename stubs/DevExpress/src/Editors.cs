@@ -50,17 +50,35 @@ namespace DevExpress.XtraEditors
         public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton) { return MessageBox.Show(owner, text, caption, buttons, icon, defaultButton); }
     }
 
-    /// <summary>A label; BorderStyle takes the editors' border styles and AutoSizeMode says how it sizes to its text.</summary>
+    /// <summary>A label; BorderStyle takes the editors' border styles and AutoSizeMode says how it sizes to its text. It shows
+    /// the image Appearance.ImageIndex picks from Appearance.ImageList, placed by Appearance.ImageAlign.</summary>
     public class LabelControl : Label
     {
         private readonly AppearanceObject appearance = new AppearanceObject();
         private BorderStyles borderStyle;
         private LabelAutoSizeMode autoSizeMode;
 
-        public LabelControl() { AutoSize = true; }
+        public LabelControl()
+        {
+            AutoSize = true;
+            appearance.Changed = () =>
+            {
+                ImageList list = appearance.ImageList as ImageList;
+                int i = appearance.ImageIndex;
+                Image = list != null && i >= 0 && i < list.Images.Count ? list.Images[i] : null;
+                ImageAlign = appearance.ImageAlign;
+            };
+        }
 
         public AppearanceObject Appearance { get { return appearance; } }
         public ImageAlignToText ImageAlignToText { get; set; }
+
+        /// <summary>Sized to its text, with room for its image.</summary>
+        public override Size GetPreferredSize(Size proposedSize)
+        {
+            Size size = base.GetPreferredSize(proposedSize);
+            return Image == null ? size : new Size(size.Width + Image.Width, Math.Max(size.Height, Image.Height));
+        }
 
         public new BorderStyles BorderStyle
         {
@@ -486,7 +504,7 @@ namespace DevExpress.XtraEditors
     /// <summary>
     /// A combo box editor on a ComboBox. EditValue is the value; SelectedIndex is its place in Properties.Items
     /// (-1 when the value is not an item) and setting it chooses that item. A value that is not an item is still
-    /// shown as text. With TextEditStyle DisableTextEditor/HideTextEditor or ReadOnly the user can only pick.
+    /// shown as text. With TextEditStyle DisableTextEditor/HideTextEditor the user can only pick; ReadOnly refuses picks too.
     /// </summary>
     public class ComboBoxEdit : PopupBaseEdit
     {
@@ -496,7 +514,8 @@ namespace DevExpress.XtraEditors
             box.DropDownStyle = ComboBoxStyle.DropDown;
             box.SelectedIndexChanged += (s, e) =>
             {
-                if (!Updating && box.SelectedIndex >= 0 && box.SelectedIndex < Properties.Items.Count)
+                if (!Updating && Properties.ReadOnly) ShowEditValue();
+                else if (!Updating && box.SelectedIndex >= 0 && box.SelectedIndex < Properties.Items.Count)
                     EditValue = Properties.Items[box.SelectedIndex];
             };
             box.DropDownClosed += (s, e) => OnClosed(new ClosedEventArgs(PopupCloseMode.Normal));
@@ -506,8 +525,6 @@ namespace DevExpress.XtraEditors
             {
                 if (CanType) return;
                 if (e.KeyCode == Keys.Delete || e.KeyCode == Keys.Back) e.SuppressKeyPress = e.Handled = true;
-                if (Properties.ReadOnly && (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down || e.KeyCode == Keys.PageUp || e.KeyCode == Keys.PageDown))
-                    e.Handled = true;
             };
         }
 
@@ -559,9 +576,10 @@ namespace DevExpress.XtraEditors
             }
         }
 
-        /// <summary>Typed text that names an item chooses that item.</summary>
+        /// <summary>Typed text that names an item chooses that item; a ReadOnly editor shows its value again.</summary>
         internal override void SetEditValueFromInner(object value)
         {
+            if (Properties.ReadOnly) { ShowEditValue(); return; }
             int before = SelectedIndex;
             base.SetEditValueFromInner(value);
             if (SelectedIndex != before) OnSelectedIndexChanged(EventArgs.Empty);
