@@ -975,7 +975,8 @@ namespace CSharpDialogs
 
           lblResult.Text = "";
           this.Cursor = Cursors.WaitCursor;
-          int a = cboCommands.SelectedIndex;
+          // The command is the item the combo's text names: a typed or keyboard pick can leave SelectedIndex at -1.
+          int a = cboCommands.FindStringExact(cboCommands.Text);
           // The byte count column is parsed as decimal and the command column as hex. The table
           // must keep those formats or Convert throws FormatException.
           int byteCount = Convert.ToInt32 ( PMBusCommands[a,3], 10); // byte count is 1,2,5 always read as String and convert to integer
@@ -1070,7 +1071,7 @@ namespace CSharpDialogs
           lblResult.Text = "";
           this.Cursor = Cursors.WaitCursor;
 
-          int a = cboCommands.SelectedIndex;
+          int a = cboCommands.FindStringExact(cboCommands.Text);
           int byteCount = Convert.ToInt32 (PMBusCommands[a, 3], 10); // byte count is 1, 2, 5 always read as String and convert to integer
           uint data = 0;
           byte[] dataArray = new byte [4];
