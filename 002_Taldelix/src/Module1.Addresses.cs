@@ -324,6 +324,10 @@ internal static partial class Module1
         a(r, 0x20E3, 16, RW, W, "lp0_wp3");
         a(r, 0x20E4, 16, RW, W, "lp0_zload_offset_ps0");
         a(r, 0x20E5, 16, RW, W, "lp0_zload_offset_ps1");
+        a(r, 0x20E6, 16, RW, W, "lp0_ps4_entry_switch_en");
+        a(r, 0x20E7, 16, RW, W, "lp0_pin_est_alpha");
+        a(r, 0x20E8, 16, RW, W, "lp0_pin_est_offset");
+        a(r, 0x20E9, 16, RW, W, "lp0_one_div_vin_fix");
         a(r, 0x2101, 16, RW, W, "lp1_allcall_sel");
         a(r, 0x2102, 16, RW, W, "lp1_atr_ps1_en");
         a(r, 0x2103, 16, RW, W, "lp1_atrh1_gain");
@@ -519,6 +523,7 @@ internal static partial class Module1
         a(r, 0x21D2, 16, RW, W, "lp1_vbody_lsfet");
         a(r, 0x21D3, 16, RW, W, "lp1_verr_big_thr");
         a(r, 0x21D4, 16, RW, W, "lp1_vid_log_en");
+        a(r, 0x21D5, 16, RW, W, "lp1_vin_iovp_thr");
         a(r, 0x21D6, 16, RW, W, "lp1_vin_iuvp_thr");
         a(r, 0x21D7, 16, RW, W, "lp1_vin_off_thr");
         a(r, 0x21D8, 16, RW, W, "lp1_vin_on_thr");
@@ -535,6 +540,10 @@ internal static partial class Module1
         a(r, 0x21E3, 16, RW, W, "lp1_wp3");
         a(r, 0x21E4, 16, RW, W, "lp1_zload_offset_ps0");
         a(r, 0x21E5, 16, RW, W, "lp1_zload_offset_ps1");
+        a(r, 0x21E6, 16, RW, W, "lp1_ps4_entry_switch_en");
+        a(r, 0x21E7, 16, RW, W, "lp1_pin_est_alpha");
+        a(r, 0x21E8, 16, RW, W, "lp1_pin_est_offset");
+        a(r, 0x21E9, 16, RW, W, "lp1_one_div_vin_fix");
         a(r, 0x2201, 16, RW, W, "lp2_allcall_sel");
         a(r, 0x2202, 16, RW, W, "lp2_atr_ps1_en");
         a(r, 0x2203, 16, RW, W, "lp2_atrh1_gain");
@@ -702,6 +711,7 @@ internal static partial class Module1
         a(r, 0x22D1, 16, RW, W, "lp2_track_mode_vin_eq_vddq");
         a(r, 0x22D2, 16, RW, W, "lp2_vbody_lsfet");
         a(r, 0x22D4, 16, RW, W, "lp2_vid_log_en");
+        a(r, 0x22D5, 16, RW, W, "lp2_vin_iovp_thr");
         a(r, 0x22D6, 16, RW, W, "lp2_vin_iuvp_thr");
         a(r, 0x22D7, 16, RW, W, "lp2_vin_off_thr");
         a(r, 0x22D8, 16, RW, W, "lp2_vin_on_thr");
@@ -718,6 +728,10 @@ internal static partial class Module1
         a(r, 0x22E3, 16, RW, W, "lp2_wp3");
         a(r, 0x22E4, 16, RW, W, "lp2_zload_offset_ps0");
         a(r, 0x22E5, 16, RW, W, "lp2_zload_offset_ps1");
+        a(r, 0x22E6, 16, RW, W, "lp2_ps4_entry_switch_en");
+        a(r, 0x22E7, 16, RW, W, "lp2_pin_est_alpha");
+        a(r, 0x22E8, 16, RW, W, "lp2_pin_est_offset");
+        a(r, 0x22E9, 16, RW, W, "lp2_one_div_vin_fix");
         a(r, 0x2301, 16, RW, W, "fault1_mask");
         a(r, 0x2302, 16, RW, W, "fault1_mask_hi");
         a(r, 0x2303, 16, RW, W, "atsen_dvbe_temp_scale", 0xFF00);
@@ -857,6 +871,8 @@ internal static partial class Module1
         a(r, 0x238A, 16, RW, W, "xv_pinset2_meas");
         a(r, 0x238B, 16, RW, W, "xv_sps_addr2");
         a(r, 0x238C, 16, RW, W, "xv_vaddr_offset");
+        a(r, 0x238D, 16, RW, W, "iadc_sen_gain_adj_ts1");
+        a(r, 0x238E, 16, RW, W, "pi_cal_intvl");
         // Read by address only (DXMultiConfigDlg): CONFIG3 (bits 14/15 pin-select enable/lock) and
         // DRIVER_CONFIG (bit 8 driver-ID enable) of the multi-configuration.
         a(r, 0x2F0F, 16, RW, W, "CONFIG3");
@@ -879,22 +895,22 @@ internal static partial class Module1
         a(r, 0x3011, 16, RW, W, "fault3_mask_lsb");
         a(r, 0x3012, 16, RO, W, "hopus_en");
         a(r, 0x3013, 16, RW, W, "i2c_en_3v3");
-        a(r, 0x3014, 16, RO, W, "iadc_offset_sel_ch2");
-        a(r, 0x3015, 16, RO, W, "iadc_offset_sel_ch4");
-        a(r, 0x3016, 16, RO, W, "iadc_offset_sel_ch6");
+        a(r, 0x3014, 16, RW, W, "iadc_offset_sel_ch2");
+        a(r, 0x3015, 16, RW, W, "iadc_offset_sel_ch4");
+        a(r, 0x3016, 16, RW, W, "iadc_offset_sel_ch6");
         a(r, 0x3017, 16, RO, W, "ic_serial");
         a(r, 0x3018, 16, RO, W, "ic_serial");
         a(r, 0x3019, 16, RW, W, "imon_pad_sel_uopus");
         a(r, 0x301A, 16, RO, W, "int_temp_alert_thresh");
         a(r, 0x301C, 16, RO, W, "is0_dcr_mode_dft");
-        a(r, 0x301D, 16, RO, W, "is0_dr_sw_en_dft");
-        a(r, 0x301E, 16, RO, W, "is1_dcr_mode_dft");
+        a(r, 0x301D, 16, RW, W, "is0_dr_sw_en_dft");
+        a(r, 0x301E, 16, RW, W, "is1_dcr_mode_dft");
         a(r, 0x301F, 16, RO, W, "is1_dr_filt_en_dft");
-        a(r, 0x3020, 16, RO, W, "is2_dcr_gain_sel_o");
-        a(r, 0x3021, 16, RO, W, "is3_dcr_gain_sel_o");
-        a(r, 0x3022, 16, RO, W, "is4_dcr_gain_sel_o");
-        a(r, 0x3023, 16, RO, W, "is5_dcr_gain_sel_o");
-        a(r, 0x3024, 16, RO, W, "is6_dcr_gain_sel_o");
+        a(r, 0x3020, 16, RW, W, "is2_dcr_gain_sel_o");
+        a(r, 0x3021, 16, RW, W, "is3_dcr_gain_sel_o");
+        a(r, 0x3022, 16, RW, W, "is4_dcr_gain_sel_o");
+        a(r, 0x3023, 16, RW, W, "is5_dcr_gain_sel_o");
+        a(r, 0x3024, 16, RW, W, "is6_dcr_gain_sel_o");
         a(r, 0x3025, 16, RO, W, "is_thr_trim_ch1");
         a(r, 0x3026, 16, RO, W, "is_thr_trim_ch3");
         a(r, 0x3027, 16, RO, W, "is_thr_trim_ch5");
@@ -958,7 +974,7 @@ internal static partial class Module1
         a(r, 0x3061, 16, RW, W, "vid_par_lpsel");
         a(r, 0x3062, 16, RO, W, "vin_on_thresh");
         a(r, 0x3063, 16, RO, W, "vr_eff");
-        a(r, 0x3101, 16, RO, W, "lp0_drblade_en");
+        a(r, 0x3101, 16, RW, W, "lp0_drblade_en");
         a(r, 0x3102, 16, RO, W, "lp0_hi_mark_input_power");
         a(r, 0x3103, 16, RO, W, "lp0_hi_mark_output_voltage");
         a(r, 0x3104, 16, RO, W, "lp0_hi_mark_total_current");
@@ -977,7 +993,8 @@ internal static partial class Module1
         a(r, 0x3111, 16, RW, W, "lp0_vin_fix");
         a(r, 0x3112, 16, RO, W, "lp0_vout_fast");
         a(r, 0x3113, 16, RO, W, "lp0_vscale_sel");
-        a(r, 0x3201, 16, RO, W, "lp1_drblade_en");
+        a(r, 0x3114, 16, RO, W, "lp0_pin_pmbus");
+        a(r, 0x3201, 16, RW, W, "lp1_drblade_en");
         a(r, 0x3202, 16, RO, W, "lp1_hi_mark_input_power");
         a(r, 0x3203, 16, RO, W, "lp1_hi_mark_output_voltage");
         a(r, 0x3204, 16, RO, W, "lp1_hi_mark_total_current");
@@ -995,7 +1012,7 @@ internal static partial class Module1
         a(r, 0x3211, 16, RW, W, "lp1_vin_fix");
         a(r, 0x3212, 16, RO, W, "lp1_vout_fast");
         a(r, 0x3213, 16, RO, W, "lp1_vscale_sel");
-        a(r, 0x3301, 16, RO, W, "lp2_drblade_en");
+        a(r, 0x3301, 16, RW, W, "lp2_drblade_en");
         a(r, 0x3302, 16, RO, W, "lp2_hi_mark_input_power");
         a(r, 0x3303, 16, RO, W, "lp2_hi_mark_output_voltage");
         a(r, 0x3304, 16, RO, W, "lp2_hi_mark_total_current");

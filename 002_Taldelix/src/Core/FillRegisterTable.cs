@@ -10,10 +10,11 @@ namespace Taldelix.Core
     /// </summary>
     internal static class FillRegisterTable
     {
-        // A register at page<<8 | cmd of the address table.
-        static void r(ArrayList l, string name, uint addr, uint start, uint bits)
+        // A register at page<<8 | cmd of the address table; min..max bounds what a dialog takes (a Linear or
+        // Literal value has no range of its own), else the field's bits give it.
+        static void r(ArrayList l, string name, uint addr, uint start, uint bits, double min = 0, double max = -1)
         {
-            l.Add(new RegisterTableElement(name, addr & 0xFF, start, bits, true, true, true, true, false, 1, 0, -1, 0, (int)(addr >> 8)));
+            l.Add(new RegisterTableElement(name, addr & 0xFF, start, bits, true, true, true, true, false, 1, 0, max, min, (int)(addr >> 8)));
         }
 
         // A signed field in steps of delta (two's complement of its bits).
@@ -137,6 +138,7 @@ namespace Taldelix.Core
             r(l, "gp1_flip", 0x232C, 0, 8);
             r(l, "hiccup_count", 0x232C, 8, 8);
             r(l, "hiccup_shutdown_mask", 0x232D, 0, 16);
+            r(l, "hiccup_shutdown_mask2", 0x232E, 0, 16);
             r(l, "hiccup_shutdown_mask_12", 0x232D, 12, 1);
             r(l, "hiccup_shutdown_mask_13", 0x232D, 13, 1);
             r(l, "hiccup_shutdown_mask_20", 0x232E, 4, 1);
@@ -159,6 +161,9 @@ namespace Taldelix.Core
             r(l, "iadc_offset_sel_ch5", 0x3015, 8, 8);
             r(l, "iadc_offset_sel_ch6", 0x3016, 0, 8);
             r(l, "iadc_offset_sel_ch7", 0x3016, 8, 8);
+            r(l, "iadc_sen_gain_adj_ts0", 0x238D, 8, 4);
+            r(l, "iadc_sen_gain_adj_ts1", 0x238D, 0, 4);
+            r(l, "iadc_sen_gain_adj_ts11", 0x238D, 4, 4);
             r(l, "ic_serial_15_0", 0x3017, 0, 16);
             r(l, "ic_serial_31_16", 0x3018, 0, 16);
             r(l, "ic_version", 0x3001, 0, 16);
@@ -359,6 +364,7 @@ namespace Taldelix.Core
             r(l, "lp0_icur_scale", 0x203B, 12, 4);
             r(l, "lp0_iin_fast", 0x3104, 8, 8);
             r(l, "lp0_iin_slow", 0x3105, 0, 8);
+            r(l, "lp0_iin_src_sel", 0x20E6, 12, 4);
             r(l, "lp0_inductance", 0x2043, 8, 8);
             r(l, "lp0_ioffset_delta_vout_scale", 0x204A, 0, 16);
             r(l, "lp0_iout_fast", 0x3105, 8, 8);
@@ -474,6 +480,7 @@ namespace Taldelix.Core
             r(l, "lp0_ocwarn_scale", 0x2081, 2, 8);
             r(l, "lp0_offset", 0x2082, 0, 16);
             r(l, "lp0_one_over_l", 0x2083, 0, 8);
+            r(l, "lp0_one_div_vin_fix", 0x20E9, 0, 16);
             r(l, "lp0_oovp_fixed_en", 0x206E, 15, 1);
             r(l, "lp0_oovp_fixed_thr", 0x2084, 0, 16);
             r(l, "lp0_oovp_track_en", 0x2081, 10, 1);
@@ -571,7 +578,10 @@ namespace Taldelix.Core
             r(l, "lp0_pin_alert_clr_sel", 0x20B5, 15, 1);
             r(l, "lp0_pin_alert_thr", 0x20B8, 0, 16);
             r(l, "lp0_pin_est_en", 0x20B7, 8, 8);
+            r(l, "lp0_pin_est_alpha", 0x20E7, 0, 16);
+            r(l, "lp0_pin_est_offset", 0x20E8, 0, 16);
             r(l, "lp0_pin_est_pout_pfm_adj", 0x20B9, 0, 8);
+            r(l, "lp0_pin_pmbus", 0x3114, 0, 16);
             r(l, "lp0_pout_fast", 0x310B, 0, 8);
             r(l, "lp0_pout_limit_thr", 0x20BA, 0, 16);
             r(l, "lp0_pout_limit_thr_B11", 0x20BB, 0, 16);
@@ -579,6 +589,8 @@ namespace Taldelix.Core
             r(l, "lp0_prot_id", 0x20BC, 0, 16);
             r(l, "lp0_ps3_exit_latency", 0x310C, 0, 8);
             r(l, "lp0_ps4_exit_latency", 0x310C, 8, 8);
+            r(l, "lp0_ps4_entry_switch_en", 0x20E6, 0, 4);
+            r(l, "lp0_ps4_exit_switch_en", 0x20E6, 4, 4);
             r(l, "lp0_pwm_force_source", 0x20BD, 0, 8);
             r(l, "lp0_pwm_lo2hiz_sel", 0x20BD, 8, 1);
             r(l, "lp0_pwm_min_thiz", 0x20BE, 0, 8);
@@ -641,6 +653,8 @@ namespace Taldelix.Core
             r(l, "lp0_tmax", 0x20CF, 8, 8);
             r(l, "lp0_toff_delay_uopus", 0x20D0, 0, 8);
             r(l, "lp0_ton_delay_uopus", 0x20D0, 8, 8);
+            r(l, "lp0_traveler_1_0", 0x20E6, 8, 2);
+            r(l, "lp0_traveler_2", 0x20E6, 10, 1);
             r(l, "lp0_vbody_lsfet", 0x20D2, 0, 8);
             r(l, "lp0_vboot", 0x20D2, 8, 8);
             r(l, "lp0_verr_big_thr", 0x20D3, 0, 16);
@@ -826,6 +840,7 @@ namespace Taldelix.Core
             r(l, "lp1_icur_scale", 0x213B, 12, 4);
             r(l, "lp1_iin_fast", 0x3204, 8, 8);
             r(l, "lp1_iin_slow", 0x3205, 0, 8);
+            r(l, "lp1_iin_src_sel", 0x21E6, 12, 4);
             r(l, "lp1_inductance", 0x2143, 8, 8);
             r(l, "lp1_ioffset_delta_vout_scale", 0x214A, 0, 16);
             r(l, "lp1_iout_fast", 0x3205, 8, 8);
@@ -937,6 +952,7 @@ namespace Taldelix.Core
             r(l, "lp1_ocwarn_scale", 0x2181, 2, 8);
             r(l, "lp1_offset", 0x2182, 0, 16);
             r(l, "lp1_one_over_l", 0x2183, 0, 8);
+            r(l, "lp1_one_div_vin_fix", 0x21E9, 0, 16);
             r(l, "lp1_oovp_fixed_en", 0x216E, 15, 1);
             r(l, "lp1_oovp_fixed_thr", 0x2184, 0, 16);
             r(l, "lp1_oovp_track_en", 0x2181, 10, 1);
@@ -1026,6 +1042,8 @@ namespace Taldelix.Core
             r(l, "lp1_pin_alert_clr_sel", 0x21B5, 15, 1);
             r(l, "lp1_pin_alert_thr", 0x21B8, 0, 16);
             r(l, "lp1_pin_est_en", 0x21B7, 8, 8);
+            r(l, "lp1_pin_est_alpha", 0x21E7, 0, 16);
+            r(l, "lp1_pin_est_offset", 0x21E8, 0, 16);
             r(l, "lp1_pin_est_pout_pfm_adj", 0x21B9, 0, 8);
             r(l, "lp1_pout_fast", 0x320B, 0, 8);
             r(l, "lp1_pout_limit_thr", 0x21BA, 0, 16);
@@ -1035,6 +1053,8 @@ namespace Taldelix.Core
             r(l, "lp1_prot_id", 0x21BC, 0, 16);
             r(l, "lp1_ps3_exit_latency", 0x320C, 0, 8);
             r(l, "lp1_ps4_exit_latency", 0x320C, 8, 8);
+            r(l, "lp1_ps4_entry_switch_en", 0x21E6, 0, 4);
+            r(l, "lp1_ps4_exit_switch_en", 0x21E6, 4, 4);
             r(l, "lp1_pwm_force_source", 0x21BD, 0, 8);
             r(l, "lp1_pwm_lo2hiz_sel", 0x21BD, 8, 1);
             r(l, "lp1_pwm_min_thiz", 0x21BE, 0, 8);
@@ -1099,6 +1119,8 @@ namespace Taldelix.Core
             r(l, "lp1_ton_delay_uopus", 0x21D0, 8, 8);
             r(l, "lp1_track_mode_vin_eq_vddq", 0x21D1, 0, 8);
             r(l, "lp1_tracking_mode_enable", 0x21D1, 8, 8);
+            r(l, "lp1_traveler_1_0", 0x21E6, 8, 2);
+            r(l, "lp1_traveler_2", 0x21E6, 10, 1);
             r(l, "lp1_traveler_patch", 0x21C1, 12, 1);
             r(l, "lp1_vbody_lsfet", 0x21D2, 0, 8);
             r(l, "lp1_vboot", 0x21D2, 8, 8);
@@ -1111,6 +1133,7 @@ namespace Taldelix.Core
             r(l, "lp1_vid_vmax_reject_en", 0x21D4, 13, 1);
             r(l, "lp1_vin_fast", 0x320F, 8, 8);
             r(l, "lp1_vin_fix", 0x3211, 0, 8);
+            r(l, "lp1_vin_iovp_thr", 0x21D5, 0, 16);
             r(l, "lp1_vin_iuvp_thr", 0x21D6, 0, 16);
             r(l, "lp1_vin_off_thr", 0x21D7, 0, 16);
             r(l, "lp1_vin_on_thr", 0x21D8, 0, 16);
@@ -1267,6 +1290,7 @@ namespace Taldelix.Core
             r(l, "lp2_icur_scale", 0x223B, 12, 4);
             r(l, "lp2_iin_fast", 0x3304, 8, 8);
             r(l, "lp2_iin_slow", 0x3305, 0, 8);
+            r(l, "lp2_iin_src_sel", 0x22E6, 12, 4);
             r(l, "lp2_inductance", 0x2243, 8, 8);
             r(l, "lp2_ioffset_delta_vout_scale", 0x224A, 0, 16);
             r(l, "lp2_iout_fast", 0x3305, 8, 8);
@@ -1366,6 +1390,7 @@ namespace Taldelix.Core
             r(l, "lp2_ocwarn_scale", 0x2281, 2, 8);
             r(l, "lp2_offset", 0x2282, 0, 16);
             r(l, "lp2_one_over_l", 0x2283, 0, 8);
+            r(l, "lp2_one_div_vin_fix", 0x22E9, 0, 16);
             r(l, "lp2_oovp_fixed_en", 0x226E, 15, 1);
             r(l, "lp2_oovp_fixed_thr", 0x2284, 0, 16);
             r(l, "lp2_oovp_track_en", 0x2281, 10, 1);
@@ -1429,6 +1454,8 @@ namespace Taldelix.Core
             r(l, "lp2_pin_alert_clr_sel", 0x22B5, 15, 1);
             r(l, "lp2_pin_alert_thr", 0x22B8, 0, 16);
             r(l, "lp2_pin_est_en", 0x22B7, 8, 8);
+            r(l, "lp2_pin_est_alpha", 0x22E7, 0, 16);
+            r(l, "lp2_pin_est_offset", 0x22E8, 0, 16);
             r(l, "lp2_pin_est_pout_pfm_adj", 0x22B9, 0, 8);
             r(l, "lp2_pout_fast", 0x330B, 0, 8);
             r(l, "lp2_pout_limit_thr", 0x22BA, 0, 16);
@@ -1438,6 +1465,8 @@ namespace Taldelix.Core
             r(l, "lp2_prot_id", 0x22BC, 0, 16);
             r(l, "lp2_ps3_exit_latency", 0x330C, 0, 8);
             r(l, "lp2_ps4_exit_latency", 0x330C, 8, 8);
+            r(l, "lp2_ps4_entry_switch_en", 0x22E6, 0, 4);
+            r(l, "lp2_ps4_exit_switch_en", 0x22E6, 4, 4);
             r(l, "lp2_pwm_force_source", 0x22BD, 0, 8);
             r(l, "lp2_pwm_lo2hiz_sel", 0x22BD, 8, 1);
             r(l, "lp2_pwm_min_thiz", 0x22BE, 0, 8);
@@ -1473,6 +1502,8 @@ namespace Taldelix.Core
             r(l, "lp2_tmax", 0x22CF, 8, 8);
             r(l, "lp2_track_mode_vin_eq_vddq", 0x22D1, 0, 8);
             r(l, "lp2_tracking_mode_enable", 0x22D1, 8, 8);
+            r(l, "lp2_traveler_1_0", 0x22E6, 8, 2);
+            r(l, "lp2_traveler_2", 0x22E6, 10, 1);
             r(l, "lp2_traveler_patch", 0x22C1, 12, 1);
             r(l, "lp2_vbody_lsfet", 0x22D2, 0, 8);
             r(l, "lp2_vboot", 0x22D2, 8, 8);
@@ -1484,6 +1515,7 @@ namespace Taldelix.Core
             r(l, "lp2_vid_vmax_reject_en", 0x22D4, 13, 1);
             r(l, "lp2_vin_fast", 0x330F, 8, 8);
             r(l, "lp2_vin_fix", 0x3311, 0, 8);
+            r(l, "lp2_vin_iovp_thr", 0x22D5, 0, 16);
             r(l, "lp2_vin_iuvp_thr", 0x22D6, 0, 16);
             r(l, "lp2_vin_off_thr", 0x22D7, 0, 16);
             r(l, "lp2_vin_on_thr", 0x22D8, 0, 16);
@@ -1551,6 +1583,8 @@ namespace Taldelix.Core
             r(l, "password_setup_en", 0x302F, 0, 16);
             r(l, "phase_fault_control", 0x2345, 11, 1);
             r(l, "phase_sync_sel", 0x302E, 8, 8);
+            r(l, "pi_cal_en", 0x238D, 12, 4);
+            r(l, "pi_cal_intvl", 0x238E, 0, 4);
             r(l, "pi_iin_pwl_slope", 0x2350, 0, 8);
             r(l, "pi_vin_pwl_offset", 0x2351, 0, 16);
             r(l, "pi_vin_pwl_slope", 0x2350, 8, 8);
@@ -1613,6 +1647,7 @@ namespace Taldelix.Core
             r(l, "reg_password", 0x3F27, 0, 16);
             r(l, "saddr_base", 0x2362, 8, 8);
             r(l, "shutdown_mask", 0x2363, 0, 16);
+            r(l, "shutdown_mask2", 0x2364, 0, 16);
             r(l, "shutdown_mask_12", 0x2363, 12, 1);
             r(l, "shutdown_mask_13", 0x2363, 13, 1);
             r(l, "shutdown_mask_20", 0x2364, 4, 1);
@@ -1800,37 +1835,37 @@ namespace Taldelix.Core
         {
             q(l, "clr_faults_send_byte", 0x03, 0, 8);
             r(l, "lp0_capability", 0x0019, 0, 8);
-            r(l, "lp0_mfr_iout_max", 0x00A6, 0, 16);
+            r(l, "lp0_mfr_iout_max", 0x00A6, 0, 16, 0, 255);
             r(l, "lp0_on_off_config", 0x0002, 0, 8);
             r(l, "lp0_operation", 0x0001, 0, 8);
             r(l, "lp0_status_byte", 0x0078, 0, 8);
             r(l, "lp0_status_byte_6", 0x0078, 6, 1);
-            r(l, "lp0_toff_delay", 0x0064, 0, 16);
-            r(l, "lp0_ton_delay", 0x0060, 0, 16);
+            r(l, "lp0_toff_delay", 0x0064, 0, 16, 0, 255);
+            r(l, "lp0_ton_delay", 0x0060, 0, 16, 0, 255);
             r(l, "lp0_vout_margin_high", 0x0025, 0, 16);
             r(l, "lp0_vout_margin_low", 0x0026, 0, 16);
             r(l, "lp0_vout_max", 0x0024, 0, 16);
             r(l, "lp0_vout_mode", 0x0020, 0, 8);
             r(l, "lp1_capability", 0x0119, 0, 8);
-            r(l, "lp1_mfr_iout_max", 0x01A6, 0, 16);
+            r(l, "lp1_mfr_iout_max", 0x01A6, 0, 16, 0, 255);
             r(l, "lp1_on_off_config", 0x0102, 0, 8);
             r(l, "lp1_operation", 0x0101, 0, 8);
             r(l, "lp1_status_byte", 0x0178, 0, 8);
             r(l, "lp1_status_byte_6", 0x0178, 6, 1);
-            r(l, "lp1_toff_delay", 0x0164, 0, 16);
-            r(l, "lp1_ton_delay", 0x0160, 0, 16);
+            r(l, "lp1_toff_delay", 0x0164, 0, 16, 0, 255);
+            r(l, "lp1_ton_delay", 0x0160, 0, 16, 0, 255);
             r(l, "lp1_vout_margin_high", 0x0125, 0, 16);
             r(l, "lp1_vout_margin_low", 0x0126, 0, 16);
             r(l, "lp1_vout_max", 0x0124, 0, 16);
             r(l, "lp1_vout_mode", 0x0120, 0, 8);
             r(l, "lp2_capability", 0x0219, 0, 8);
-            r(l, "lp2_mfr_iout_max", 0x02A6, 0, 16);
+            r(l, "lp2_mfr_iout_max", 0x02A6, 0, 16, 0, 255);
             r(l, "lp2_on_off_config", 0x0202, 0, 8);
             r(l, "lp2_operation", 0x0201, 0, 8);
             r(l, "lp2_status_byte", 0x0278, 0, 8);
             r(l, "lp2_status_byte_6", 0x0278, 6, 1);
-            r(l, "lp2_toff_delay", 0x0264, 0, 16);
-            r(l, "lp2_ton_delay", 0x0260, 0, 16);
+            r(l, "lp2_toff_delay", 0x0264, 0, 16, 0, 255);
+            r(l, "lp2_ton_delay", 0x0260, 0, 16, 0, 255);
             r(l, "lp2_vout_margin_high", 0x0225, 0, 16);
             r(l, "lp2_vout_margin_low", 0x0226, 0, 16);
             r(l, "lp2_vout_max", 0x0224, 0, 16);
