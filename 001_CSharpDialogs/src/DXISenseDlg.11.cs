@@ -668,9 +668,10 @@ namespace CSharpDialogs
             // same Mode - 1 picks the column of the iadc gain tables further down.
             int selectedIndex = Mode - 1;
             int selectedSenseType = -1;
-            int numSetup = 4;
+            // Only the sense types the iadc tables hold a row for can be recognised.
+            int numSetup = lp0_iadc_gain_sel_regs.GetLength(0);
 
-            // Tries each of the four sense-type setups in order and keeps the first whose register
+            // Tries each of those sense-type setups in order and keeps the first whose register
             // values all match. If none match, selectedSenseType stays -1, and the sense-type
             // combo is then cleared instead of showing a guess.
             for (int i = 0; i < numSetup; ++i)
@@ -682,14 +683,14 @@ namespace CSharpDialogs
                 int testOffsetSel = WriteValues[i, 3];
                 int numRegisters;
 
-                // Loop A spans six register slots, loop B three and loop C one. The per-loop
-                // tables must have at least that many columns for the row chosen by Mode.
+                // A loop spans the register slots of its tables: two for loop A, four for loop B,
+                // two for loop C.
                 if (lpA)
-                    numRegisters = 6;
+                    numRegisters = lp0_mode_regs.GetLength(1);
                 else if (lpB)
-                    numRegisters = 3;
+                    numRegisters = lp1_mode_regs.GetLength(1);
                 else
-                    numRegisters = 1;
+                    numRegisters = lp2_mode_regs.GetLength(1);
 
                 // A mismatch in the dcr gain or offset check breaks out of this slot loop only.
                 // The checks after the loop still run, but match stays false, so this setup cannot
@@ -881,7 +882,8 @@ namespace CSharpDialogs
             // nothing is written at all.
             int selInd = lpA ? this.mpSenseTypeCombo.SelectedIndex : (lpB ? this.spSenseTypeCombo.SelectedIndex : this.lp2SenseTypeCombo.SelectedIndex);
 
-            if (selInd != -1)
+            // A sense type the iadc tables hold no row for has no register settings to write.
+            if (selInd != -1 && selInd < lp0_iadc_gain_sel_regs.GetLength(0))
             {
                 int setDcrMode = WriteValues[selInd, 0];
                 int setDcrGainSel = WriteValues[selInd, 1];
@@ -890,11 +892,11 @@ namespace CSharpDialogs
                 int numRegisters;
 
                 if (lpA)
-                    numRegisters = 6;
+                    numRegisters = lp0_mode_regs.GetLength(1);
                 else if (lpB)
-                    numRegisters = 3;
+                    numRegisters = lp1_mode_regs.GetLength(1);
                 else
-                    numRegisters = 1;
+                    numRegisters = lp2_mode_regs.GetLength(1);
 
                 // Mirrors the read path slot for slot. Skip rules for zero register entries and -1
                 // values must stay identical, or a written setup would fail to read back as the

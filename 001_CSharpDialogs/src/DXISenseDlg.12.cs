@@ -116,15 +116,15 @@ namespace CSharpDialogs
                             int channel;
                             if (loop0)
                             {
-                                channel = lp0_offset_sel_regs[mode, j];
+                                channel = lp0_offset_sel_by_mode[mode, j];
                             }
                             else if (loop1)
                             {
-                                channel = lp1_offset_sel_regs[mode, j];
+                                channel = lp1_offset_sel_by_mode[mode, j];
                             }
                             else
                             {
-                                channel = lp2_offset_sel_regs[mode, j];
+                                channel = lp2_offset_sel_by_mode[mode, j];
                             }
 
                             // A channel of 0 in the offset-select table means that slot has no
@@ -335,15 +335,15 @@ namespace CSharpDialogs
                         int channel;
                         if (loop0)
                         {
-                            channel = lp0_offset_sel_regs[mode, i];
+                            channel = lp0_offset_sel_by_mode[mode, i];
                         }
                         else if (loop1)
                         {
-                            channel = lp1_offset_sel_regs[mode, i];
+                            channel = lp1_offset_sel_by_mode[mode, i];
                         }
                         else
                         {
-                            channel = lp2_offset_sel_regs[mode, i];
+                            channel = lp2_offset_sel_by_mode[mode, i];
                         }
 
                         // Channel 0 marks an unused slot in the offset table for this mode, so no

@@ -744,15 +744,39 @@ namespace CSharpDialogs
                                                                       { (Int32)(ConcPStateRegs.TS0M042A_240C),(Int32)(ConcPStateRegs.TS0M045A_240C) }};
 			
 		/// <summary>
+		/// Holds exactly the same register ids, in the same positions, as lp0_gain_sel_regs. Gain
+		/// and offset lookups therefore land on one register, and the two tables must be edited
+		/// together to stay in step.
+		/// </summary>
+		private static Int32 [,] lp0_offset_sel_regs = new Int32[3, 2] {{ (Int32)(ConcPStateRegs.TS1M0120A_240C), (Int32)(ConcPStateRegs.TS1M0125A_240C) },
+                                                                      { (Int32)(ConcPStateRegs.TS11M0120A_240C),(Int32)(ConcPStateRegs.TS11M0125A_240C) },
+                                                                      { (Int32)(ConcPStateRegs.TS0M01A_240C),(Int32)(ConcPStateRegs.TS0M023A_240C) }};
+                                                                    
+		/// <summary>
+		/// Identical entries to lp1_gain_sel_regs, with the same 3 x 4 shape.
+		/// </summary>
+		private static Int32 [,] lp1_offset_sel_regs = new Int32[3, 4] {{ (Int32)(ConcPStateRegs.TS1M0150A_240C), (Int32)(ConcPStateRegs.TS1M0155A_240C),(Int32)(ConcPStateRegs.TS1M0160A_240C),(Int32)(ConcPStateRegs.TS1M0165A_240C)},
+                                                                      { (Int32)(ConcPStateRegs.TS11M0150A_240C),(Int32)(ConcPStateRegs.TS11M0155A_240C),(Int32)(ConcPStateRegs.TS11M0160A_240C),(Int32)(ConcPStateRegs.TS11M0165A_240C)},
+                                                                      { (Int32)(ConcPStateRegs.TS0M030A_240C),(Int32)(ConcPStateRegs.TS0M033A_240C),(Int32)(ConcPStateRegs.TS0M036A_240C),(Int32)(ConcPStateRegs.TS0M039A_240C)}};
+                                                                    
+		/// <summary>
+		/// Identical entries to lp2_gain_sel_regs.
+		/// </summary>
+		private static Int32 [,] lp2_offset_sel_regs = new Int32[3, 2] { { (Int32)(ConcPStateRegs.TS1M0170A_240C), (Int32)(ConcPStateRegs.TS1M0175A_240C) },
+                                                                      { (Int32)(ConcPStateRegs.TS11M0170A_240C),(Int32)(ConcPStateRegs.TS11M0175A_240C) },
+                                                                      { (Int32)(ConcPStateRegs.TS0M042A_240C),(Int32)(ConcPStateRegs.TS0M045A_240C) }};
+                                                                    
+
+		/// <summary>
 		/// Offset-select channels, indexed [Mode - 1, phase slot of the loop]: the channel n of
 		/// "iadc_offset_sel_ch" + n that each phase of the loop uses in chip modes M1 to M5, as
 		/// WriteData maps the loop's phases onto chN_ioffset (0 = no phase in that slot). Loop A
-		/// has six slots, loop B three, loop C one, as the sense-type actions read and write them.
+		/// has six slots, loop B three, loop C one, as Action_23_1_R_to_G_B11 / _G_to_R_B11 read and write them.
 		/// </summary>
-		private static Int32 [,] lp0_offset_sel_regs = new Int32[5, 6] { { 1, 2, 3, 4, 5, 6 }, { 1, 2, 3, 4, 5, 0 }, { 1, 2, 3, 0, 0, 0 },
+		private static Int32 [,] lp0_offset_sel_by_mode = new Int32[5, 6] { { 1, 2, 3, 4, 5, 6 }, { 1, 2, 3, 4, 5, 0 }, { 1, 2, 3, 0, 0, 0 },
                                                                       { 3, 4, 0, 0, 0, 0 }, { 3, 4, 5, 6, 0, 0 } };
-		private static Int32 [,] lp1_offset_sel_regs = new Int32[5, 3] { { 7, 0, 0 }, { 6, 7, 0 }, { 6, 5, 4 }, { 5, 0, 0 }, { 7, 0, 0 } };
-		private static Int32 [,] lp2_offset_sel_regs = new Int32[5, 1] { { 0 }, { 0 }, { 7 }, { 6 }, { 0 } };
+		private static Int32 [,] lp1_offset_sel_by_mode = new Int32[5, 3] { { 7, 0, 0 }, { 6, 7, 0 }, { 6, 5, 4 }, { 5, 0, 0 }, { 7, 0, 0 } };
+		private static Int32 [,] lp2_offset_sel_by_mode = new Int32[5, 1] { { 0 }, { 0 }, { 7 }, { 6 }, { 0 } };
 
 		/// <summary>
 		/// Four rows by six columns. The first three rows follow the TS1, TS11, TS0 order of the
