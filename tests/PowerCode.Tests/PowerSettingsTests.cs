@@ -106,7 +106,7 @@ namespace PowerCode.Tests
         }
 
         [Fact]
-        public void CurrentSenseShowsTheLoopsAverageGainAndWritesItToEachPhase()
+        public void CurrentSenseShowsTheLoopsAverageGainWritesItToEachPhaseAndReadsBackTheSenseType()
         {
             Put(0x20, 0x6F, 2);            // lp0_nph_max: phases on ch1 and ch2 (mode M1)
             Put(0x23, 0x10, 1 << 1);       // ch1_apc 1
@@ -123,6 +123,14 @@ namespace PowerCode.Tests
                 Assert.True(Enter(gain, "1"));
                 Write(dlg);
                 Assert.Equal(1u, Read(U1, 0x23, 0x12) & 0xFF);
+
+                // Reopened, it recognises the sense type it wrote and shows its DCR network.
+                dlg.Hide();
+                dlg = Open<DXISenseDlg>(main, "viewCurrentSense");
+                ComboBoxEdit type = MainWindow.Find<ComboBoxEdit>(dlg, "mpSenseTypeCombo");
+                Assert.Equal("DCR (20mV Max)", type.Text);
+                Assert.Equal("", Error(dlg, type));
+                Assert.True(MainWindow.Find<ComboBoxEdit>(dlg, "mpRealCbCombo").Visible);
             }
         }
 
@@ -142,7 +150,7 @@ namespace PowerCode.Tests
         }
 
         [Fact]
-        public void OnOffShowsTheShutdownRateItComputesAndWritesIt()
+        public void OnOffShowsTheShutdownRateItComputesAndWritesItAndTheTurnOnAndOffDelays()
         {
             Put(0x20, 0xC4, 1);            // lp0_shut_rate_raw
             using (MainWindow main = new MainWindow())
@@ -153,8 +161,17 @@ namespace PowerCode.Tests
                 Assert.Equal("12.4844", MainWindow.Find<TextEdit>(dlg, "loopAshutRateCalcText").Text);
                 Assert.True(Enter(rate, "15"));
                 Assert.Equal("0.9868", MainWindow.Find<TextEdit>(dlg, "loopAshutRateCalcText").Text);
+                Assert.True(Enter(MainWindow.Find<ExpressSpinControl>(dlg, "loopAturnOnDelaySpin"), "5"));
+                Assert.True(Enter(MainWindow.Find<ExpressSpinControl>(dlg, "loopAturnOffDelaySpin"), "3"));
                 Write(dlg);
                 Assert.Equal(15u, Read(U1, 0x20, 0xC4));
+                Assert.Equal(0xCA80u, Read(U1, 0, 0x60));   // TON_DELAY, LINEAR11: 640 x 2^-7 = 5 ms
+                Assert.Equal(0xC300u, Read(U1, 0, 0x64));   // TOFF_DELAY: 768 x 2^-8 = 3 ms
+
+                dlg.Hide();
+                dlg = Open<DXOnOffDlg>(main, "viewOnOffSettings");
+                Assert.Equal("5.0", MainWindow.Find<ExpressSpinControl>(dlg, "loopAturnOnDelaySpin").Text);
+                Assert.Equal("3.0", MainWindow.Find<ExpressSpinControl>(dlg, "loopAturnOffDelaySpin").Text);
             }
         }
 
