@@ -46,9 +46,9 @@ namespace CSharpDialogs
             int ret = 0;
             try
             {
-                // Rows from an earlier load are dropped, so this method's rows are the only rows
-                // in the layout.
-                systemData.Clear();
+                // A fresh DataSet replaces systemData, as in ParsePSF, so the schema read below
+                // and this method's rows are the only ones in the layout.
+                systemData = new DataSet("XMLDATA");
 
                 string filePathName = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
                 filePathName += "\\template.xsd";
@@ -978,12 +978,14 @@ namespace CSharpDialogs
                 DataRow chipRow = chipTable.Rows[c];
                 string chipName = chipRow["CHIP_LAYOUT_NAME"].ToString();
 
-                // The traversal follows whatever child relations the schema defines at each level:
-                // chip, group, rail, device, config. A device is written once for each relation
+                // The traversal follows the child relations the schema defines at each level:
+                // chip, group, rail, device, config; at the chip only LAYOUT-GROUP, because
+                // LAYOUT-CRC leads to the CRC rows. A device is written once for each relation
                 // path that reaches it.
                 for (int k = 0; k < chipRow.Table.ChildRelations.Count; k++)
                 {
                     DataRelation chipToGroupRel = chipRow.Table.ChildRelations[k];
+                    if (chipToGroupRel.RelationName != "LAYOUT-GROUP") continue;
                     DataRow[] groupRows = chipRow.GetChildRows(chipToGroupRel);
 
                     foreach (DataRow groupRow in groupRows)
@@ -1177,6 +1179,7 @@ namespace CSharpDialogs
                 for (int k = 0; k < chipRow.Table.ChildRelations.Count; k++)
                 {
                     DataRelation chipToGroupRel = chipRow.Table.ChildRelations[k];
+                    if (chipToGroupRel.RelationName != "LAYOUT-GROUP") continue;
 
                     foreach (DataRow groupRow in chipRow.GetChildRows(chipToGroupRel))
                     {
@@ -1317,6 +1320,7 @@ namespace CSharpDialogs
                 for (int k = 0; k < chipRow.Table.ChildRelations.Count; k++)
                 {
                     DataRelation chipToGroupRel = chipRow.Table.ChildRelations[k];
+                    if (chipToGroupRel.RelationName != "LAYOUT-GROUP") continue;
                     DataRow[] groupRows = chipRow.GetChildRows(chipToGroupRel);
 
                     foreach (DataRow groupRow in groupRows)

@@ -22,6 +22,7 @@ namespace PowerCode.Tests
                 seen.RemoveWhere(f => f.IsDisposed || !f.Visible);   // a dialog shown again (a reused file dialog) is answered again
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && seen.Add(f)).ToArray())
                 {
+                    f.VisibleChanged += (o, a) => seen.Remove(f);   // also when it is shown again before the next tick
                     FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                     said.Add(text != null ? (string)text.GetValue(f) : f.GetType().Name + ": " + f.Text);
                     f.DialogResult = answer != null ? answer(f) : DialogResult.OK;
