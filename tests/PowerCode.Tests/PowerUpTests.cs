@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using PowerUp;
 using Xunit;
 
+[Collection("DiPolCore")]   // its forms are drawn on the thread that draws PowerCode's, never beside them
 public class PowerUpTests
 {
     static readonly String site = Path.Combine(Path.GetTempPath(), "PowerUpTests");
