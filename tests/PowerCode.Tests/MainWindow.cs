@@ -175,6 +175,7 @@ namespace PowerCode.Tests
             Dlg.Dispose();
             DiPolCore.the().hDeviceMgr.clear();
             DiPolCore.the().hDeviceMgr.CurrentDevice = 0;   // the device the tree last focused is gone too
+            ChipStatusMgr.Instance.fromOffline = ChipStatusMgr.Instance.toOffline = false;   // and the status change it last saw
         }
     }
 }
