@@ -240,6 +240,7 @@ namespace CSharpDialogs
                         if (retVal != OfflineStatus.PASS)
                         {
                             data32 = 0;
+                            return false;
                         }
 
                         // In single-read mode on A11, register 0x2301 is followed by an extra zero
