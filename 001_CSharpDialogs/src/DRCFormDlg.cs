@@ -701,7 +701,7 @@ namespace CSharpDialogs
 					if( hidAvailable && !DiPolCore.the().hDongle.Simulated )
 					{
 						bool found  = false;
-						lookUpValue = LookUp( addr, (uint)hChip.Page, commands, pages, buffer, found );
+						lookUpValue = LookUp( (uint)(fullCmd & 0xFF), (uint)((fullCmd >> 8) & 0xFF), commands, pages, buffer, found );
 
 					}
 					else if( protocol == PMBusCommandProtocol.BLOCK )
@@ -803,7 +803,7 @@ namespace CSharpDialogs
 						RegisterToData<double>(row["REG_NAME"].ToString(), out dAnalog );
 						row["DATA"] = dAnalog.ToString("F4");
 					}
-					else if( uMin < 0 )
+					else if( element.dMin < 0 )
 					{
 						RegisterToData<int>(row["REG_NAME"].ToString(), out iAnalog );
 						row["DATA"] = iAnalog.ToString();
@@ -1017,8 +1017,8 @@ namespace CSharpDialogs
 				double.TryParse(strMaxValue, out iMaxValue);
 				double.TryParse(strData, out iData);
 
-				// Each painted register row overwrites its parent's ERRORS flag, so the last
-				// register painted decides what the parent shows.
+				// A register out of range sets its parent's ERRORS flag. The flag is cleared only
+				// when no register of that address is out of range.
 				DataRow addressRow = addressDataTable.Rows.Find(strAddress);
 				if( iData < iMinValue || iData > iMaxValue )
 				{
@@ -1039,7 +1039,7 @@ namespace CSharpDialogs
 				}
 				else
 				{
-					if( addressRow != null )
+					if( addressRow != null && !anyRegisterOutOfRange( addressRow ) )
 					{
 						addressRow["ERRORS"] = "false";
 					}
@@ -1050,6 +1050,24 @@ namespace CSharpDialogs
 				// just written.
 				gridView1.RefreshRow( focusedRow );
 			}
+		}
+
+		private bool anyRegisterOutOfRange( DataRow addressRow )
+		{
+			foreach( DataRow child in addressRow.GetChildRows("Registers") )
+			{
+				double min = 0;
+				double max = 0;
+				double data = 0;
+				double.TryParse(child["MIN"].ToString(), out min);
+				double.TryParse(child["MAX"].ToString(), out max);
+				double.TryParse(child["DATA"].ToString(), out data);
+				if( data < min || data > max )
+				{
+					return true;
+				}
+			}
+			return false;
 		}
 
 		private void gridView2_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)

@@ -245,7 +245,7 @@ namespace CSharpDialogs
                     if ((hid) && !Taldelix.Core.DiPolCore.the().hDongle.Simulated)
                     {
 						bool found = false;
-                        bytes2Write = LookUp(uAddress, (uint)chip.Page, address, pages, inBuffer, found);
+                        bytes2Write = LookUp((uint)(offset & 0xFF), (uint)((offset >> 8) & 0xFF), address, pages, inBuffer, found);
                     }
                     else if (type == PMBusCommandProtocol.ReadBlock)
                     {
@@ -371,8 +371,8 @@ namespace CSharpDialogs
                         ushort uAddress = theElement.Address;
 
                         // The batch table always splits on the high byte, so 0x2302 would be
-                        // stored as page 0x23 and address 0x02. LookUp later matches the page and
-                        // command computed above against these entries.
+                        // stored as page 0x23 and address 0x02. LookUp later matches the same two
+                        // bytes of each address against these entries.
                         pages[count] = (ushort)((uAddress >> 8) & 0xFF);
                         address[count] = (ushort)(uAddress & 0xFF);
 
