@@ -39,9 +39,9 @@ namespace CSharpDialogs
 			// The base pass must run first, because the loop reuses the widths it computed and
 			// only moves X.
 			base.CalcRadioGroupItemsInfo();
-			// Items are packed left to right from x = 0, glyph then caption. A 13-wide glyph with
-			// a 40-wide caption puts the next item at 53.
-			int curX = 0;
+			// Items are packed left to right from the left edge of the content area, glyph then
+			// caption. A 13-wide glyph with a 40-wide caption puts the next item 53 further right.
+			int curX = ContentRect.X;
 			foreach (RadioGroupItemViewInfo rbi in ItemsInfo)
 			{
 				Rectangle r = rbi.Bounds;

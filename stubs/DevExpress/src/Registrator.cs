@@ -81,6 +81,7 @@ namespace DevExpress.XtraEditors.ViewInfo
         public BaseEditViewInfo(RepositoryItem item) { Item = item; }
         public RepositoryItem Item { get; private set; }
         public Rectangle Bounds { get; set; }
+        public Rectangle ContentRect { get { return Bounds; } }
     }
 
     public class BaseSpinEditViewInfo : BaseEditViewInfo
