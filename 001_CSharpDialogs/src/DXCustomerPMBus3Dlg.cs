@@ -1785,7 +1785,7 @@ namespace CSharpDialogs {
 		{
 			try
 			{
-				FileStream fs=File.Open( filename, FileMode.Open);
+				FileStream fs=File.Open( filename, FileMode.Open, FileAccess.Read);
 				BinaryReader br = new BinaryReader(fs);     
 				return br;
 			}
@@ -1883,6 +1883,7 @@ namespace CSharpDialogs {
 			{
 				this.Cursor = Cursors.Default;
 				br.Close();
+				dataList = null;
 				MessageBox.Show("Error reading patch header", "Patch Upload");
 				return;
 			}
@@ -1955,6 +1956,7 @@ namespace CSharpDialogs {
 			{
 				this.Cursor = Cursors.Default;
 				br.Close();
+				dataList = null;
 				MessageBox.Show("Error reading patch body", "Patch Upload");
 				return;
 			}
@@ -2026,6 +2028,14 @@ namespace CSharpDialogs {
 					break;
 			}
 
+			if(status != Taldelix.Core.OfflineStatus.OFFLINE_SUCCESS)
+			{
+				patchStatusText.Text = "patch write failed";
+				this.Cursor = Cursors.Default;
+				m_powerCodeFunctions.SetTimers(true);
+				return;
+			}
+
 			uint crcL = 0;
 			uint crcH = 0;
 			// The CRC is read as two words from sub-command 6, low half first.
@@ -2058,8 +2068,8 @@ namespace CSharpDialogs {
 				Taldelix.Core.PMBusCommandProtocol.PROTOCOL_SEND_WORD, 6, SA, 0x80, ref crcH);
 			dataCRC2Text.Text = crcH.ToString("X4") + crcL.ToString("X4");
 
-			// Only the status of the last call decides the message. An earlier write that failed
-			// is not reflected in it.
+			// A failed header write stops before the body is sent. After that, only the status of
+			// the last call decides the message, so a body write that failed is not reflected in it.
 			if(status == Taldelix.Core.OfflineStatus.OFFLINE_SUCCESS)
 				patchStatusText.Text = "patch write succeeded";
 			else
@@ -2147,7 +2157,8 @@ namespace CSharpDialogs {
 		/// <summary>
 		/// This walks the patch headers in one-time memory and lists each one, stopping at the
 		/// first header whose cmd is 0. It steps forward by size/2 words each time. The final cmd-0
-		/// entry is also listed. Searching starts at offset 16 on OpusA11 and at 0 otherwise.
+		/// entry is also listed. The walk also stops after a header whose size/2 is 0. Searching
+		/// starts at offset 16 on OpusA11 and at 0 otherwise.
 		/// </summary>
 		private void FindNextLocation(uint SA)
 		{
@@ -2201,6 +2212,8 @@ namespace CSharpDialogs {
 					patchList.Update();
 					patchList.TopIndex = patchList.Items.Count-1;
 
+					if((size/2) == 0)
+						break;
 					offset += (size/2);
 				}
 				else

@@ -370,7 +370,7 @@ namespace CSharpDialogs
 
                 // The text file is scanned for lines marked "//Data:", and only the hex tokens on
                 // those lines are collected.
-                StreamReader reader = new StreamReader(File.Open(openFileDialog.FileName, FileMode.Open));
+                StreamReader reader = new StreamReader(File.Open(openFileDialog.FileName, FileMode.Open, FileAccess.Read));
                 string line = reader.ReadLine();
                 while (line != null)
                 {

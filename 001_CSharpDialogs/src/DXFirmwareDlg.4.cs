@@ -402,7 +402,7 @@ namespace CSharpDialogs
             uint revision = 0;
             uint[] firstData = new uint[8];   // 16 bytes
             // Walks the patch chain header by header. A zero first word marks free space and ends
-            // the loop. A zero size would loop forever on the same header.
+            // the loop, and so does a size below 2, which would stay on the same header.
             while (valid != 0)
             {
                 GetHeader(SA, offset, ref firstData);       // get 16 bytes starting at offset
@@ -445,9 +445,11 @@ namespace CSharpDialogs
                     patchList.Items.Add(patchDescr);
                     patchList.Update();
                     patchList.TopIndex = patchList.Items.Count - 1;
-                    // size counts 32-bit units and an offset counts 16-bit words, so size / 2
-                    // advances by half the patch length. For example, size 16 moves the offset by
-                    // 8 words, which is one row.
+                    // An offset counts 16-bit words, so size / 2 moves on to the next header, as
+                    // the other patch walks do. For example, size 16 moves the offset by 8 words,
+                    // which is one row.
+                    if ((size / 2) == 0)
+                        break;
                     offset += size / 2;
                 }
                 else

@@ -112,8 +112,8 @@ namespace CSharpDialogs
             {
                 if (found != null && Array.IndexOf(cmds, header[0]) >= 0)
                     found.Add(offset);
-                // A size of zero would keep the walk on the same header.
-                if (header[2] == 0)
+                // A size below 2 would keep the walk on the same header.
+                if (header[2] / 2 == 0)
                     throw new Exception("Invalid record size");
                 offset += header[2] / 2;
                 GetHeader(SA, offset, ref header);
@@ -322,7 +322,7 @@ namespace CSharpDialogs
                     uint offset = FirstRecordOffset(SA, uopus);
                     uint[] header = new uint[8];
                     GetHeader(SA, offset, ref header);
-                    while (header[0] != 0 && header[2] != 0)
+                    while (header[0] != 0 && header[2] / 2 != 0)
                     {
                         if ((header[4] | (header[5] << 16)) == headerCRC && (header[6] | (header[7] << 16)) == dataCRC)
                         {

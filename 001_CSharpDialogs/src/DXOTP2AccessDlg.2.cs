@@ -341,7 +341,7 @@ namespace CSharpDialogs
                     return;
                 }
 
-                StreamReader reader = new StreamReader(System.IO.File.Open(openFileDlg.FileName, FileMode.Open));
+                StreamReader reader = new StreamReader(System.IO.File.Open(openFileDlg.FileName, FileMode.Open, FileAccess.Read));
 
 
                 string p = reader.ReadLine();
