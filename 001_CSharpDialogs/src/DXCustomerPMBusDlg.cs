@@ -227,8 +227,10 @@ namespace CSharpDialogs
                 // Registers needed so that Uctrl shadow registers match for the appropriate PMBus registers
                 // PMBus registers can NOT be directly modified by a CSharp dialog since they are not part of the "interface."
                 TextFieldToRegister("lp0_hp_pmbus_iout_warn_shadow", loopAmfrMaxPhaseSpin, typeof(double), 1.0);
-                TextFieldToRegister("lp1_hp_pmbus_iout_warn_shadow", loopBmfrMaxPhaseSpin, typeof(double), 1.0);
-                TextFieldToRegister("lp2_hp_pmbus_iout_warn_shadow", loopCmfrMaxPhaseSpin, typeof(double), 1.0);
+                if (loopBGroup.Enabled)
+                    TextFieldToRegister("lp1_hp_pmbus_iout_warn_shadow", loopBmfrMaxPhaseSpin, typeof(double), 1.0);
+                if (loopCGroup.Enabled && !uOpus)
+                    TextFieldToRegister("lp2_hp_pmbus_iout_warn_shadow", loopCmfrMaxPhaseSpin, typeof(double), 1.0);
             }
         }
 
