@@ -796,9 +796,9 @@ namespace CSharpDialogs
 				else
 				{		// false with PASS as error decription
 					row["DRC_ERROR"] = "false";
-					// A '.' in DELTA marks a fractional step, so the value is shown as a double
-					// with 4 decimals. Otherwise MIN decides between signed and unsigned display.
-					if( row["DELTA"].ToString().IndexOf('.') >= 0 )
+					// A decimal separator in DELTA marks a fractional step, so the value is shown as a
+					// double with 4 decimals. Otherwise MIN decides between signed and unsigned display.
+					if( row["DELTA"].ToString().IndexOf(System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator) >= 0 )
 					{
 						RegisterToData<double>(row["REG_NAME"].ToString(), out dAnalog );
 						row["DATA"] = dAnalog.ToString("F4");
@@ -955,7 +955,7 @@ namespace CSharpDialogs
 					uint   u = 0;
 					// This uses the same display rules as fillRegisterTable. MIN text that cannot
 					// be parsed counts as 0, so the value is shown unsigned.
-					if( row["DELTA"].ToString().IndexOf('.') >= 0 )
+					if( row["DELTA"].ToString().IndexOf(System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator) >= 0 )
 					{
 						RegisterToData<double>(row["REG_NAME"].ToString(), out d );
 						row["DATA"] = d.ToString("F4");

@@ -446,7 +446,7 @@ namespace CSharpDialogs
                         // whose text contains a decimal point, such as 0.5, is read as double and
                         // shown with four decimals. Otherwise a negative MIN means a signed read,
                         // and any other register is read as unsigned.
-                        if (regElement.dDelta.ToString().IndexOf('.') >= 0)
+                        if (regElement.dDelta.ToString(System.Globalization.CultureInfo.InvariantCulture).IndexOf('.') >= 0)
                         {
                             RegisterToData<double>((newRegisterRow["REG_NAME"]).ToString(), out dData);
                             newRegisterRow["DATA"] = (dData).ToString("F4");
@@ -529,6 +529,7 @@ namespace CSharpDialogs
                 if (!status)
                 {
                     MessageBox.Show("Initialization failed", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    runDRCBtn.Enabled = true;
                     Cursor = Cursors.Default;
                     return;
                 }

@@ -493,7 +493,7 @@ namespace CSharpDialogs
                 double result = 0.0;
                 int intResult = 0;
                 UInt32 uintResult = 0;
-                if (childRow["DELTA"].ToString().IndexOf('.') >= 0)
+                if (childRow["DELTA"].ToString().IndexOf(System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator) >= 0)
                 {
                     RegisterToData<double>(childRow["REG_NAME"].ToString(), out result);
                     childRow["DATA"] = result.ToString("F4");
