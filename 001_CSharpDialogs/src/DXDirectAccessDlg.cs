@@ -160,10 +160,9 @@ namespace CSharpDialogs
 
         private bool IsHex(String value)
         {
-            // The pattern is anchored only at the end, so IsMatch accepts any text that ends in
-            // hex digits, e.g. "zz1F". The commas inside the class also count as allowed
-            // characters.
-            String pattern = @"([0-9,A-F,a-f])+$"; //no trailing whitespace allowed
+            // The pattern is anchored at both ends, so IsMatch accepts only text made wholly of
+            // hex digits, e.g. "1F" but not "zz1F".
+            String pattern = @"^([0-9A-Fa-f])+$"; //no trailing whitespace allowed
             Regex test = new Regex(pattern);
             return test.IsMatch(value);
         }
@@ -806,7 +805,8 @@ namespace CSharpDialogs
             }
             else if (hexRadio.Checked)
             {
-                isValid = IsHex(writeValueText.Text);
+                // Convert.ToUInt32 takes a value with a 0x prefix, so the check does too.
+                isValid = IsHex(Regex.Replace(writeValueText.Text, "^0[xX]", ""));
                 warningMsg = "hex";
             }
             else if (linearRadio.Checked)
