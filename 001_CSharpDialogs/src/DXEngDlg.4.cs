@@ -260,7 +260,7 @@ namespace CSharpDialogs {
             signalDataTable.Rows.Add("6", "tbus_is_csm", "bkt[2:0]");
             signalDataTable.Rows.Add("7", "tbus_is_csm", "upload_b0_crc_tp[15:0]");
             signalDataTable.Rows.Add("8", "tbus_is_csm", "upload_b0_crc_tp[31:16]");
-            signalDataTable.Rows.Add("9", "tbus_is_csm", "upload_b1_crc_tp[31:16]");
+            signalDataTable.Rows.Add("9", "tbus_is_csm", "upload_b1_crc_tp[15:0]");
             signalDataTable.Rows.Add("10", "tbus_is_csm", "upload_b1_crc_tp[31:16]");
             signalDataTable.Rows.Add("11", "tbus_is_csm", "crc_din[15:0]");
             signalDataTable.Rows.Add("12", "tbus_is_csm", "crc_din[31:16]");
