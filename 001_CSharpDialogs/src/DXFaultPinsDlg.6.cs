@@ -319,8 +319,8 @@ namespace CSharpDialogs
             ComboBoxToRegister("prdy_en", specialCombo);
             if (chipName == "E1331")
             {
-                // This block repeats the values in specialCombo_SelectedIndexChanged, but that
-                // handler applies them at index 0 while this block applies them at index 1. Keep
+                // This block repeats the values in specialCombo_SelectedIndexChanged, and both
+                // apply them at index 1 on E1331. Keep
                 // both in step when changing either one.
                 if (specialCombo.SelectedIndex == 1)
                 {
@@ -786,7 +786,8 @@ namespace CSharpDialogs
 
         private void specialCombo_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (specialCombo.SelectedIndex == 0)
+            string chipName = m_currentContext.FirstChipHandle().hChip.GetChipName();
+            if (chipName == "E1331" && specialCombo.SelectedIndex == 1)
             {
                 this.DataToRegister("pad_gp0_out_sel", 3);
                 this.DataToRegister("vr_en2_in_sel", 1);
@@ -800,7 +801,7 @@ namespace CSharpDialogs
                 this.DataToRegister("lp2_vr_en_sel", 3);
                 this.DataToRegister("ctsen_meas_en", 1);
             }
-            else
+            else if (chipName == "E1331")
                 this.DataToRegister("ctsen_meas_en", 0);
         }
 
