@@ -69,9 +69,9 @@ namespace CSharpDialogs
                         }
                     }
                 
-                // Dividing by a zero lp0_nph_max gives NaN or infinity. NaN fails both clamp tests
-                // and reaches the uint cast unchanged.
-                Apc = (double)(Apc/(double)lp0_nph_max);
+                // Dividing by a zero lp0_nph_max would give NaN or infinity, so Apc is set to 0
+                // in that case and the register is written as 0.
+                Apc = (lp0_nph_max != 0) ? (double)(Apc/(double)lp0_nph_max) : 0.0;
                 double LBuck = 0;
                 // Text that fails to parse leaves LBuck at 0, so the product is 0 and the register
                 // is written as 0.
@@ -135,7 +135,7 @@ namespace CSharpDialogs
                                 break;
                         }
                     }
-                    Apc = (double)(Apc / (double)lp1_nph_max);
+                    Apc = (lp1_nph_max != 0) ? (double)(Apc / (double)lp1_nph_max) : 0.0;
                 }
                 double LBuck = 0;
                 double.TryParse(this.spLBuckText.Text, out LBuck);
