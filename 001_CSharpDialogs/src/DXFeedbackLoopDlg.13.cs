@@ -32,7 +32,7 @@ namespace CSharpDialogs
             this.graph.RightAxis.FixedIncrement = true;
             this.graph.RightAxis.Font = new Font("Microsoft Sans Serif", 9.0f, FontStyle.Bold, GraphicsUnit.Pixel);
             this.graph.RightAxis.Maximum = 180.0;
-            this.graph.RightAxis.Minimum = 180.0;
+            this.graph.RightAxis.Minimum = -180.0;
             this.graph.RightAxis.Text = "Phase (deg)";
             this.graph.RightAxis.Visible = true;
             this.graph.ShowLegend = false;
