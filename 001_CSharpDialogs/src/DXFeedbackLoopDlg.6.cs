@@ -625,7 +625,7 @@ namespace CSharpDialogs
 
 		private void lp2Ph1CopyPIDButton_Click(object sender, System.EventArgs e)
 		{
-		  copyPIDValues(PCXtraForm.LoopType.LoopC, (int)lp2_nph_max);
+		  copyPIDValues(PCXtraForm.LoopType.LoopC, 1);
 		}
 
 	} // DXFeedbackLoopDlg
