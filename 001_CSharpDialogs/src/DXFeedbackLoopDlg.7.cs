@@ -169,10 +169,8 @@ namespace CSharpDialogs
             uint FpIndex = 0;
             uint AvpIndex = 0;
 
-            // Any exception from the library is swallowed. Indices assigned before the throw keep
-            // their values and the rest stay 0, and all of them are still written to the spins
-            // below. For example, a failure in GainAt1Hz leaves FpIndex set while I, P, D and AVP
-            // show 0.
+            // An exception from the library is reported, and the method returns without writing
+            // any index to the spins or refreshing the plot.
             try
             {
                 // The loop is picked from the outer tab captured at entry, not from the button
@@ -218,9 +216,10 @@ namespace CSharpDialogs
                 double kpAvp = Taldelix.Functions.OpusBodePlotFunctions.BwToKpAvp(AvpBw);
                 AvpIndex = Taldelix.Functions.OpusBodePlotFunctions.KpAvpIndex(kpAvp);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                XtraMessageBox.Show(this, ex.Message);
+                return;
             }
 
             // The indices are unsigned integers, so "F0" just prints them without decimals, as in
