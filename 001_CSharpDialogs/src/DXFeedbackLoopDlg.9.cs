@@ -469,14 +469,14 @@ namespace CSharpDialogs
 						}
 						// Only the first crossing in the sweep is recorded; later crossings are
 						// ignored because the flags stay set for the whole call.
-						if (!hasGainCrossing && magDb < 1.0)
+						if (!hasGainCrossing && index > 0 && prevMag >= 1.0 && magDb < 1.0)
 						{
 							// Linear interpolation for the frequency where the closed-loop gain
 							// crosses 1 dB between the previous and the current sample. For
 							// example, 1.5 dB at 10 kHz and 0.5 dB at 12 kHz give (12000*1.5 -
-							// 10000*0.5)/(1.5-0.5) = 13 kHz. On the first sample prevMag and
-							// prevFreq are still 0, so a gain already below 1 dB at 100 Hz yields
-							// 100*0/(0-magDb) = 0 Hz.
+							// 10000*0.5)/(1.5-0.5) = 13 kHz. The first sample has no previous
+							// sample, so a gain already below 1 dB at 100 Hz gives no crossing
+							// unless it rises to 1 dB and falls below it again.
 							crossoverFreq = (frequencyHz * prevMag - prevFreq * magDb) / (prevMag - magDb);
 							// Phase margin is the phase interpolated at the same fraction of the
 							// interval as the crossover frequency. It is taken from the plotted
@@ -484,7 +484,7 @@ namespace CSharpDialogs
 							phaseMargin = prevPhase + (phaseDeg - prevPhase) * (crossoverFreq - prevFreq) / (frequencyHz - prevFreq);
 							hasGainCrossing = true;
 						}
-						if (!hasPhaseCrossing && phaseDeg < 0.0)
+						if (!hasPhaseCrossing && index > 0 && prevPhase >= 0.0 && phaseDeg < 0.0)
 						{
 							// The same interpolation finds where the phase first goes negative.
 							// The gain margin is the negated magnitude interpolated at that
