@@ -352,10 +352,10 @@ namespace CSharpDialogs
 
 				divisor = System.Math.Pow(2, reg_8_5);
 
-				// This is the inverse of calcMinFreq, truncated. For example, 781.25 with reg_8_5
-				// = 1 gives 1/(781.25*2*3.33e-5) ≈ 19.2, which becomes 19. A zero frequency makes
+				// This is the inverse of calcMinFreq, rounded. For example, 781.25 with reg_8_5
+				// = 1 gives 25000/(781.25*2) = 16. A zero frequency makes
 				// the divisor 0, and double division does not throw there.
-				retVal = (UInt32)(1 / (minFreqVal * divisor * 3.33 * 0.00001));
+				retVal = (UInt32)System.Math.Round(25000.00f / (minFreqVal * divisor));
 			}
 			catch (Exception)
 			{
