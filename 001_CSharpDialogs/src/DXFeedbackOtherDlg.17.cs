@@ -229,25 +229,25 @@ namespace CSharpDialogs
                 // 8-pixel gap. The panel heights above must already include room for them, or they
                 // would be clipped.
                 sv1behaviorGroup.Parent = sv1Detector1Group;
-                sv1behaviorGroup.Left = d1p1Group.Left;
-                sv1behaviorGroup.Top = d1p1Group.Top + d1p1Group.Height + 8;
+                sv1behaviorGroup.Left = sv1d1p1Group.Left;
+                sv1behaviorGroup.Top = sv1d1p1Group.Top + sv1d1p1Group.Height + 8;
 
                 sv1fatrPIDGroup.Parent = sv1Detector2Group;
-                sv1fatrPIDGroup.Left = d2p1Group.Left;
-                sv1fatrPIDGroup.Top = d2p1Group.Top + d2p1Group.Height + 8;
-                // The PID group takes the width of the d2p1Group it sits under, so it fits inside
+                sv1fatrPIDGroup.Left = sv1d2p1Group.Left;
+                sv1fatrPIDGroup.Top = sv1d2p1Group.Top + sv1d2p1Group.Height + 8;
+                // The PID group takes the width of the sv1d2p1Group it sits under, so it fits inside
                 // the second detector panel.
-                sv1fatrPIDGroup.Width = d2p1Group.Width;
+                sv1fatrPIDGroup.Width = sv1d2p1Group.Width;
 
                 sv1currentBalanceGroup.Parent = sv1Detector3Group;
-                sv1currentBalanceGroup.Left = d3p1Group.Left;
-                sv1currentBalanceGroup.Top = d3p1Group.Top + d3p1Group.Height + 8;
+                sv1currentBalanceGroup.Left = sv1d3p1Group.Left;
+                sv1currentBalanceGroup.Top = sv1d3p1Group.Top + sv1d3p1Group.Height + 8;
 
                 // Both the current-balance group and the output-offset group go into the third
                 // panel, stacked one above the other. That is why the third panel's extra height
                 // above adds both of their heights.
                 sv1voutOffsetGroup.Parent = sv1Detector3Group;
-                sv1voutOffsetGroup.Left = d3p1Group.Left;
+                sv1voutOffsetGroup.Left = sv1d3p1Group.Left;
                 sv1voutOffsetGroup.Top = sv1currentBalanceGroup.Top + sv1currentBalanceGroup.Height + 8;
                 
                 // Basic mode hides or disables the advanced-only controls so they can't be edited.

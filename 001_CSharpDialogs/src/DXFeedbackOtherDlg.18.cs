@@ -234,19 +234,19 @@ namespace CSharpDialogs
 				// Reparenting into the detector 1 group makes Left and Top relative to that group.
 				// That is why they are taken from a sibling inside it, not from page coordinates.
 				loopCbehaviorGroup.Parent = loopCDetector1Group;
-				loopCbehaviorGroup.Left = d1p1Group.Left;
-				loopCbehaviorGroup.Top = d1p1Group.Top + d1p1Group.Height + 8;
+				loopCbehaviorGroup.Left = loopCd1p1Group.Left;
+				loopCbehaviorGroup.Top = loopCd1p1Group.Top + loopCd1p1Group.Height + 8;
 				
 				loopCfatrPIDGroup.Parent = loopCDetector2Group;
 				// In simple mode the PID group takes the width of the sub-group above it, so it
 				// fits inside the detector 2 column.
-				loopCfatrPIDGroup.Left = d2p1Group.Left;
-				loopCfatrPIDGroup.Top = d2p1Group.Top + d2p1Group.Height + 8;
-				loopCfatrPIDGroup.Width = d2p1Group.Width;
+				loopCfatrPIDGroup.Left = loopCd2p1Group.Left;
+				loopCfatrPIDGroup.Top = loopCd2p1Group.Top + loopCd2p1Group.Height + 8;
+				loopCfatrPIDGroup.Width = loopCd2p1Group.Width;
 			
 				loopCvoutOffsetGroup.Parent = loopCDetector3Group;
-				loopCvoutOffsetGroup.Left = d3p1Group.Left;
-				loopCvoutOffsetGroup.Top = d3p1Group.Top + d3p1Group.Height + 8;
+				loopCvoutOffsetGroup.Left = loopCd3p1Group.Left;
+				loopCvoutOffsetGroup.Top = loopCd3p1Group.Top + loopCd3p1Group.Height + 8;
 
 				loopCfatrActualGroup.Visible = false;
 				loopCfatrSteadyGroup.Visible = false;
