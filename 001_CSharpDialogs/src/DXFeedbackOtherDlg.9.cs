@@ -354,9 +354,8 @@ namespace CSharpDialogs
                 double tmp = 0;
                 bool success = double.TryParse(txtBox.Text, out  tmp);
                 
-                // Only whether the text parses is checked here. A number outside 0.098 to 1563
-                // still clears the error.
-                if (success == false)
+                // The text must parse and lie within 0.098 to 1563, or the error is shown.
+                if (success == false || tmp < 0.098 || tmp > 1563)
                 {
                     errorValue = "Please enter a number between 0.098 and 1563";
                 }
