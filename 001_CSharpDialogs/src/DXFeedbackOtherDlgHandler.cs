@@ -157,9 +157,8 @@ namespace CSharpDialogs
 
 		/// <summary>
 		/// Returns the steady-state value of register regID for loop A, B or C, chosen by that
-		/// loop's steady-mode combo. Register names are built as "lp0_" or "lp1_" + regID +
-		/// "_index_Nph". Any loop type other than LoopA uses the "lp1_" prefix, so LoopC also reads
-		/// lp1 registers.
+		/// loop's steady-mode combo. Register names are built as "lp0_", "lp1_" or "lp2_" + regID +
+		/// "_index_Nph". LoopA uses the "lp0_" prefix, LoopB "lp1_" and LoopC "lp2_".
 		/// </summary>
 		private double calcFATRPidValues(string regID, double controlVal, LoopType loopType)
 		{
@@ -173,9 +172,13 @@ namespace CSharpDialogs
 			{
 				regNamePrefix += "0_";
 			}
-			else
+			else if (loopType == LoopType.LoopB)
 			{
 				regNamePrefix += "1_";
+			}
+			else
+			{
+				regNamePrefix += "2_";
 			}
 			string nphMaxReg = regNamePrefix + "nph_max";
 			string nphScaleReg = regNamePrefix + "pid_scale_nph_weight_en";
