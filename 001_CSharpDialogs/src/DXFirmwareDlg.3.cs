@@ -482,8 +482,15 @@ namespace CSharpDialogs
             this.patchFileText.Text = openFileDialog.FileName;
             // FileShare.None keeps other processes from opening the file while the header and body
             // are read.
-            FileStream patchFile = (FileStream)File.Open(openFileDialog.FileName, FileMode.Open, FileAccess.Read, FileShare.None);
-            BinaryReader patch_reader = new BinaryReader(patchFile);
+            BinaryReader patch_reader = null;
+            try
+            {
+                FileStream patchFile = (FileStream)File.Open(openFileDialog.FileName, FileMode.Open, FileAccess.Read, FileShare.None);
+                patch_reader = new BinaryReader(patchFile);
+            }
+            catch (IOException)
+            {
+            }
             if (patch_reader == null)
             {
                 MessageBox.Show("Unable to open patch file", "Patch Upload");
@@ -664,7 +671,7 @@ namespace CSharpDialogs
         private void patchWriteButton_Click(object sender, System.EventArgs e)
         {
             // Nothing is sent until a patch file has filled dataList.
-            if (dataList == null || dataList.Count == 0)
+            if (dataList == null || dataList.Count == 0 || dataList.Count < 16 || dataList.Count < this.size / 2)
                 return;
 
             // Timers are stopped for the whole transfer and restarted at the end, so the bus
@@ -693,6 +700,7 @@ namespace CSharpDialogs
 
                 if (status != OfflineStatus.NO_ERROR) break;
             }
+            bool writeFailed = (status != OfflineStatus.NO_ERROR);
 
             UInt32 tmpData = 0;
             UInt32 tmpData2 = 0;
@@ -724,6 +732,7 @@ namespace CSharpDialogs
 
                 if (status != OfflineStatus.NO_ERROR) break;
             }
+            if (status != OfflineStatus.NO_ERROR) writeFailed = true;
 
             DiPolCore.the().hDongle.hPmbServer.setBundle(false);
 
@@ -734,8 +743,8 @@ namespace CSharpDialogs
 
             this.dataCRC2Text.Text = tmpData2.ToString("X4") + tmpData.ToString("X4");
 
-            // Only the status of the last CRC read decides the message shown.
-            if (status == OfflineStatus.NO_ERROR)
+            // The header and body writes and the last CRC read together decide the message shown.
+            if (!writeFailed && status == OfflineStatus.NO_ERROR)
             {
                 patchStatusText.Text = "patch write succeeded";
             }

@@ -446,8 +446,15 @@ namespace CSharpDialogs
             patchFileText.Text = openFileDlg.FileName;
 
             // FileShare.None keeps other writers out while the header and body are being read.
-            FileStream fs = System.IO.File.Open(openFileDlg.FileName, FileMode.Open, FileAccess.Read, FileShare.None);
-            BinaryReader br = new BinaryReader(fs);
+            BinaryReader br = null;
+            try
+            {
+                FileStream fs = System.IO.File.Open(openFileDlg.FileName, FileMode.Open, FileAccess.Read, FileShare.None);
+                br = new BinaryReader(fs);
+            }
+            catch (IOException)
+            {
+            }
 
             if (br == null)
             {
