@@ -1011,9 +1011,9 @@ namespace CSharpDialogs
             double recRc = 0.0;
             try
             {
-                // For example, Rb 1000 and ratio 0.5 give 2000. A ratio above 1 gives a negative
+                // For example, Rb 1000 and ratio 0.5 give 1000. A ratio above 1 gives a negative
                 // Rc.
-                recRc = recRb / (1.0 - ratio);
+                recRc = ratio * recRb / (1.0 - ratio);
             }
             catch (Exception)
             {
