@@ -1238,7 +1238,7 @@ namespace CSharpDialogs
                 double r1 = 0;
                 // A failed parse leaves the value at 0. Double division by zero gives Infinity or
                 // NaN rather than throwing, and that text is then shown in the read-only fields.
-                double.TryParse(selR1Text.Text, out r1);
+                double.TryParse(recR1Text.Text, out r1);
                 double iinmax = 0;
                 double.TryParse(iinMaxText.Text, out iinmax);
                 double rshunt = 0;
