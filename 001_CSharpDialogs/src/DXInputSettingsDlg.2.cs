@@ -313,6 +313,10 @@ namespace CSharpDialogs
                     DataToRegister("lpd_vin_src_sel", 3);
                 }
             }
+            else if (inputPowerSourceCombo.SelectedIndex < 0)
+            {
+                // No entry is selected, so the source registers are left as they are.
+            }
             else if (inputPowerSourceCombo.SelectedIndex == inputPowerSourceCombo.Properties.Items.IndexOf("Loop A Estimate Result"))
             {
                 DataToRegister("pin_srcsel", 0);

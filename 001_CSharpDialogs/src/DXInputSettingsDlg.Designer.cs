@@ -232,7 +232,7 @@ namespace CSharpDialogs {
             this.ComboBox_SelectedIndexChanged(sender, e);
             this.ClearErrors();
             // Vin * iin
-            if (inputPowerSourceCombo.SelectedIndex == inputPowerSourceCombo.Properties.Items.IndexOf("Vin x Iin with PI sense")) {
+            if (inputPowerSourceCombo.SelectedIndex >= 0 && inputPowerSourceCombo.SelectedIndex == inputPowerSourceCombo.Properties.Items.IndexOf("Vin x Iin with PI sense")) {
                 this.currSenseAmpGroup.Enabled = false;
                 this.piMeasGroup.Enabled = true;
                 this.psysGroup.Enabled = false;
