@@ -140,11 +140,11 @@ namespace CSharpDialogs
             
             if (loopAbehaviorCombo.SelectedIndex > 0)
             {
-                if (lp0_force_duty_en == 0)
+                if (lp0_force_duty_en == 0 && lp0_pwm_force_source == 0)
                 {
                     // Before the first forcing of this loop, save its atrh, atrl and
                     // wait-for-pwm-ok settings so they can be put back when forcing ends; the save
-                    // happens only while the register still reads zero, so a later write with
+                    // happens only while both forcing fields still read zero, so a later write with
                     // forcing already active never overwrites the saved values.
                     RegisterToData("lp0_atrh_en", out loopAatrhEnPrev);
                     RegisterToData("lp0_atrl_en", out loopAatrlEnPrev);
@@ -158,10 +158,10 @@ namespace CSharpDialogs
             }
             else
             {
-                // Restore only when the register showed forcing active on entry and the combo is
+                // Restore only when either forcing field showed forcing active on entry and the combo is
                 // now back at index 0. The restored values are the ones held in the fields, so
                 // they are valid only if the save branch ran earlier in this dialog's life.
-                if (lp0_force_duty_en == 1)
+                if (lp0_force_duty_en == 1 || lp0_pwm_force_source == 1)
                 {
                     DataToRegister("lp0_atrh_en", loopAatrhEnPrev);
                     DataToRegister("lp0_atrl_en", loopAatrlEnPrev);
@@ -202,7 +202,7 @@ namespace CSharpDialogs
 
             if (loopBbehaviorCombo.SelectedIndex > 0)
             {
-                if (lp1_force_duty_en == 0)
+                if (lp1_force_duty_en == 0 && lp1_pwm_force_source == 0)
                 {
                     RegisterToData("lp1_atrh_en", out loopBatrhEnPrev);
                     RegisterToData("lp1_atrl_en", out loopBatrlEnPrev);
@@ -214,7 +214,7 @@ namespace CSharpDialogs
             }
             else
             {
-                if (lp1_force_duty_en == 1)
+                if (lp1_force_duty_en == 1 || lp1_pwm_force_source == 1)
                 {
                     DataToRegister("lp1_atrh_en", loopBatrhEnPrev);
                     DataToRegister("lp1_atrl_en", loopBatrlEnPrev);
@@ -253,7 +253,7 @@ namespace CSharpDialogs
             {
                 if (loopCbehaviorCombo.SelectedIndex > 0)
                 {
-                    if (lp2_force_duty_en == 0)
+                    if (lp2_force_duty_en == 0 && lp2_pwm_force_source == 0)
                     {
                         RegisterToData("lp2_atrh_en", out loopCatrhEnPrev);
                         RegisterToData("lp2_atrl_en", out loopCatrlEnPrev);
@@ -265,7 +265,7 @@ namespace CSharpDialogs
                 }
                 else
                 {
-                    if (lp2_force_duty_en == 1)
+                    if (lp2_force_duty_en == 1 || lp2_pwm_force_source == 1)
                     {
                         DataToRegister("lp2_atrh_en", loopCatrhEnPrev);
                         DataToRegister("lp2_atrl_en", loopCatrlEnPrev);
