@@ -146,9 +146,9 @@ namespace CSharpDialogs
             }
             if (this.loopAminTonCombo.SelectedIndex < offSet)
                 SetWarning(loopAminPulseUnitsLabel, "Min Pulse Width - Loop A can not be less than 40nS if you Power Stage is Traveler/Voyager/BigRock");
-            if (this.loopAminTonCombo.SelectedIndex < offSet)
+            if (this.loopBminTonCombo.SelectedIndex < offSet)
                 SetWarning(loopBminPulseUnitsLabel, "Min Pulse Width - Loop B can not be less than 40nS if you Power Stage is Traveler/Voyager/BigRock");
-            if (this.loopAminTonCombo.SelectedIndex < offSet)
+            if (this.loopCminTonCombo.SelectedIndex < offSet)
                 SetWarning(loopCminPulseUnitsLabel, "Min Pulse Width - Loop C can not be less than 40nS if you Power Stage is Traveler/Voyager/BigRock");           
         }
 
