@@ -390,10 +390,10 @@ namespace CSharpDialogs
             }
             else
             {
-                // This branch runs only when no xv row has a total. The filter here is > 0, so id
-                // sets with zero differences are not candidates, and if no row passes, the base
+                // This branch runs only when no xv row has a total. The filter here is >= 0, so id
+                // sets with zero differences are also candidates, and if no row passes, the base
                 // stays as it was cleared or forced.
-                DataRow[] dataRows2 = baseDiffsTable.Select("DATA_SET_NAME LIKE 'id*' AND TOTAL_DIFFS > 0");
+                DataRow[] dataRows2 = baseDiffsTable.Select("DATA_SET_NAME LIKE 'id*' AND TOTAL_DIFFS >= 0");
                 // Find which file has the least amount of differences     
                 int lowDiff = 0;
                 for (int j = 0; j < dataRows2.Length; j++)
@@ -637,9 +637,10 @@ namespace CSharpDialogs
             string line = "";
             bool isConfigTable = false;
             bool isConfigMulti = false;
-            StreamReader textInput = System.IO.File.OpenText(fileName);
             string configName = "";
 
+            using (StreamReader textInput = System.IO.File.OpenText(fileName))
+            {
             while ((line = textInput.ReadLine()) != null)
             {
                 // Every '/' is removed before parsing, which also turns comment markers such as
@@ -724,8 +725,8 @@ namespace CSharpDialogs
                         row["CONFIG_NAME"] = configName;
                         // The first token is the register without a prefix, so "10 - 3F" is stored
                         // as register "0x10" with data "3F".
-                        row["REGISTER"] = "0x" + nameValue[0];
-                        row["REGISTER_DATA"] = nameValue[1];
+                        row["REGISTER"] = "0x" + nameValue[0].Trim();
+                        row["REGISTER_DATA"] = nameValue[1].Trim();
                         multiConfigDataTable.Rows.Add(row);
                     }
                 }
@@ -734,6 +735,7 @@ namespace CSharpDialogs
                 {
                     break;
                 }
+            }
             }
         }
 

@@ -802,8 +802,8 @@ namespace CSharpDialogs
                         // "0x" is prefixed so this matches the ADDRESS text read from the XML in
                         // the exact-string Select of loadMultiConfiguration. Both must use the
                         // same hex spelling and case.
-                        multiConfigRow["REGISTER"] = "0x" + lineSplit[0];
-                        multiConfigRow["REGISTER_DATA"] = lineSplit[1];
+                        multiConfigRow["REGISTER"] = "0x" + lineSplit[0].Trim();
+                        multiConfigRow["REGISTER_DATA"] = lineSplit[1].Trim();
 
                         multiConfigDataTable.Rows.Add(multiConfigRow);
                     }
