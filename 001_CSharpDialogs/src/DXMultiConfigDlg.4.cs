@@ -451,6 +451,11 @@ public partial class DXMultiConfigDlg : DevExpress.XtraEditors.XtraForm {
                     configChipName += "A";
                 }
                 String loopType = configFileDataRow["LOOP"].ToString();
+                if (!String.Equals(slaveAddr, tmpSlaveAddress, StringComparison.OrdinalIgnoreCase)
+                    || !String.Equals(configChipName, chipName, StringComparison.OrdinalIgnoreCase)
+                    || !String.Equals(loopType, devLoopType, StringComparison.OrdinalIgnoreCase)) {
+                    continue;
+                }
                 // Only the first child relation of the DEVICE table is used to find the register
                 // rows.
                 DataRelation specRelation = configFileData.ChildRelations[0];

@@ -1337,8 +1337,8 @@ namespace CSharpDialogs
                 }
             }
 
-            // Registers are always written to the first connected chip, whatever SLAVE_ADDRESS the
-            // file rows give.
+            // Registers are written to the first connected chip, from the file rows whose
+            // SLAVE_ADDRESS, TYPE and LOOP are its own.
             Chip chipMain = mainContext.FirstChipHandle().hChip;
             ChipHandle hChip = chipMain.getChipHandle();
             ChipSpec hChipSpecL = hChip.hChipSpec;
@@ -1383,6 +1383,12 @@ namespace CSharpDialogs
                     }
 
                     loopS = deviceRowL["LOOP"].ToString();
+                    if (!String.Equals(addressS, slaveAddrS, StringComparison.OrdinalIgnoreCase)
+                        || !String.Equals(deviceTypeL, chipNameS, StringComparison.OrdinalIgnoreCase)
+                        || loopS != chipMain.Loop.ToString())
+                    {
+                        continue;
+                    }
 
                     // The first child relation of DEVICE is taken as the one leading to the
                     // register rows.
