@@ -208,10 +208,11 @@ namespace CSharpDialogs
                     Cursor.Current = Cursors.Default;
                 }
             }
-            catch (global::System.Exception)
+            catch (global::System.Exception ex)
             {
                 Cursor.Current = Cursors.Default;
                 enableButtons();
+                MessageBox.Show(ex.Message, "Multi-config Save Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
