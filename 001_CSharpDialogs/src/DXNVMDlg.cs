@@ -701,13 +701,17 @@ namespace CSharpDialogs
                                         offset = FindPatch(SA);
 
                                         // Invalidates one entry and then rescans. The loop ends
-                                        // only when FindPatch returns 0, which happens when no
+                                        // when FindPatch returns 0, which happens when no
                                         // valid multi-config or driver-id entry is left, or when
-                                        // the scan hit an error.
+                                        // the scan hit an error, or when the same entry is
+                                        // found again after an invalidation attempt.
                                         while (offset != 0x0)
                                         {
+                                            uint previousOffset = offset;
                                             InvalidateCmd(SA, offset);
                                             offset = FindPatch(SA);
+                                            if (offset == previousOffset)
+                                                break;
                                         }
                                     }
                         	    }
@@ -990,7 +994,9 @@ namespace CSharpDialogs
                         }
 
                         // The next header follows the current entry, and the offset moves forward
-                        // by half of the entry's len field.
+                        // by half of the entry's len field; a len / 2 of 0 ends the walk.
+                        if (len / 2 == 0)
+                            break;
                         offset += len / 2;
                     }
 
