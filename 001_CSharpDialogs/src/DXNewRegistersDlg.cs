@@ -175,7 +175,7 @@ namespace CSharpDialogs
 
             {
                 //each value is found and removed from the start of the line.
-                var lines = decryptedData.Split(new[] { "\r\n", "\r", "\n" }, StringSplitOptions.None);
+                var lines = decryptedData.Split(new[] { "\r\n", "\r", "\n" }, StringSplitOptions.RemoveEmptyEntries);
                 foreach (string sub in lines)
                 {
                     str = sub;
@@ -302,7 +302,7 @@ namespace CSharpDialogs
                 lbxNewRegisters.Items.Clear();
                 NewRegisterDictionary.Clear();
 
-                var lines = decryptedData.Split(new[] { "\r\n", "\r", "\n" }, StringSplitOptions.None);
+                var lines = decryptedData.Split(new[] { "\r\n", "\r", "\n" }, StringSplitOptions.RemoveEmptyEntries);
                 foreach (string sub in lines)
                 {
                     //each value is found and removed from the start of the line.
@@ -560,7 +560,6 @@ namespace CSharpDialogs
                 PMBus.hw_write(PMBusCommandProtocol.Byte, (uint)regList.Address, SA, regList.Page, registerValue, false);
             else
                 PMBus.hw_write(PMBusCommandProtocol.PM_WORD, (uint)regList.Address, SA, regList.Page, registerValue, false);
-            PMBus.hw_write(PMBusCommandProtocol.PM_WORD, (uint)regList.Address, SA, regList.Page, registerValue, false);
         }
 
         public string Int2Bin(uint number, int bitLength = -1)
