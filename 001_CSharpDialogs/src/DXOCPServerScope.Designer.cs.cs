@@ -474,7 +474,10 @@ namespace CSharpDialogs
                 {
                     processFile(saveSystemFileDialog.FileName);
                 }
-                catch (Exception) { }
+                catch (Exception ex)
+                {
+                    System.Windows.Forms.MessageBox.Show(ex.Message, saveSystemFileDialog.Title, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                }
             }
         }
 
