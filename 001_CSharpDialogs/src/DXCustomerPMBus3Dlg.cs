@@ -2062,14 +2062,14 @@ namespace CSharpDialogs {
 
 			crcL = 0;
 			crcH = 0;
-			status = Taldelix.Core.DiPolCore.the().hDongle.hPMBus.hw_read(
+			Taldelix.Core.DiPolCore.the().hDongle.hPMBus.hw_read(
 				Taldelix.Core.PMBusCommandProtocol.PROTOCOL_SEND_WORD, 6, SA, 0x80, ref crcL);
-			status = Taldelix.Core.DiPolCore.the().hDongle.hPMBus.hw_read(
+			Taldelix.Core.DiPolCore.the().hDongle.hPMBus.hw_read(
 				Taldelix.Core.PMBusCommandProtocol.PROTOCOL_SEND_WORD, 6, SA, 0x80, ref crcH);
 			dataCRC2Text.Text = crcH.ToString("X4") + crcL.ToString("X4");
 
-			// A failed header write stops before the body is sent. After that, only the status of
-			// the last call decides the message, so a body write that failed is not reflected in it.
+			// A failed header write stops before the body is sent. After that, the body writes decide
+			// the message; the CRC reads above leave the status as it was.
 			if(status == Taldelix.Core.OfflineStatus.OFFLINE_SUCCESS)
 				patchStatusText.Text = "patch write succeeded";
 			else

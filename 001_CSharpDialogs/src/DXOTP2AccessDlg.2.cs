@@ -638,8 +638,9 @@ namespace CSharpDialogs
 
         private void patchWriteButton_Click(object sender, EventArgs e)
         {
-            // Nothing has been loaded yet, so nothing is sent and the timers stay as they are.
-            if (dataList.Count == 0)
+            // Nothing is sent, and the timers stay as they are, until a whole patch is loaded: the
+            // 16 header words and the size/2 words that its size counts.
+            if (dataList.Count < 16 || dataList.Count < size / 2)
             {
                 return;
             }
@@ -656,14 +657,16 @@ namespace CSharpDialogs
 
             writeStatus = Taldelix.Core.DiPolCore.the().hDongle.hPMBus.hw_write(Taldelix.Core.PMBusCommandProtocol.PMBUS_REG_WRITE, 1, SA, 128, locationAddrHigh, false);
 
-            writeStatus = Taldelix.Core.DiPolCore.the().hDongle.hPMBus.hw_write(Taldelix.Core.PMBusCommandProtocol.PMBUS_REG_WRITE, 2, SA, 128, locationAddrLow, false);
+            if (writeStatus == Taldelix.Core.OfflineStatus.Ok)
+                writeStatus = Taldelix.Core.DiPolCore.the().hDongle.hPMBus.hw_write(Taldelix.Core.PMBusCommandProtocol.PMBUS_REG_WRITE, 2, SA, 128, locationAddrLow, false);
 
             // Register 3 gets 0x0020 (32) before the header goes out. That is the byte length of
             // the 16 header words written next on register 4.
-            writeStatus = Taldelix.Core.DiPolCore.the().hDongle.hPMBus.hw_write(Taldelix.Core.PMBusCommandProtocol.PMBUS_REG_WRITE, 3, SA, 128, 0x0020, false);
+            if (writeStatus == Taldelix.Core.OfflineStatus.Ok)
+                writeStatus = Taldelix.Core.DiPolCore.the().hDongle.hPMBus.hw_write(Taldelix.Core.PMBusCommandProtocol.PMBUS_REG_WRITE, 3, SA, 128, 0x0020, false);
 
             int i;
-            for (i = 0; i < 16; i++)
+            for (i = 0; i < 16 && writeStatus == Taldelix.Core.OfflineStatus.Ok; i++)
             {
                 writeStatus = Taldelix.Core.DiPolCore.the().hDongle.hPMBus.hw_write(Taldelix.Core.PMBusCommandProtocol.PMBUS_REG_WRITE, 4, SA, 128, (UInt32)dataList[i], false);
                 // Header transfer stops at the first failed write.
@@ -676,9 +679,9 @@ namespace CSharpDialogs
 
             // Two successive reads of register 6 return the low word first, then the high word.
             // They are displayed high word first as one 8-digit value.
-            writeStatus = Taldelix.Core.DiPolCore.the().hDongle.hPMBus.hw_read(Taldelix.Core.PMBusCommandProtocol.PMBUS_REG_READ, 6, SA, 128, ref outdata1);
+            Taldelix.Core.DiPolCore.the().hDongle.hPMBus.hw_read(Taldelix.Core.PMBusCommandProtocol.PMBUS_REG_READ, 6, SA, 128, ref outdata1);
 
-            writeStatus = Taldelix.Core.DiPolCore.the().hDongle.hPMBus.hw_read(Taldelix.Core.PMBusCommandProtocol.PMBUS_REG_READ, 6, SA, 128, ref outdata2);
+            Taldelix.Core.DiPolCore.the().hDongle.hPMBus.hw_read(Taldelix.Core.PMBusCommandProtocol.PMBUS_REG_READ, 6, SA, 128, ref outdata2);
 
             headerCRC2Text.Text = outdata2.ToString("X4") + outdata1.ToString("X4");
 
@@ -688,12 +691,13 @@ namespace CSharpDialogs
 
             // For the body, register 3 gets the full size from the header instead of the header
             // length.
-            writeStatus = Taldelix.Core.DiPolCore.the().hDongle.hPMBus.hw_write(Taldelix.Core.PMBusCommandProtocol.PMBUS_REG_WRITE, 3, SA, 128, size, false);
+            if (writeStatus == Taldelix.Core.OfflineStatus.Ok)
+                writeStatus = Taldelix.Core.DiPolCore.the().hDongle.hPMBus.hw_write(Taldelix.Core.PMBusCommandProtocol.PMBUS_REG_WRITE, 3, SA, 128, size, false);
 
             // The loop bound treats size as a byte count that includes the 32-byte header. For
             // example, size 0x0120 is 288 bytes, or 144 words, so words 16 to 143 are sent: 128
             // body words.
-            for (i = 16; i < (size/2); i++)
+            for (i = 16; i < (size/2) && writeStatus == Taldelix.Core.OfflineStatus.Ok; i++)
             {
                 writeStatus = Taldelix.Core.DiPolCore.the().hDongle.hPMBus.hw_write(Taldelix.Core.PMBusCommandProtocol.PMBUS_REG_WRITE, 4, SA, 128, (UInt32)dataList[i], false);
                 if (writeStatus != Taldelix.Core.OfflineStatus.Ok)
@@ -706,9 +710,9 @@ namespace CSharpDialogs
             outdata2 = 0;
 
             // Same register-6 pair as after the header, now read after the body has been sent.
-            writeStatus = Taldelix.Core.DiPolCore.the().hDongle.hPMBus.hw_read(Taldelix.Core.PMBusCommandProtocol.PMBUS_REG_READ, 6, SA, 128, ref outdata1);
+            Taldelix.Core.DiPolCore.the().hDongle.hPMBus.hw_read(Taldelix.Core.PMBusCommandProtocol.PMBUS_REG_READ, 6, SA, 128, ref outdata1);
 
-            writeStatus = Taldelix.Core.DiPolCore.the().hDongle.hPMBus.hw_read(Taldelix.Core.PMBusCommandProtocol.PMBUS_REG_READ, 6, SA, 128, ref outdata2);
+            Taldelix.Core.DiPolCore.the().hDongle.hPMBus.hw_read(Taldelix.Core.PMBusCommandProtocol.PMBUS_REG_READ, 6, SA, 128, ref outdata2);
 
             dataCRC2Text.Text = outdata2.ToString("X4") + outdata1.ToString("X4");
 
