@@ -220,9 +220,11 @@ namespace CSharpDialogs
             uint lo = 0;
             uint hi = 0;
             // Two successive reads of the same register give the low half and then the high half.
-            // Only the status of the second read is shown.
+            // The first failing status is shown, otherwise the second's.
             OfflineStatus osts = DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.DATA, 6, SA, 128, ref lo);
-            osts = DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.DATA, 6, SA, 128, ref hi);
+            OfflineStatus osts2 = DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.DATA, 6, SA, 128, ref hi);
+            if (osts == OfflineStatus.OFFLINE)
+                osts = osts2;
 
             crcLowText.Text = lo.ToString("X4");
             crcHighText.Text = hi.ToString("X4");

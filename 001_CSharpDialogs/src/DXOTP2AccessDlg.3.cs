@@ -153,10 +153,12 @@ namespace CSharpDialogs
       uint data = 0;
       uint data2 = 0;
       OfflineStatus ret;
-      // Both reads use the same register, kREAD_CRC0_R16. Only the status of the second read is
-      // shown.
+      // Both reads use the same register, kREAD_CRC0_R16: the first gives the low half, the
+      // second the high half. The first failing status is shown, otherwise the second's.
       ret = DiPolCore.the().hDongle.hPMBus.hw_read((PMBusCommandProtocol)kFieldValue.kADDR_R16, kFieldValue.kREAD_CRC0_R16, SA, kFieldValue.kVC_UTILITY, ref data);
-      ret = DiPolCore.the().hDongle.hPMBus.hw_read((PMBusCommandProtocol)kFieldValue.kADDR_R16, kFieldValue.kREAD_CRC0_R16, SA, kFieldValue.kVC_UTILITY, ref data2);
+      OfflineStatus ret2 = DiPolCore.the().hDongle.hPMBus.hw_read((PMBusCommandProtocol)kFieldValue.kADDR_R16, kFieldValue.kREAD_CRC0_R16, SA, kFieldValue.kVC_UTILITY, ref data2);
+      if (ret == OfflineStatus.kPass)
+        ret = ret2;
       crcLowText.Text = data.ToString("X4");
       crcHighText.Text = data2.ToString("X4");
       crcStatusText.Text = ret.ToString();
@@ -347,8 +349,10 @@ namespace CSharpDialogs
           patchList.Update();
           patchList.TopIndex = patchList.Items.Count - 1;
           // hsize is halved before being added to the word offset, so an hsize of 64 advances 32
-          // words, which is 4 rows. A header with hsize 0 and a nonzero cmd would repeat the same
-          // offset without end.
+          // words, which is 4 rows. A header whose hsize / 2 is 0 ends the walk, as it would
+          // repeat the same offset without end.
+          if (hsize / 2 == 0)
+            break;
           patchOffset += hsize / 2;
         }
         else
