@@ -129,6 +129,14 @@ namespace CSharpDialogs
             }
             catch (Exception)
             {
+                retVal = false;
+                try
+                {
+                    PowerOTP(SA, false);
+                }
+                catch (Exception)
+                {
+                }
             }
             RestorePasswords(SA, ref pw1, ref pw2, ref pwt, ref reg);
             m_powerCodeFunctions.SetTimers(true);
@@ -173,7 +181,9 @@ namespace CSharpDialogs
                     patch_len = row[2];
                     UInt32 crc32_present = row[3];
                     // Headers are chained by length, so patch_len = 24 moves the next header 12
-                    // rows further on.
+                    // rows further on. A patch_len / 2 of 0 would stay on the same header.
+                    if ((patch_len / 2) == 0)
+                        break;
                     RowNumber += (patch_len / 2);  // Advance to next patch start
                 }
             }
@@ -524,13 +534,14 @@ namespace CSharpDialogs
 
                 UploadTables(slaveAddr, lastByteOffset, num_configs, xvalent_table, driver_id_table, config_map, empty);
             }
-            catch (Exception)
+            catch (Exception error)
             {
-                // Errors are swallowed here; the only cleanup is restoring the register password.
+                // The error is shown; the only cleanup is restoring the register password.
                 if (regPassword == 0)
                 {
                     DiPolCore.the().hDongle.hPMBus.hw_write(PMBusCommandProtocol.TALDELIX_MANUF_WRITE, 0x27, slaveAddr, 0x3F, (UInt32)0, false);
                 }
+                MessageBox.Show(error.Message, "OTP2");
             }
             this.Cursor = Cursors.Default;
             m_powerCodeFunctions.SetTimers(true);
@@ -756,12 +767,13 @@ namespace CSharpDialogs
                 sr.Close();
                 UploadTables(slaveAddr, lastByteOffset, num_configs, xvalent_table, driver_id_table, config_map, empty);
             }
-            catch (Exception)
+            catch (Exception error)
             {
                 if (regPassword == 0)
                 {
                     DiPolCore.the().hDongle.hPMBus.hw_write(PMBusCommandProtocol.TALDELIX_MANUF_WRITE, 0x27, slaveAddr, 0x3F, (UInt32)0, false);
                 }
+                MessageBox.Show(error.Message, "OTP2");
             }
             this.Cursor = Cursors.Default;
             m_powerCodeFunctions.SetTimers(true);
