@@ -28,9 +28,8 @@ namespace CSharpDialogs
             uOpus = CurrentChip.UOPUS;
             opusC = CurrentChip.OpusC;
 
-            // This replaces the value read from OpusC on the line above, so opusC ends up true
-            // only for OpusB11 or OpusB12 chips.
-            opusC = (CurrentChip.OpusB11 || CurrentChip.OpusB12) ? true : false;
+            // opusB is true only for OpusB11 or OpusB12 chips.
+            opusB = (CurrentChip.OpusB11 || CurrentChip.OpusB12) ? true : false;
             // On OpusA11 the hopus_en bit is not read and hOpus is forced false. hOpus later hides
             // the start-rate controls for every loop.
             if (!opusA11) { RegisterToBit("hopus_en", 0, out hOpus); } else { hOpus = false; }
@@ -701,10 +700,10 @@ namespace CSharpDialogs
             // -----set ss_en_preempt_vid to write to hardware-----
             if (opusB || uOpus)
             {
-                // The comparison is against the exact text "0.0" in the VR-ready delay spin, not
-                // against a parsed number. A zero shown in any other format takes the else branch
-                // and clears preempt on all three loops.
-                if (this.loopAdelayVRSpin.Text == "0.0")
+                // The VR-ready delay spin text is parsed as a number. A non-zero or unparsable
+                // value takes the else branch and clears preempt on all three loops.
+                double loopAvrDelay;
+                if (Double.TryParse(this.loopAdelayVRSpin.Text, out loopAvrDelay) && loopAvrDelay == 0)
                 {
                     // With a zero VR-ready delay, each loop's preempt value depends on its own
                     // phase-add selector: 0 writes 3, and anything else writes 2. All three loops
