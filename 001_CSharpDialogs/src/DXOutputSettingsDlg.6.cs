@@ -722,7 +722,7 @@ namespace CSharpDialogs
                     }
                     else if (chipmode == "M4")
                     {
-                        this.RegisterToData("is4_dcr_mode_o", out dcrMode);
+                        this.RegisterToData("is6_dcr_mode_o", out dcrMode);
                     }
 
 
