@@ -658,7 +658,7 @@ namespace CSharpDialogs
 
         /// <summary>
         /// Loop C writes a coefficient to the device gain block instead of using a rail measurement
-        /// gain, and its IMAX parse has no 30 A fallback.
+        /// gain, and like loops A and B it falls back to 30 A when IMAX cannot be parsed.
         /// </summary>
         private void loopCCurrentSense_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
@@ -669,7 +669,18 @@ namespace CSharpDialogs
 
             // The coefficient scales linearly, with 30 A mapping to 0.6. For example, IMAX 15
             // gives 0.6 * 15 / 30 = 0.3.
-            double val = 0.6 * Utils.EngUnits2EngUnits(loopCImaxText.Text, "A") / 30.0; 
+            double maxIsenc;
+            try
+            {
+                maxIsenc = Utils.EngUnits2EngUnits(loopCImaxText.Text, "A");
+            }
+            catch (Exception)
+            {
+                CSHelper.ReportWarningToUser("Invalid IMAX value in " + loopCImaxText.Text + " specified.\n" +
+                    "Sense Current calculation assumes an IMAX of 30A");
+                maxIsenc = 30.0;
+            }
+            double val = 0.6 * maxIsenc / 30.0;
             // The value is doubled and negated, then rounded to two places. IMAX 30 gives -1.2 and
             // IMAX 15 gives -0.6.
             string isencVal = "" + Math.Round(-2 * val,2);
@@ -706,7 +717,7 @@ namespace CSharpDialogs
                 // There are more than the appropriate number of digits, so truncate before the decimal point and add one zero after
                 int decimal_pos = imax.IndexOf('.');
                 imax = imax.Remove(5, imax.Length - 5);
-                if (decimal_pos < 5)
+                if (decimal_pos >= 0 && decimal_pos < 5)
                 {
                     imax = imax.Insert(decimal_pos, ".0");
                 }              
@@ -727,7 +738,7 @@ namespace CSharpDialogs
                 // otherwise, there wasn't a decimal point and there aren't enough digits left to insert one
                 else if (imax[0] == '0' && imax[1] == '.')
                 {
-                    imax = imax.Remove(2, 4);
+                    imax = imax.Remove(2, imax.Length - 2);
                 }
             }
 
@@ -762,7 +773,7 @@ namespace CSharpDialogs
                 // There are more than the appropriate number of digits, so truncate before the decimal point and add one zero after
                 int decimal_pos = imax.IndexOf('.');
                 imax = imax.Remove(5, imax.Length - 5);
-                if (decimal_pos < 5)
+                if (decimal_pos >= 0 && decimal_pos < 5)
                 {
                     imax = imax.Insert(decimal_pos, ".0");
                 }
@@ -781,7 +792,7 @@ namespace CSharpDialogs
                 // otherwise, there wasn't a decimal point and there aren't enough digits left to insert one
                 else if (imax[0] == '0' && imax[1] == '.')
                 {
-                    imax = imax.Remove(2, 4);
+                    imax = imax.Remove(2, imax.Length - 2);
                 }
             }
 
@@ -813,7 +824,7 @@ namespace CSharpDialogs
                 // There are more than the appropriate number of digits, so truncate before the decimal point and add one zero after
                 int decimal_pos = imax.IndexOf('.');
                 imax = imax.Remove(5, imax.Length - 5);
-                if (decimal_pos < 5)
+                if (decimal_pos >= 0 && decimal_pos < 5)
                 {
                     imax = imax.Insert(decimal_pos, ".0");
                 }
@@ -832,7 +843,7 @@ namespace CSharpDialogs
                 // otherwise, there wasn't a decimal point and there aren't enough digits left to insert one
                 else if (imax[0] == '0' && imax[1] == '.')
                 {
-                    imax = imax.Remove(2, 4);
+                    imax = imax.Remove(2, imax.Length - 2);
                 }
             }
 
