@@ -565,12 +565,13 @@ namespace CSharpDialogs
 							else if(prot == PMBusCommandProtocol.PROTO_VOUT_MODE)
 							{
 								uint value = 0;
+								// Values below the first step give code 1.
 								if(theValue != 0.0)
 								{
 									if(VoutMode == 0x22)
-										value = ((uint)Math.Round((theValue - 0.5) * 100.0) + 1);
+										value = ((uint)Math.Max(0.0, Math.Round((theValue - 0.5) * 100.0)) + 1);
 									else
-										value = ((uint)Math.Round((theValue - 0.25) * 200.0) + 1);
+										value = ((uint)Math.Max(0.0, Math.Round((theValue - 0.25) * 200.0)) + 1);
 								}
 
 								if (pecRadioGroup.SelectedIndex == VALID_PEC)
@@ -595,9 +596,9 @@ namespace CSharpDialogs
 					else
 					{
 						uint theValue = 0;
-						// In PMBus format on a raw register, neither branch parses the text, so
-						// theValue stays 0.
-						if(dataFormatRadioGroup.SelectedIndex == HEX_RADIOBUTTON)
+						// In PMBus format on a raw register, the text is parsed as hex, as the
+						// write validation expects.
+						if(dataFormatRadioGroup.SelectedIndex == HEX_RADIOBUTTON || dataFormatRadioGroup.SelectedIndex == PMBUS_RADIOBUTTON)
 							uint.TryParse(writeValueText.Text, System.Globalization.NumberStyles.AllowHexSpecifier, new System.Globalization.NumberFormatInfo(), out theValue);
 						else if(dataFormatRadioGroup.SelectedIndex == BINARY_RADIOBUTTON)
 							theValue = BinaryToUnsigned(writeValueText.Text);
@@ -962,9 +963,8 @@ namespace CSharpDialogs
 		private bool DetermineAddressAndChip()
 		{
 			// The register address is parsed as hex. If parsing fails, TryParse sets m_address to
-			// 0. This method returns true in every case.
-			uint.TryParse(regAddrText.Text, System.Globalization.NumberStyles.HexNumber, null, out m_address);
-			return true;
+			// 0 and this method returns false.
+			return uint.TryParse(regAddrText.Text, System.Globalization.NumberStyles.HexNumber, null, out m_address);
 		}
 
 		private void pageCombo_SelectedIndexChanged(object sender, System.EventArgs e)
