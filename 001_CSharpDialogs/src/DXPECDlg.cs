@@ -947,9 +947,16 @@ namespace CSharpDialogs
 			{
 				try
 				{
-					// The combo index is used directly as an index into m_chipList. If it is out
-					// of range, the handler returns without reading.
-					m_userSelectedChip = (Chip)this.m_chipList[slaveAddressCombo.SelectedIndex];
+					// The chip is found in m_chipList by the selected address text. The current
+					// chip is kept when it already has that address.
+					string sa = slaveAddressCombo.SelectedItem as string;
+					if(m_userSelectedChip == null || m_userSelectedChip.SlaveAddress.ToString("X2") != sa)
+						foreach(Chip chip in m_chipList)
+							if(chip.SlaveAddress.ToString("X2") == sa)
+							{
+								m_userSelectedChip = chip;
+								break;
+							}
 				} 
 				catch (ArgumentOutOfRangeException) 
 				{ 

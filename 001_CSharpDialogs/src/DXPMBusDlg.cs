@@ -949,15 +949,14 @@ namespace CSharpDialogs
                                         // 0.50 V, which matches the list built by InitVidCombo.
                                         // For example, 1.00 V gives round(0.5 * 100) + 1 = 51. A
                                         // value of 0 stays code 0.
-                                        rawVout = (uint)Math.Round(((writeValue - 0.5) * 100.0)) + 1;
+                                        rawVout = (uint)Math.Max(0.0, Math.Round(((writeValue - 0.5) * 100.0))) + 1;
                                     }
                                     else
                                     {
                                         // For 5 mV codes, code 1 is 0.25 V. For example, 1.00 V
                                         // gives round(0.75 * 200) + 1 = 151. Values below the
-                                        // first step are cast to uint after rounding, so keep the
-                                        // entered value at or above 0.25 V.
-                                        rawVout = (uint)Math.Round(((writeValue - 0.25) * 200.0)) + 1;
+                                        // first step give code 1.
+                                        rawVout = (uint)Math.Max(0.0, Math.Round(((writeValue - 0.25) * 200.0))) + 1;
                                     }
                                 }
 
@@ -1467,8 +1466,21 @@ namespace CSharpDialogs
             {
                 try
                 {
-                    // The combo index is used directly as an index into m_chipList.
-                    this.m_userSelectedChip = (Chip)this.m_chipList[this.slaveAddressCombo.SelectedIndex];
+                    // The chip is found in m_chipList by the selected address text. The current
+                    // chip is kept when it already has that address.
+                    string item = this.slaveAddressCombo.SelectedItem as string;
+                    if (this.m_userSelectedChip == null ||
+                        this.m_userSelectedChip.SlaveAddress.ToString("X2") != item)
+                    {
+                        foreach (Chip chip in this.m_chipList)
+                        {
+                            if (chip.SlaveAddress.ToString("X2") == item)
+                            {
+                                this.m_userSelectedChip = chip;
+                                break;
+                            }
+                        }
+                    }
                 }
                 catch (ArgumentOutOfRangeException)
                 { return; }
@@ -1781,8 +1793,8 @@ namespace CSharpDialogs
                 }
             }
 
-            // If nothing is selected, operationValue stays 0x00, which is the Immediate Off code,
-            // and that is what gets written.
+            // If nothing is selected, operationValue stays 0x00 and the OPERATION register is not
+            // written.
             uint operationValue = 0;
             selection = operCmdCombo.SelectedIndex;
             if (selection != -1)
@@ -1823,19 +1835,28 @@ namespace CSharpDialogs
             {
                 case 0:
                     this.ComboBoxToRegister("lp0_svid_pmb_vout_src_sel", this.vidControlCombo);
-                    this.DataToRegister("lp0_operation", operationValue);
+                    if (selection != -1)
+                    {
+                        this.DataToRegister("lp0_operation", operationValue);
+                    }
                     this.ComboBoxToRegister("lp0_vout_margin_high", this.marginHighCombo);
                     this.ComboBoxToRegister("lp0_vout_margin_low", this.marginLowCombo);
                     break;
                 case 1:
                     this.ComboBoxToRegister("lp1_svid_pmb_vout_src_sel", this.vidControlCombo);
-                    this.DataToRegister("lp1_operation", operationValue);
+                    if (selection != -1)
+                    {
+                        this.DataToRegister("lp1_operation", operationValue);
+                    }
                     this.ComboBoxToRegister("lp1_vout_margin_high", this.marginHighCombo);
                     this.ComboBoxToRegister("lp1_vout_margin_low", this.marginLowCombo);
                     break;
                 case 2:
                     this.ComboBoxToRegister("lp2_svid_pmb_vout_src_sel", this.vidControlCombo);
-                    this.DataToRegister("lp2_operation", operationValue);
+                    if (selection != -1)
+                    {
+                        this.DataToRegister("lp2_operation", operationValue);
+                    }
                     this.ComboBoxToRegister("lp2_vout_margin_high", this.marginHighCombo);
                     this.ComboBoxToRegister("lp2_vout_margin_low", this.marginLowCombo);
                     break;
