@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -100,14 +101,14 @@ namespace CSharpDialogs
 
                 // A cell without '~' gives a one-element array, and reading index [1] then throws.
                 // A bound that fails to parse becomes 0, which narrows or empties that range
-                // instead of raising an error. Parsing uses the current culture, so "0.6" needs
-                // '.' as the decimal separator.
-                double.TryParse(vinCompare[0], out ioutMin);
-                double.TryParse(vinCompare[1], out ioutMax);
-                double.TryParse(voutCompare[0], out voutMin);
-                double.TryParse(voutCompare[1], out voutMax);
-                double.TryParse(ioutCompare[0], out vinMin);
-                double.TryParse(ioutCompare[1], out vinMax);
+                // instead of raising an error. Parsing uses the invariant culture, so "0.6" is
+                // read with '.' as the decimal separator whatever the current culture is.
+                double.TryParse(vinCompare[0], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out ioutMin);
+                double.TryParse(vinCompare[1], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out ioutMax);
+                double.TryParse(voutCompare[0], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out voutMin);
+                double.TryParse(voutCompare[1], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out voutMax);
+                double.TryParse(ioutCompare[0], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out vinMin);
+                double.TryParse(ioutCompare[1], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out vinMax);
 
                 if (iout >= ioutMin && iout <= ioutMax && vout >= voutMin && vout <= voutMax && vin >= vinMin && vin <= vinMax)
                 {

@@ -3,6 +3,7 @@
 using DevExpress.XtraEditors;
 using System;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 
 #endregion Using directives
@@ -485,10 +486,10 @@ namespace CSharpDialogs
                     string w1Str = dimensions[1];
                     string l1Str = dimensions[0];
 
-                    double.TryParse(w0Str, out w0);
-                    double.TryParse(l0Str, out l0);
-                    double.TryParse(w1Str, out w1);
-                    double.TryParse(l1Str, out l1);
+                    double.TryParse(w0Str, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out w0);
+                    double.TryParse(l0Str, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out l0);
+                    double.TryParse(w1Str, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out w1);
+                    double.TryParse(l1Str, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out l1);
 
                     // The stage and the added part sit end to end. Width is the larger of the two
                     // and length is their sum, so a 6 x 5 stage with a 4 x 3 part gives 6.0 wide
@@ -548,10 +549,10 @@ namespace CSharpDialogs
                 // in the efficiency.
                 if (row.Length == 1)
                 {
-                    double.TryParse(row[0]["HSFET_RDSON"].ToString(), out RDSON_HS);
-                    double.TryParse(row[0]["HSFET_Qtot"].ToString(), out Qtot_HS);
-                    double.TryParse(row[0]["LSFET_RDSON"].ToString(), out RDSON_LS);
-                    double.TryParse(row[0]["LSFET_Qtot"].ToString(), out Qtot_LS);
+                    double.TryParse(row[0]["HSFET_RDSON"].ToString(), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out RDSON_HS);
+                    double.TryParse(row[0]["HSFET_Qtot"].ToString(), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out Qtot_HS);
+                    double.TryParse(row[0]["LSFET_RDSON"].ToString(), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out RDSON_LS);
+                    double.TryParse(row[0]["LSFET_Qtot"].ToString(), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out Qtot_LS);
                 }
                 Sw_Loss = equation_25(DmaxDCM, switchingFreq, RDSON_HS, Qtot_HS);
                 Cond_Loss = equation_26(Duty, Tsw, DmaxCCM, switchingFreq, RDSON_LS, Qtot_LS);
@@ -578,10 +579,10 @@ namespace CSharpDialogs
                 DataRow[] row = powerStageDataTable.Select("Power_Stage = '" + loopBPowerStageCombo.Text + "'");
                 if (row.Length == 1)
                 {
-                    double.TryParse(row[0]["HSFET_RDSON"].ToString(), out RDSON_HS);
-                    double.TryParse(row[0]["HSFET_Qtot"].ToString(), out Qtot_HS);
-                    double.TryParse(row[0]["LSFET_RDSON"].ToString(), out RDSON_LS);
-                    double.TryParse(row[0]["LSFET_Qtot"].ToString(), out Qtot_LS);
+                    double.TryParse(row[0]["HSFET_RDSON"].ToString(), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out RDSON_HS);
+                    double.TryParse(row[0]["HSFET_Qtot"].ToString(), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out Qtot_HS);
+                    double.TryParse(row[0]["LSFET_RDSON"].ToString(), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out RDSON_LS);
+                    double.TryParse(row[0]["LSFET_Qtot"].ToString(), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out Qtot_LS);
                 }
                 Sw_Loss = equation_25(DmaxDCM, switchingFreq, RDSON_HS, Qtot_HS);
                 Cond_Loss = equation_26(Duty, Tsw, DmaxCCM, switchingFreq, RDSON_LS, Qtot_LS);
