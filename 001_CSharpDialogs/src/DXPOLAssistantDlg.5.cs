@@ -483,8 +483,8 @@ namespace CSharpDialogs
 
                     string w0Str = parentRow[0]["Width_Power_Stage"].ToString();
                     string l0Str = parentRow[0]["Length_Power_Stage"].ToString();
-                    string w1Str = dimensions[1];
-                    string l1Str = dimensions[0];
+                    string w1Str = dimensions[0];
+                    string l1Str = dimensions[1];
 
                     double.TryParse(w0Str, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out w0);
                     double.TryParse(l0Str, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out l0);
