@@ -319,7 +319,7 @@ namespace CSharpDialogs {
             try {
                 // Header failures are reported as one generic message; the exception text from
                 // ValidateHeader is not shown.
-                ValidateHeader( cmd, option, size, sizeRedundant, headerCRC_high, headerCRC_low, dataCRC_high, dataCRC_low );
+                ValidateHeader( cmd, option, size, sizeRedundant, headerCRC_low, headerCRC_high, dataCRC_low, dataCRC_high );
                 }
             catch( Exception ) {
                 Cursor = Cursors.Default;
@@ -864,6 +864,8 @@ namespace CSharpDialogs {
                 cmd = header[0];
                 if (cmd != 0) {
                     size = header[2];
+                    if (size/2 == 0)
+                        throw new Exception( "Invalid patch size" );
                     offset += size/2;
                     offsets.Add( offset );
                     }
@@ -1024,8 +1026,8 @@ namespace CSharpDialogs {
                 statusList.MakeItemVisible( statusList.Items.Count-1 );
 
                 // Passwords are read before SetPasswords changes them, so the originals can be
-                // restored at the end. A rail that fails after this point reaches continue without
-                // restoring them.
+                // restored at the end. A rail that fails after this point restores them before it
+                // reaches continue.
                 ReadPasswords( slaveAddress );
                 SetPasswords( slaveAddress );
 
@@ -1067,6 +1069,7 @@ namespace CSharpDialogs {
                     statusList.Items.Add( exception.Message );
                     statusList.Update();
                     statusList.MakeItemVisible( statusList.Items.Count-1 );
+                    RestorePasswords( slaveAddress );
                     continue;
                     }
                 // Gives the OTP one second to power up before the first row access.
@@ -1075,17 +1078,18 @@ namespace CSharpDialogs {
                 // Boot patch should be written first when CPUs are off.
                 if (cpus_off) {
                     // The boot row goes to offset 0 only when row 0 reads back as all zeros.
-                    if ( !CheckIfBootRowWritten(slaveAddress) ) {
-                        try {
+                    try {
+                        if ( !CheckIfBootRowWritten(slaveAddress) ) {
                             WritePatch51( slaveAddress, 0, ref bootList );    // Write row 0
                             }
-                        catch( Exception exception ) {
-                            statusList.Items.Add( exception.Message );
-                            statusList.Update();
-                            statusList.MakeItemVisible( statusList.Items.Count-1 );
-                            continue;
-                            }
-                    }
+                        }
+                    catch( Exception exception ) {
+                        statusList.Items.Add( exception.Message );
+                        statusList.Update();
+                        statusList.MakeItemVisible( statusList.Items.Count-1 );
+                        RestorePasswords( slaveAddress );
+                        continue;
+                        }
                 }
 
                 systemProgress.PerformStep();
@@ -1111,6 +1115,7 @@ namespace CSharpDialogs {
                     statusList.Items.Add( exception.Message );
                     statusList.Update();
                     statusList.MakeItemVisible( statusList.Items.Count-1 );
+                    RestorePasswords( slaveAddress );
                     continue;
                     }
                 systemProgress.PerformStep();
@@ -1155,6 +1160,7 @@ namespace CSharpDialogs {
                     statusList.Items.Add( exception.Message );
                     statusList.Update();
                     statusList.MakeItemVisible( statusList.Items.Count-1 );
+                    RestorePasswords( slaveAddress );
                     continue;
                     }
                     
@@ -1174,6 +1180,7 @@ namespace CSharpDialogs {
                     statusList.Items.Add( exception.Message );
                     statusList.Update();
                     statusList.MakeItemVisible( statusList.Items.Count-1 );
+                    RestorePasswords( slaveAddress );
                     continue;
                     }
                 systemProgress.PerformStep();
@@ -1209,6 +1216,7 @@ namespace CSharpDialogs {
                     statusList.Items.Add( exception.Message );
                     statusList.Update();
                     statusList.MakeItemVisible( statusList.Items.Count-1 );
+                    RestorePasswords( slaveAddress );
                     continue;
                     }
 
@@ -1330,6 +1338,7 @@ namespace CSharpDialogs {
                 catch( Exception exception ) {
                     statusList.Items.Add( exception.Message );
                     statusList.Update();
+                    RestorePasswords( slaveAddress );
                     continue;
                     }
                 System.Threading.Thread.Sleep( 1000 );
@@ -1345,6 +1354,7 @@ namespace CSharpDialogs {
                 catch( Exception exception ) {
                     statusList.Items.Add( exception.Message );
                     statusList.Update();
+                    RestorePasswords( slaveAddress );
                     continue;
                     }
 
@@ -1376,6 +1386,7 @@ namespace CSharpDialogs {
                 catch( Exception exception ) {
                     statusList.Items.Add( exception.Message );
                     statusList.Update();
+                    RestorePasswords( slaveAddress );
                     continue;
                     }
 
