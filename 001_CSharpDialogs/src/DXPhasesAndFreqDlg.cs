@@ -2119,16 +2119,18 @@ namespace CSharpDialogs
             CheckBoxToRegister("lp1_tracking_mode_enable", spEnableTrackingModeCheck);
 
             // For a disabled loop lp1_nph_max is 0 (set in spMaxPhasesCombo_SelectedIndexChanged),
-            // so this division and the ones below divide by zero. vscale and quanta become
-            // infinity, and the dvp_fsw cast takes that non-finite value.
-            vscale = 1.0 / (lp1_osrate * lp1_nph_max);
-            this.DataToRegister<double>("lp1_vscale_fsw", vscale);
-            this.DataToRegister<double>("lp1_iscale_fsw", vscale);// iscale_fsw always equal to vscale_fsw
-            dvp_fsw = (uint)Math.Round((38 + temp_num_avg[dvbe_temp_num_avg])
-               * lpX_FS1[lp1_fsrate] / (25 * lp1_osrate * lp1_nph_max));
-            this.DataToRegister<uint>("lp1_dvp_fsw_cycle", dvp_fsw);
-            quanta = (lpX_FS1[lp1_fsrate] / (lp1_osrate * lp1_nph_max)) * 1000;
-            this.DataToRegister<double>("lp1_quanta_fsw", quanta);
+            // so the scale, cycle and quanta registers below are written only when it is above 0.
+            if (lp1_nph_max > 0)
+            {
+               vscale = 1.0 / (lp1_osrate * lp1_nph_max);
+               this.DataToRegister<double>("lp1_vscale_fsw", vscale);
+               this.DataToRegister<double>("lp1_iscale_fsw", vscale);// iscale_fsw always equal to vscale_fsw
+               dvp_fsw = (uint)Math.Round((38 + temp_num_avg[dvbe_temp_num_avg])
+                  * lpX_FS1[lp1_fsrate] / (25 * lp1_osrate * lp1_nph_max));
+               this.DataToRegister<uint>("lp1_dvp_fsw_cycle", dvp_fsw);
+               quanta = (lpX_FS1[lp1_fsrate] / (lp1_osrate * lp1_nph_max)) * 1000;
+               this.DataToRegister<double>("lp1_quanta_fsw", quanta);
+            }
 
             // minimum on time mode which just sets a few bits.
             if (isPOL == false)
@@ -2280,14 +2282,17 @@ namespace CSharpDialogs
             ComboBoxToRegister("lp2_phsync_sel", lp2PhaseAlignCombo);
             CheckBoxToRegister("lp2_tracking_mode_enable", lp2EnableTrackingModeCheck);
 
-            vscale = 1.0 / (lp2_osrate * lp2_nph_max);
-            this.DataToRegister<double>("lp2_vscale_fsw", vscale);
-            this.DataToRegister<double>("lp2_iscale_fsw", vscale);// iscale_fsw always equal to vscale_fsw
-            dvp_fsw = (uint)Math.Round((38 + temp_num_avg[dvbe_temp_num_avg])
-               * lpX_FS1[lp2_fsrate] / (25 * lp2_osrate * lp2_nph_max));
-            this.DataToRegister<uint>("lp2_dvp_fsw_cycle", dvp_fsw);
-            quanta = (lpX_FS1[lp2_fsrate] / (lp2_osrate * lp2_nph_max)) * 1000;
-            this.DataToRegister<double>("lp2_quanta_fsw", quanta);
+            if (lp2_nph_max > 0)
+            {
+               vscale = 1.0 / (lp2_osrate * lp2_nph_max);
+               this.DataToRegister<double>("lp2_vscale_fsw", vscale);
+               this.DataToRegister<double>("lp2_iscale_fsw", vscale);// iscale_fsw always equal to vscale_fsw
+               dvp_fsw = (uint)Math.Round((38 + temp_num_avg[dvbe_temp_num_avg])
+                  * lpX_FS1[lp2_fsrate] / (25 * lp2_osrate * lp2_nph_max));
+               this.DataToRegister<uint>("lp2_dvp_fsw_cycle", dvp_fsw);
+               quanta = (lpX_FS1[lp2_fsrate] / (lp2_osrate * lp2_nph_max)) * 1000;
+               this.DataToRegister<double>("lp2_quanta_fsw", quanta);
+            }
 
             // minimum on time mode which just sets a few bits.
             if (isPOL == false)
@@ -2596,6 +2601,8 @@ namespace CSharpDialogs
          {
             PS0PhasesSpin_Validated((Object)mpPS0PhasesSpin, new EventArgs());
          }
+         if (spPhaseAlignCombo.SelectedIndex != -1) lp1_phsync_sel = (uint)spPhaseAlignCombo.SelectedIndex;
+         if (lp2PhaseAlignCombo.SelectedIndex != -1) lp2_phsync_sel = (uint)lp2PhaseAlignCombo.SelectedIndex;
          Action_5_4(this.spPhaseAlignCombo, lp0_nph_max, lp1_phsync_sel);
          Action_5_12(this.lp2PhaseAlignCombo, lp0_nph_max, lp1_nph_max, lp2_phsync_sel);
          spPhaseAlignCombo_Validating(this.spPhaseAlignCombo, new CancelEventArgs());
