@@ -181,49 +181,64 @@ namespace CSharpDialogs
             // drop is read back from the text of the threshold field just queued above, so the
             // hysteresis here follows the same entry as lp0_pd_drop_thresh1. TryParse accepts only
             // whole unsigned numbers, so a decimal or negative entry gives 0.
-            uint.TryParse(mpDropTo1PhaseThreshSpin.Text, out drop);
-            uint.TryParse(mpAddTo2PhaseThreshSpin.Text, out add);
+            bool hystParsed = uint.TryParse(mpDropTo1PhaseThreshSpin.Text, out drop);
+            hystParsed &= uint.TryParse(mpAddTo2PhaseThreshSpin.Text, out add);
             // Unsigned arithmetic: add must exceed drop, otherwise add - drop - 1 wraps to a huge
             // value before the halving. With drop 10 and add 20 the hysteresis is (20 - 10 - 1) /
-            // 2 = 4. A field that fails to parse leaves its variable at 0.
-            DataToRegister<uint>("lp0_pd_add_hyst2", (add - drop - 1) / 2);
+            // 2 = 4. The hysteresis is queued only when both fields parse and add exceeds drop.
+            if (hystParsed && add > drop)
+            {
+                DataToRegister<uint>("lp0_pd_add_hyst2", (add - drop - 1) / 2);
+            }
 
             TextFieldToRegister("lp0_pd_drop_pidinj_offset_auto2", mpDropTo2PhaseOffsetSpin, typeof(double), 1);
             TextFieldToRegister("lp0_pd_drop_thresh2", mpDropTo2PhaseThreshSpin, typeof(double), 1);
             TextFieldToRegister("lp0_pd_add_pidinj_offset_auto3", mpAddTo3PhaseOffsetSpin, typeof(double), 1);
 
-            uint.TryParse(mpDropTo2PhaseThreshSpin.Text, out drop);
-            uint.TryParse(mpAddTo3PhaseThreshSpin.Text, out add);
+            hystParsed = uint.TryParse(mpDropTo2PhaseThreshSpin.Text, out drop);
+            hystParsed &= uint.TryParse(mpAddTo3PhaseThreshSpin.Text, out add);
             // Same rule as hyst2: the add-to-3 threshold must be above the drop-to-2 threshold.
-            // Otherwise the unsigned subtraction wraps.
-            DataToRegister<uint>("lp0_pd_add_hyst3", (add - drop - 1) / 2);
+            // Otherwise nothing is queued.
+            if (hystParsed && add > drop)
+            {
+                DataToRegister<uint>("lp0_pd_add_hyst3", (add - drop - 1) / 2);
+            }
 
             TextFieldToRegister("lp0_pd_drop_pidinj_offset_auto3", mpDropTo3PhaseOffsetSpin, typeof(double), 1);
             TextFieldToRegister("lp0_pd_drop_thresh3", mpDropTo3PhaseThreshSpin, typeof(double), 1);
             TextFieldToRegister("lp0_pd_add_pidinj_offset_auto4", mpAddTo4PhaseOffsetSpin, typeof(double), 1);
 
-            uint.TryParse(mpDropTo3PhaseThreshSpin.Text, out drop);
-            uint.TryParse(mpAddTo4PhaseThreshSpin.Text, out add);
+            hystParsed = uint.TryParse(mpDropTo3PhaseThreshSpin.Text, out drop);
+            hystParsed &= uint.TryParse(mpAddTo4PhaseThreshSpin.Text, out add);
             // Same rule for the 3/4 phase pair. Add 30 and drop 21 give (30 - 21 - 1) / 2 = 4.
-            DataToRegister<uint>("lp0_pd_add_hyst4", (add - drop - 1) / 2);
+            if (hystParsed && add > drop)
+            {
+                DataToRegister<uint>("lp0_pd_add_hyst4", (add - drop - 1) / 2);
+            }
 
             TextFieldToRegister("lp0_pd_drop_pidinj_offset_auto4", mpDropTo4PhaseOffsetSpin, typeof(double), 1);
             TextFieldToRegister("lp0_pd_drop_thresh4", mpDropTo4PhaseThreshSpin, typeof(double), 1);
             TextFieldToRegister("lp0_pd_add_pidinj_offset_auto5", mpAddTo5PhaseOffsetSpin, typeof(double), 1);
 
-            uint.TryParse(mpDropTo4PhaseThreshSpin.Text, out drop);
-            uint.TryParse(mpAddTo5PhaseThreshSpin.Text, out add);
+            hystParsed = uint.TryParse(mpDropTo4PhaseThreshSpin.Text, out drop);
+            hystParsed &= uint.TryParse(mpAddTo5PhaseThreshSpin.Text, out add);
             // Same unsigned hysteresis rule for the 4/5 phase pair.
-            DataToRegister<uint>("lp0_pd_add_hyst5", (add - drop - 1) / 2);
+            if (hystParsed && add > drop)
+            {
+                DataToRegister<uint>("lp0_pd_add_hyst5", (add - drop - 1) / 2);
+            }
 
             TextFieldToRegister("lp0_pd_drop_pidinj_offset_auto5", mpDropTo5PhaseOffsetSpin, typeof(double), 1);
             TextFieldToRegister("lp0_pd_drop_thresh5", mpDropTo5PhaseThreshSpin, typeof(double), 1);
             TextFieldToRegister("lp0_pd_add_pidinj_offset_auto6", mpAddTo6PhaseOffsetSpin, typeof(double), 1);
 
-            uint.TryParse(mpDropTo5PhaseThreshSpin.Text, out drop);
-            uint.TryParse(mpAddTo6PhaseThreshSpin.Text, out add);
+            hystParsed = uint.TryParse(mpDropTo5PhaseThreshSpin.Text, out drop);
+            hystParsed &= uint.TryParse(mpAddTo6PhaseThreshSpin.Text, out add);
             // Same unsigned hysteresis rule for the 5/6 phase pair.
-            DataToRegister<uint>("lp0_pd_add_hyst6", (add - drop - 1) / 2);
+            if (hystParsed && add > drop)
+            {
+                DataToRegister<uint>("lp0_pd_add_hyst6", (add - drop - 1) / 2);
+            }
             
                                     
             TextFieldToRegister("lp0_pd_add_fast_pidinj_gain", mpSmoothGainSpin, typeof(double), 1);
@@ -249,11 +264,14 @@ namespace CSharpDialogs
                 // parse never keeps the loop A value.
                 drop = 0;
                 add = 0;
-                uint.TryParse(spDropTo1PhaseThreshSpin.Text, out drop);
-                uint.TryParse(spAddTo2PhaseThreshSpin.Text, out add);
-                // Same unsigned hysteresis rule for loop B's 1/2 pair. add must exceed drop or the
-                // value wraps.
-                DataToRegister<uint>("lp1_pd_add_hyst2", (add - drop - 1) / 2);
+                hystParsed = uint.TryParse(spDropTo1PhaseThreshSpin.Text, out drop);
+                hystParsed &= uint.TryParse(spAddTo2PhaseThreshSpin.Text, out add);
+                // Same unsigned hysteresis rule for loop B's 1/2 pair. add must exceed drop or
+                // nothing is queued.
+                if (hystParsed && add > drop)
+                {
+                    DataToRegister<uint>("lp1_pd_add_hyst2", (add - drop - 1) / 2);
+                }
 
                 TextFieldToRegister("lp1_pd_drop_pidinj_offset_auto2", spDropTo2PhaseOffsetSpin, typeof(double), 1);
                 TextFieldToRegister("lp1_pd_drop_thresh2", spDropTo2PhaseThreshSpin, typeof(double), 1);
@@ -261,11 +279,14 @@ namespace CSharpDialogs
 
                 drop = 0;
                 add = 0;
-                uint.TryParse(spDropTo2PhaseThreshSpin.Text, out drop);
-                uint.TryParse(spAddTo3PhaseThreshSpin.Text, out add);
+                hystParsed = uint.TryParse(spDropTo2PhaseThreshSpin.Text, out drop);
+                hystParsed &= uint.TryParse(spAddTo3PhaseThreshSpin.Text, out add);
                 // Loop B has only the 1/2 and 2/3 phase steps, so only hyst2 and hyst3 are written
                 // for it.
-                DataToRegister<uint>("lp1_pd_add_hyst3", (add - drop - 1) / 2);
+                if (hystParsed && add > drop)
+                {
+                    DataToRegister<uint>("lp1_pd_add_hyst3", (add - drop - 1) / 2);
+                }
                 
                 TextFieldToRegister("lp1_pd_add_fast_pidinj_gain", spSmoothGainSpin, typeof(double), 1);
                 TextFieldToRegister("lp1_pd_add_fast_pidinj_offset", spSmoothOffsetSpin, typeof(double), 1);
