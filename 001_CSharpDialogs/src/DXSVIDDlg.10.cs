@@ -63,7 +63,8 @@ namespace CSharpDialogs
         DataToRegister("lp1_dvid_sr_boost",dvidSrBoost);
         ComboBoxToRegister("lp1_sr_slow_sel_otp",spSlowMarginRateCombo);
         TextFieldToRegister("lp1_icc_max",spIccMaxSpin,typeof(double),1.0);
-        TextFieldToRegister("lp1_tmax",spTempMaxSpin,typeof(double),1.0);
+        if (!isOpusA11)
+          TextFieldToRegister("lp1_tmax",spTempMaxSpin,typeof(double),1.0);
         TextFieldToRegister("lp1_vr_tol",spToleranceSpin,typeof(double),1.0);
         Action_3_2(LoopType.LoopB, true);
         Action_3_2(LoopType.LoopB, false);
