@@ -373,9 +373,9 @@ namespace CSharpDialogs
                     RegisterToData("lp0_temp", out lp0_temp);
                     if (loopBVisible && loopBEnabled)
                     {
-                        // The slow variant reads lp0_vin_slow, not lp1, so with fast off loop B
-                        // shows loop A's input voltage.
-                        RegisterToData(fast ? "lp1_vin_fast" : "lp0_vin_slow", out lp1_vin);
+                        // The slow variant reads lp1_vin_slow, so with fast off loop B shows its
+                        // own input voltage.
+                        RegisterToData(fast ? "lp1_vin_fast" : "lp1_vin_slow", out lp1_vin);
                         RegisterToData(fast ? "lp1_iin_fast" : "lp1_iin_slow", out lp1_iin);
                         RegisterToData(fast ? "lp1_vout_fast" : "lp1_vout_slow", out lp1_vout);
                         RegisterToData(fast ? "lp1_iout_fast" : "lp1_iout_slow", out lp1_iout);
@@ -410,6 +410,7 @@ namespace CSharpDialogs
                             ref lp2LowerFaultBits, ref lp2UpperFaultBits, ref lp2IntFaultBits, ref lp2UpdateFaultsList);
                     else
                         lp2FaultMsgs.Clear();
+                    forceFaultRefresh = false;
                     break;
                 case 3:     // filters
                     break;
@@ -792,10 +793,8 @@ namespace CSharpDialogs
                     }
                 }
             }
-            // This flag is shared by all loops and is cleared after the first loop's call. When a
-            // second or third loop's FaultData runs in the same pass, the forced path is no longer
-            // taken there.
-            forceFaultRefresh = false;
+            // This flag is shared by all loops and is cleared by the caller after the last loop's
+            // call, so every loop's FaultData in the same pass takes the forced path.
         }
     }
 }

@@ -352,6 +352,7 @@ namespace CSharpDialogs
             if (loopCVisible && loopCEnabled)
                 FaultData(lp2FaultMsgs, ref lp2LowerFaultBitsPrev, ref lp2UpperFaultBitsPrev, ref lp2IntFaultBitsPrev,
                     ref lp2LowerFaultBits, ref lp2UpperFaultBits, ref lp2IntFaultBits, ref lp2UpdateFaultsList);
+            forceFaultRefresh = false;
             FaultDetail();
         }
 
