@@ -730,10 +730,10 @@ namespace CSharpDialogs
                                     i = 0;
                                     DiPolCore.the().hDongle.hPmbServer.buildReadHID(BusProtocol.WORD_DIGITALPOL, 0x9B, (ushort)SA, ref i, 0);
                                     offset = i & 0xF;
-                                    // Here the enable bit gates only the PMBus address; the I2C
-                                    // address below always adds the raw offset.
+                                    // Here the enable bit gates both the PMBus and the I2C
+                                    // address.
                                     offset_en = ec_enable > 0 ? offset : 0;
-                                    SA_I2C = (ec_i2cb + offset) << 1;
+                                    SA_I2C = (ec_i2cb + offset_en) << 1;
                                     SA_PMBus = (ec_pmbb + offset_en) << 1;
 
                                     Console.WriteLine("Offset = 0x" + offset.ToString("X2"));
