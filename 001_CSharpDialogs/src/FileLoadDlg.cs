@@ -685,6 +685,8 @@ namespace CSharpDialogs
 
             DiPolCore.the().hRailMgr.clear();
 
+            try
+            {
             for (int i = 0; i < dtLayout.Rows.Count; i++)
             {
                 DataRow chipLayoutTable = dtLayout.Rows[i];
@@ -1301,8 +1303,11 @@ namespace CSharpDialogs
                 DiPolCore.the().hDeviceMgr.Sort();
 
             }
-
-            DiPolCore.the().FileIOProcessing = false;
+            }
+            finally
+            {
+                DiPolCore.the().FileIOProcessing = false;
+            }
 
             DateTime endTime = DateTime.UtcNow;
 
@@ -1438,6 +1443,7 @@ namespace CSharpDialogs
             DateTime startTime = DateTime.UtcNow;
 
             int x = 0;
+            int failedStatus = 0;
             bool cancelLoad = false;
             bool verificationFailed = false;
             // Bundled turbo reads are used only when the dongle reports the HID transport.
@@ -1876,6 +1882,10 @@ namespace CSharpDialogs
                 {
                     x = 9;
                 }
+                if (x != 19 && x != 0 && failedStatus == 0)
+                {
+                    failedStatus = x;
+                }
                 tmpChip.ClearSVIDPassword();
 
                 DateTime chipEnd = DateTime.UtcNow;
@@ -1890,7 +1900,7 @@ namespace CSharpDialogs
             {
                 perfStreamWriter.WriteLine("loadConfiguration() time: " + (endTime - startTime).TotalSeconds + " seconds");
             }
-            return x;
+            return failedStatus != 0 ? failedStatus : x;
         }
 
         /// <summary>
