@@ -343,6 +343,7 @@ namespace CSharpDialogs
                     ArrayList saveChips = new ArrayList();
                     if (!getChipList(Config, ref allChips, true))
                     {
+                        Taldelix.Core.DiPolCore.the().FileIOProcessing = false;
                         return DataStatus.FAIL_ERR;
                     }
                     // saveList is a new, empty context, so this call only succeeds if the device
@@ -350,6 +351,7 @@ namespace CSharpDialogs
                     // fails here.
                     if (!getChipList(saveList, ref saveChips, true))
                     {
+                        Taldelix.Core.DiPolCore.the().FileIOProcessing = false;
                         return DataStatus.FAIL_ERR;
                     }
                     if (setupProgress)
@@ -725,7 +727,10 @@ namespace CSharpDialogs
                                 {
                                     if (hChip.Loop == 0)
                                     {
-                                        getConfiguration(ref configTable, ref hChip, mStatusText, mDeviceProgressBar, mTotalProgressBar);
+                                        if (getConfiguration(ref configTable, ref hChip, mStatusText, mDeviceProgressBar, mTotalProgressBar) != DataStatus.SUCCESS)
+                                        {
+                                            throw new InvalidOperationException("Configuration read failed.");
+                                        }
                                     }
                                 }
                             }
@@ -800,8 +805,8 @@ namespace CSharpDialogs
                 Application.DoEvents();
                 rslt = DataStatus.FAIL_ERR;
             }
-            // This flag is cleared on every path except the early FAIL_ERR returns from
-            // getChipList, which leave it set.
+            // This flag is cleared here on every path except the early FAIL_ERR returns from
+            // getChipList, which clear it themselves.
             Taldelix.Core.DiPolCore.the().FileIOProcessing = false;
             return rslt;
         }
@@ -850,8 +855,12 @@ namespace CSharpDialogs
                 int count = 0;
                 TurboSetup(ref count, hChip, address, pages, protocol, commandLength, retBuffer);
 
-                // On any non-OK status no rows are written, yet the method still returns SUCCESS.
+                // On any non-OK status no rows are written and FAIL_ERR is returned.
                 OfflineStatus stat = DiPolCore.the().hDongle.hPMBus.TurboRead(hChip.SlaveAddress, address, pages, protocol, ref retBuffer, count);
+                if (stat != OfflineStatus.OK)
+                {
+                    return DataStatus.FAIL_ERR;
+                }
                 if (stat == OfflineStatus.OK)
                 {
                     for (int i = 0; i < count; i++)
