@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Globalization;
 
 namespace CSharpDialogs
 {
@@ -92,9 +93,9 @@ namespace CSharpDialogs
                 string minString = "";
                 maxString = rangeString.Substring(0, rangeString.IndexOf(" ~ "));
                 minString = rangeString.Substring(rangeString.IndexOf(" ~ ") + 3, rangeString.Length - rangeString.IndexOf(" ~ ") - 3);
-                // Parsing uses the current culture, and a failed parse yields 0.
-                double.TryParse(maxString, out max);
-                double.TryParse(minString, out min);
+                // Parsing uses the invariant culture, and a failed parse yields 0.
+                double.TryParse(maxString, NumberStyles.Float, CultureInfo.InvariantCulture, out max);
+                double.TryParse(minString, NumberStyles.Float, CultureInfo.InvariantCulture, out min);
             }
             catch (Exception) {
                 min = 0.0;
@@ -177,8 +178,12 @@ namespace CSharpDialogs
                         // lies above the range.
                         double nextFreq = sampleRate / (count - 1);
                         string formatString = "F1";
-                        if (freqRange >= 0 && freqRange < 8) {
+                        if (freqRange >= 0 && freqRange < 4) {
                             formatString = "F0";
+                            sampleSteps.Add(freq2.ToString(formatString));
+                        }
+                        else if (freqRange >= 4 && freqRange < 8) {
+                            formatString = "F1";
                             sampleSteps.Add(freq2.ToString(formatString));
                         }
                         else if (freqRange >= 8 && freqRange < 11) {
