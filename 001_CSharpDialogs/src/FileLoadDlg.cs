@@ -3719,7 +3719,8 @@ namespace CSharpDialogs
                         }
                         else if (val.GetType() == typeof(uint))
                         {
-                            PMBusCommandProtocol prot = chipHandle.hChipSpec.protocol(reg.Address, reg.Page);
+                            int Page = reg.Page == -1 ? chipHandle.Page : reg.Page;
+                            PMBusCommandProtocol prot = chipHandle.hChipSpec.protocol(reg.Address, Page);
                             if (prot == PMBusCommandProtocol.BLOCK_TRANSFER_HEX)
                             {
                                 status = reg.assignBlock(Convert.ToUInt32(val), context);

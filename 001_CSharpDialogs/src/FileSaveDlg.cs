@@ -1846,8 +1846,9 @@ namespace CSharpDialogs
                         }
                         else if (val.GetType() == typeof(uint))
                         {
-                            // Unlike the read path, r.Page is passed unchanged here, including -1.
-                            PMBusCommandProtocol protocol = hChip.hChipSpec.protocol(r.Address, r.Page);
+                            // As in the read path, a page of -1 uses the handle's current page.
+                            int page = (r.Page == -1) ? hChip.Page : r.Page;
+                            PMBusCommandProtocol protocol = hChip.hChipSpec.protocol(r.Address, page);
                             if (protocol == PMBusCommandProtocol.BLOCK_CMD)
                             {
                                 status = r.assignBlock(Convert.ToUInt32(val), context);

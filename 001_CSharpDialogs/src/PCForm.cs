@@ -323,8 +323,8 @@ namespace CSharpDialogs {
                         else if (result.GetType() == typeof(uint)) {
                             uint uintValue = 0u;
                             // A page of -1 on the register means it follows the chip handle's
-                            // current page. DataToRegister passes register.Page as it stands when
-                            // it looks up the protocol.
+                            // current page. DataToRegister resolves the page the same way when it
+                            // looks up the protocol.
                             int page = register.Page == -1 ? chipHandle.Page : register.Page;
                             PMBusCommandProtocol protocol = chipHandle.hChipSpec.protocol(register.Address, page);
                             // Block-protocol commands are read through asBlock. All other commands
@@ -458,7 +458,8 @@ namespace CSharpDialogs {
                             status = register.assign(Convert.ToInt32(val), context);
                         }
                         else if (val.GetType() == typeof(uint)) {
-                            PMBusCommandProtocol protocol = chipHandle.hChipSpec.protocol(register.Address, register.Page);
+                            int page = register.Page == -1 ? chipHandle.Page : register.Page;
+                            PMBusCommandProtocol protocol = chipHandle.hChipSpec.protocol(register.Address, page);
                             if (protocol == PMBusCommandProtocol.kBlock) {
                                 status = register.assignBlock(Convert.ToUInt32(val), context);
                             }
