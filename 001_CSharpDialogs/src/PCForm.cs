@@ -511,19 +511,19 @@ namespace CSharpDialogs {
             }
             else if (dataType == typeof(uint)) {
                 uint uintValue;
-                // For uint fields the write still happens when parsing fails, because TryParse
-                // leaves uintValue at 0 and 0 is written.
+                // As for double and int fields, text that does not parse writes nothing.
                 if (hex) {
                     if (uint.TryParse(textField.Text, NumberStyles.AllowHexSpecifier, null, out uintValue)) {
                         // A scaling factor below 1 truncates to 0, and dividing by it throws
                         // DivideByZeroException.
                         uintValue /= (uint)scalingFactor;
+                        status = DataToRegister<uint>(registerName, uintValue);
                     }
                 }
                 else if (uint.TryParse(textField.Text, out uintValue)) {
                     uintValue /= (uint)scalingFactor;
+                    status = DataToRegister<uint>(registerName, uintValue);
                 }
-                status = DataToRegister<uint>(registerName, uintValue);
             }
             return status;
         }

@@ -972,9 +972,10 @@ namespace CSharpDialogs
                             }
                             else if (val.GetType() == typeof(uint))
                             {
-                                // Unlike the read path, the protocol lookup here passes hReg.Page
-                                // as stored, even when it is -1.
-                                PMBusCommandProtocol protocol = handle.hChipSpec.protocol(hReg.Address, hReg.Page);
+                                // A page of -1 on the register means it follows the chip's current
+                                // page, which is then used for the protocol lookup.
+                                int page = hReg.Page == -1 ? handle.Page : hReg.Page;
+                                PMBusCommandProtocol protocol = handle.hChipSpec.protocol(hReg.Address, page);
                                 if( protocol == PMBusCommandProtocol.BLOCK)
                                 {
                                     stat = hReg.assignBlock(Convert.ToUInt32(val), context);
@@ -1064,11 +1065,13 @@ namespace CSharpDialogs
                 else if (dataType == typeof(uint))
                 {
                     uint data;
+                    bool parsed = false;
                     if (hex == true)
                     {
                         if (UInt32.TryParse(textField.Text, System.Globalization.NumberStyles.AllowHexSpecifier, null, out data))
                         {
                             data /= (uint)scalingFactor;
+                            parsed = true;
                         }
                     }
                     else
@@ -1076,11 +1079,14 @@ namespace CSharpDialogs
                         if (UInt32.TryParse(textField.Text, out data))
                         {
                             data /= (uint)scalingFactor;
+                            parsed = true;
                         }
                     }
-                    // The uint write runs even if parsing failed, in which case TryParse has set
-                    // data to 0 and 0 is written.
-                    stat = DataToRegister(registerName, data);
+                    // The uint write runs only if parsing succeeded.
+                    if (parsed)
+                    {
+                        stat = DataToRegister(registerName, data);
+                    }
                 }
                 return stat;
             }
