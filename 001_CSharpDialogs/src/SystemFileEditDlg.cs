@@ -133,7 +133,7 @@ namespace CSharpDialogs
                         char[] charsToTrim = { ' ', '\t', '\v', '\f' };
                         nextLine = nextLine.TrimStart(charsToTrim);
                         // Blank lines are skipped. A line that is only a comment becomes empty
-                        // after the cut, so it splits into no fields and fails with 2.
+                        // after the cut and is skipped too.
                         if (nextLine.Length != 0)
                         {
                             if (nextLine.Contains("//"))
@@ -144,6 +144,10 @@ namespace CSharpDialogs
                                     nextLine = nextLine.Substring(0, comlen).TrimEnd(charsToTrim);
                                 }
                                 nextLine = nextLine.TrimEnd(charsToTrim);
+                                if (nextLine.Length == 0)
+                                {
+                                    continue;
+                                }
                             }
                             char[] stringSeparators = { '|' };
                             // RemoveEmptyEntries means "A||x|10" counts as three fields, not four.
@@ -318,6 +322,7 @@ namespace CSharpDialogs
                             ret = 19;
                         }
                     }
+                    fileReader.Close();
 
                     #endregion
 
@@ -343,9 +348,10 @@ namespace CSharpDialogs
         private int ParseConfigurationFile(string fileName)
         {
             int ret = 0;
+            StreamReader fileReader = null;
             try
             {
-                StreamReader fileReader = File.OpenText(fileName);
+                fileReader = File.OpenText(fileName);
                 string nextLine = "";
                 bool emptyCheck = false;
                 bool flag = false;
@@ -390,7 +396,7 @@ namespace CSharpDialogs
                                 slaveAddress = nextLine.Substring(add1, endChar - add1);
                                 if (slaveAddress.LastIndexOf(" ") != -1)
                                 {
-                                    slaveAddress = slaveAddress.Remove(slaveAddress.LastIndexOf(" ") + 1);
+                                    slaveAddress = slaveAddress.Trim();
                                 }
                                 if (slaveAddress.LastIndexOf("\t") != -1)
                                 {
@@ -457,7 +463,11 @@ namespace CSharpDialogs
                         }
                         else
                         {
-                            loop = "0";
+                            bool lineParsed = false;
+                            if (!flag)
+                            {
+                                loop = "0";
+                            }
                             if (nextLine.Length > 0)
                             {
                                 char[] charSeparato = { ' ', '\t' };
@@ -468,8 +478,7 @@ namespace CSharpDialogs
                                     try
                                     {
                                         // The register is parsed as hex. A line that does not
-                                        // parse leaves reg and data holding the previous line's
-                                        // values, and the row below is still added.
+                                        // parse adds no row below.
                                         tmpAdr = Convert.ToUInt32(param[0], 16);
                                         // Shifting left then right by 23 keeps the low 9 bits, the
                                         // same as masking with 0x1FF. For example, 0x1234 becomes
@@ -487,6 +496,7 @@ namespace CSharpDialogs
 
                                         // The data text is stored as written, with no conversion.
                                         data = param[1];
+                                        lineParsed = true;
                                     }
                                     catch (System.Exception)
                                     {
@@ -494,7 +504,7 @@ namespace CSharpDialogs
                                 }
                             }
 
-                            if (flag)
+                            if (lineParsed && flag)
                             {
                                 // In a device section, the row uses the header's address and type,
                                 // and the loop value held at this point.
@@ -506,7 +516,7 @@ namespace CSharpDialogs
                                 newRow["DATA"] = data;
                                 configTable.Rows.Add(newRow);
                             }
-                            else
+                            else if (lineParsed)
                             {
                                 // Before any header, one row is added per device, each with that
                                 // device's own address, type and loop.
@@ -530,6 +540,13 @@ namespace CSharpDialogs
             catch (System.Exception)
             {
                 ret = 17;
+            }
+            finally
+            {
+                if (fileReader != null)
+                {
+                    fileReader.Close();
+                }
             }
             return ret;
         }
