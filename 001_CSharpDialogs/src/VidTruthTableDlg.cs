@@ -128,7 +128,7 @@ namespace CSharpDialogs
                     }
                     else
                     {
-                        header = Header_51_6;
+                        header = Header_51_7;
                     }
                     figure = Figure_51_2;
                 }
