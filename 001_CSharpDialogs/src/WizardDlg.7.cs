@@ -547,10 +547,12 @@ namespace CSharpDialogs
                             }
 
                             // Configuration rows are added only for a matched chip on loop 0, so
-                            // chips on other loops contribute no configuration.
+                            // chips on other loops contribute no configuration. A failed read
+                            // stops the save.
                             if (bChipExists && pChipInfo.Loop==0)
                             {
-                                getConfiguration(ref ConfigTable, ref pChipInfo);
+                                if (getConfiguration(ref ConfigTable, ref pChipInfo) != OutcomeCodes.Success)
+                                    throw new InvalidOperationException("Configuration read failed.");
                             }
                         }
                     }

@@ -312,7 +312,7 @@ namespace CSharpDialogs
 				//  read procedure for all the chips registers not the same as being uploaded - only volatiles
 				OfflineStatus ReadOut = DiPolCore.the().hDongle.hPMBus.TurboRead(hConfig.SlaveAddress, readRegAddress, readRegPage, Protocols, ref regs, theCount);
 
-				// If TurboRead fails, the method still returns Success with no rows added.
+				// If TurboRead fails, the method returns dsTurboReadFail with no rows added.
 				if (ReadOut == OfflineStatus.Success)
 				{
 					for (int i = 0; i < theCount; i++)
@@ -430,6 +430,10 @@ namespace CSharpDialogs
 					}
 					Application.DoEvents();//  keeps the Wizard GUI from locking until the gather is completed
 					RetVal = DataStatus.Success;
+				}
+				else
+				{
+					RetVal = DataStatus.dsTurboReadFail;
 				}
 			}
 			catch (Exception e)
@@ -746,8 +750,8 @@ namespace CSharpDialogs
 				// Go through the table and find this devices 
 				try
 				{
-					// Only rows whose LOOP matches the chip are applied. Each match writes every
-					// row of the first child table, which is not filtered per device.
+					// Only rows whose LOOP matches the chip are applied. Each match writes only
+					// its own child rows through the first child relation.
 					for ( int rows = 0; rows < myDevices.Rows.Count; rows++ )
 					{
 						DataRow myRow = myDevices.Rows[rows];
@@ -756,12 +760,12 @@ namespace CSharpDialogs
 						{
 							// We have the device get the configuration
 							DataRelation configChildren = myDevices.ChildRelations[0];
-							DataRowCollection cRows = configChildren.ChildTable.Rows;
+							DataRow[] cRows = myRow.GetChildRows(configChildren);
 							
 							// The register password is set before any configuration writes.
 							chip.SetRegPassword();
 
-							for ( int cRow = 0; cRow < cRows.Count; cRow++ )
+							for ( int cRow = 0; cRow < cRows.Length; cRow++ )
 							{
 								DataRow Row = cRows[cRow];
 								uint AddressData = 0;
