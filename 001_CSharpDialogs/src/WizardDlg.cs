@@ -109,6 +109,7 @@ namespace CSharpDialogs
             {
                 wizState = WizState.RAILS_STATE;
                 GroupInfoPanel.Hide();
+                GroupsPanel.Hide();
                 RailsPanel.Show();
             }
             
@@ -371,6 +372,7 @@ namespace CSharpDialogs
                 }
 
                  
+                PARENT_NODE.Nodes.Clear();
                 for(int i = 0; i < groupsTree.Keys.Count; i++)
                 {
                     currentGroup = groupsTree.Values[i];
@@ -409,8 +411,8 @@ namespace CSharpDialogs
                         }
                     }
                     parentNode.SortChildren = true;
-                    // PARENT_NODE is never cleared here, only in WizardButton_Click. Each rebuild
-                    // appends another full copy of every group under it.
+                    // PARENT_NODE is cleared at the start of each rebuild, so it holds one copy
+                    // of every group.
                     PARENT_NODE.Nodes.Add(parentNode);
                     
                 }
@@ -493,6 +495,9 @@ namespace CSharpDialogs
                 catch (Exception ex)
                 {
                     MessageBox.Show(ex.Message);
+                    writer.Close();
+                    this.Cursor = Cursors.Default;
+                    return;
                 }
                 writer.Close();
             
@@ -656,17 +661,17 @@ namespace CSharpDialogs
                 Graphics g = e.Graphics;
 
                 //create region of text to print
-                RectangleF bounds = new RectangleF(width - (width + width / 3), 0,
-                                                width + width / 3, height); // allow for extra char per line for wordwrap.
+                RectangleF bounds = new RectangleF(e.MarginBounds.Left, e.MarginBounds.Top,
+                                                width, height);
 
                 int lines = height / printFont.Height;
-                int chars = (width + width / 3) / ((int)printFont.Size - 1);//limit chars per line
+                int chars = width / ((int)printFont.Size - 1);//limit chars per line
                 
                 numOfCharsPerPage = chars * lines;
                 charPos = Math.Min(currentPageIndex * numOfCharsPerPage, stringToPrint.Length);
                 // Lines per page come from the margin height over the font's line height; chars
-                // per line from the widened width over the point size less one. With a 600-unit
-                // margin width and a 10-point font, chars = 800 / 9 = 88, so one page holds chars
+                // per line from the margin width over the point size less one. With a 600-unit
+                // margin width and a 10-point font, chars = 600 / 9 = 66, so one page holds chars
                 // times lines characters of the report.
                 numOfLines = (Math.Min((currentPageIndex + 1) * numOfCharsPerPage, stringToPrint.Length - 1) - charPos) / chars + 1;
 
@@ -1050,9 +1055,10 @@ namespace CSharpDialogs
                     node.ImageIndex = imgFail;
                 }
             }
-            // The tree view gets a clone of source. merge recurses for each child that has
-            // children, so every inner node is also added at the top level as its own clone.
-            target.Nodes.Add( (TreeNode)source.Clone());
+            // The tree view gets a clone of the root only. merge recurses for each child that
+            // has children to set the images of its subtree.
+            if (source.Parent == null)
+                target.Nodes.Add( (TreeNode)source.Clone());
             SystemTree.Sorted = true;
         }
 
@@ -1961,6 +1967,9 @@ namespace CSharpDialogs
             this.ReportButton.TabIndex = 27;
             this.ReportButton.Text = "&Report";
             this.ReportButton.UseVisualStyleBackColor = true;
+#if WIZARD_TREE_VARIANT // ReportButton_Click is part of the left-out variant
+            this.ReportButton.Click += new System.EventHandler(this.ReportButton_Click);
+#endif
             // 
             // SaveButton
             // 
