@@ -75,9 +75,9 @@ namespace Taldelix.Core
         public bool append(Chip item)
         {
             ChipSpec hSpec = item.getChipSpec();
-            // The spec is fetched a second time here before hSpec is null-checked, so a chip with
-            // no spec throws instead of returning false.
-            bool loop = item.getChipSpec().IsValidLoop(item.Loop);
+            // The loop is checked only when the chip has a spec, so a chip with no spec returns
+            // false.
+            bool loop = hSpec != null && hSpec.IsValidLoop(item.Loop);
             // Note the negation: the chip is accepted only when no chip in the list already uses
             // its slave address and loop, so duplicates are refused.
             bool check = !isValidSlaveAddress(item.SlaveAddress, item.Loop);
