@@ -442,10 +442,9 @@ namespace Taldelix.Core
             }
             else
             {
-                // The non-linear path encodes with VidToUnsigned in 5 mV steps from 0.245 V. The
-                // group version and readVoutMode use the VR11.1 step scheme instead, so a value
-                // written here may not read back equal.
-                uint wData = VidToUnsigned(data);
+                // The non-linear path encodes with the VR11.1 step scheme, the same as the
+                // group version and readVoutMode.
+                uint wData = Vr11p1ToUnsigned(data);
 
                 if (cachableAddress(hChip.hChipSpec.addressType(uAddress, hChip.Page)))
                 {
