@@ -123,8 +123,7 @@ namespace Taldelix.Core
         public OfflineStatus read_parallel()
         {
             UInt32 d = 0;
-            // Forced offline skips hardware access and reports OfflineForce without touching
-            // m_lastStat.
+            // Forced offline skips hardware access and records OfflineForce in m_lastStat.
             if (!DiPolCore.the().hDongle.ForcedOffline
                 && (DiPolCore.the() != null))
             {
@@ -146,7 +145,8 @@ namespace Taldelix.Core
             }
             else
             {
-                return OfflineStatus.OfflineForce;
+                m_lastStat = OfflineStatus.OfflineForce;
+                return m_lastStat;
             }
         }
 
