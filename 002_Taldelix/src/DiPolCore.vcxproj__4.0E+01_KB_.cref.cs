@@ -300,8 +300,9 @@ namespace Taldelix.Core
                             m_cached[index] = false;
                         }
                     }
-                    // In this branch the result is OfflineGood whether or not a resend was needed.
-                    status = OfflineStatus.OfflineGood;
+                    // In this branch the result is OfflineGood unless a needed resend failed.
+                    if (m_cached[index])
+                        status = OfflineStatus.OfflineGood;
                 }
                 return status;
             }
