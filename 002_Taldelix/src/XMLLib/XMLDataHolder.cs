@@ -465,7 +465,10 @@ namespace Taldelix.XMLLib
 					}
 					myFile.Close();
 				}
-				retCode = DataStatus.dsSuccess;
+				else
+					retCode = DataStatus.dsFail;
+				if (retCode == DataStatus.dsNoAction)
+					retCode = DataStatus.dsSuccess;
 			}
 
 			catch (Exception e)
@@ -506,9 +509,10 @@ namespace Taldelix.XMLLib
 				}
 				else if (sFileName.ToLower().IndexOf(".psf") >= 0)
 				{
-					ParsePSF(sFileName, false);
+					retCode = (int)ParsePSF(sFileName, false);
 				}
-				retCode = (int)DataStatus.dsSuccess;
+				if (retCode == (int)DataStatus.dsNoAction)
+					retCode = (int)DataStatus.dsSuccess;
 			}
 			catch(Exception e)
 			{
@@ -541,9 +545,10 @@ namespace Taldelix.XMLLib
 				}
 				else if (sFileName.ToLower().IndexOf(".pmf") >= 0)
 				{
-					ParsePSF(sFileName, true);
+					retCode = (int)ParsePSF(sFileName, true);
 				}
-				retCode = (int)DataStatus.dsSuccess;
+				if (retCode == (int)DataStatus.dsNoAction)
+					retCode = (int)DataStatus.dsSuccess;
 			}
 			catch(Exception e)
 			{
