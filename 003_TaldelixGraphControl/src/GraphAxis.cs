@@ -130,9 +130,10 @@ namespace Taldelix.GraphControl
         {
           this.tickIncrementValue = 10;
           // Convert.ToInt32 rounds to the nearest integer, so a minimum of 0.05 (log -1.3) gives
-          // -1 and one decimal. A minimum of zero or below makes Log10 non-finite, and the
-          // conversion then throws.
-          fakeRound = Convert.ToInt32(Math.Log10(this.minValue));
+          // -1 and one decimal. A minimum of zero or below has no finite logarithm, so the
+          // decimals are then left at zero.
+          if (this.minValue > 0)
+            fakeRound = Convert.ToInt32(Math.Log10(this.minValue));
           if (fakeRound < 0)
             this.decimalsValue = Convert.ToUInt32(0 - fakeRound);
         }
@@ -159,7 +160,7 @@ namespace Taldelix.GraphControl
             double axisStep = axisDistance / axisHeight;
             // Power of ten at or below the raw step. With a step of 0.0769, x = -2 and z = 0.01,
             // and the decimals become 2.
-            int x = (int)Math.Floor(Math.Log10(axisStep));
+            int x = (axisStep > 0 && !Double.IsInfinity(axisStep)) ? (int)Math.Floor(Math.Log10(axisStep)) : 0;
             double z = Math.Pow(10, x);
             if (x < 0)
               fakeRound = 0 - x;       // math rounding trick
