@@ -80,7 +80,7 @@ namespace Taldelix.GraphControl
                     this.graphicValue.Dispose();
             }
 
-            this.memoryBitmapValue = new Bitmap(this.ClientRectangle.Width, this.ClientRectangle.Height);
+            this.memoryBitmapValue = new Bitmap(Math.Max(1, this.ClientRectangle.Width), Math.Max(1, this.ClientRectangle.Height));
             this.graphicValue = Graphics.FromImage(memoryBitmapValue);
 
             base.OnSizeChanged(e);
