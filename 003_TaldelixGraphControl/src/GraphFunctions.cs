@@ -47,6 +47,9 @@ namespace Taldelix.GraphControl
             // -------------------------------------
             // Recreate Memory Bitmap and its canvas
             // -------------------------------------
+            if (ClientRectangle.Width <= 0 || ClientRectangle.Height <= 0)
+                return;
+
             if (this.memoryBitmapValue != null)
                 this.memoryBitmapValue.Dispose();
 
@@ -243,7 +246,14 @@ namespace Taldelix.GraphControl
 
         public void RemoveAllSeries()
         {
+            for (int idx = 0; idx < this.seriesCollection.Count; idx++)
+            {
+                GraphSeries series = this.seriesCollection[idx];
+                series.HorizontalAxis.UnregisterSeries(series);
+                series.VerticalAxis.UnregisterSeries(series);
+            }
             this.seriesCollection.Clear();
+            Refresh();
         }
         /// <summary>
         /// Removes from the last index down so the remaining indices stay valid; each removal
