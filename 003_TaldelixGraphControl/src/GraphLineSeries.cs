@@ -249,7 +249,7 @@ namespace Taldelix.GraphControl
 		/// </summary>
 		public sealed override int GetHashCode()
 		{
-			return penValue.GetHashCode() ^ base.GetHashCode();
+			return Count;
 		}
 
 		/// <summary>
