@@ -285,10 +285,9 @@ namespace Taldelix.GraphControl
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            // This matches only on the exact runtime type GraphObject. GraphObject is abstract, so
-            // this holds only if obj is exactly that type, and an instance of a derived class
-            // never passes it.
-            if (obj.GetType() != typeof(GraphObject)) return false;
+            // This matches only when obj has the same runtime type as this object, so instances
+            // of two different derived classes are never equal.
+            if (obj.GetType() != this.GetType()) return false;
             if (object.ReferenceEquals(obj, this)) return true;
             GraphObject go = (GraphObject)obj;
             return (go.Bounds == this.Bounds) &&
