@@ -344,9 +344,8 @@ namespace Taldelix.GraphControl
 		public override bool Equals(object obj)
 		{
 			if (obj == null) return false;
-			// The exact-type check makes this false for every derived series, since GraphSeries is
-			// abstract.
-			if (obj.GetType() != typeof(GraphSeries)) return false;
+			// Series of different concrete types are never equal.
+			if (obj.GetType() != this.GetType()) return false;
 			if (object.ReferenceEquals(this, obj)) return true;
 
 			GraphSeries series = (GraphSeries)obj;
