@@ -195,7 +195,7 @@ namespace Taldelix.Functions
       // L(jw)
       Complex loopGain = BodePlotFunctions.OpenLoopTransferFunction1(
         nphOnRail,fsw,frequency,rFilter,rnfScale,pwrStageRes,lBuck,
-        c1,rc1,c2,rc2,c3,rc3,c4,rc4,l2,rl2,rLoad,rfb,cfb,kd,kfp,ki,kp,0);
+        c1,rc1,c2,rc2,c3,rc3,c4,rc4,l2,rl2,rLoad,rfb,cfb,kd,kfp,ki,kp,rDroop*kpAvp);
 
       // Open loop and closed loop gain
       hOpen = loopGain*load;
@@ -214,8 +214,7 @@ namespace Taldelix.Functions
 
       ZoutVoltage = hClosedAvp;
 
-      // rDroop enters only through this term, so rDroop = 0 leaves it equal to hClosed/(1 -
-      // hClosedAvp).
+      // rDroop = 0 leaves it equal to hClosed/(1 - hClosedAvp).
       ZoutVoltageCurrent = hClosed/(one-hClosedAvp)-hClosedAvp*rDroop*comp*ed;
 
     }
