@@ -777,8 +777,11 @@ namespace Startup
 
                     uint page_en = 0;
                     ChipHandle chip = context.FirstChipHandle();
-                    Register reg = chip.RegFactory.getRegister("pmb_page_en");
-                    reg.asUint(ref page_en, chip);
+                    if (chip != null && chip.RegFactory != null)
+                    {
+                        Register reg = chip.RegFactory.getRegister("pmb_page_en");
+                        reg.asUint(ref page_en, chip);
+                    }
 
                     retval = (page_en == 1);
                     if (!retval && pmBusDlg != null)
@@ -889,8 +892,11 @@ namespace Startup
 
                 uint page_en = 0;
                 ChipHandle chip = context.FirstChipHandle();
-                Register reg = chip.RegFactory.getRegister("pmb_page_en");
-                reg.asUint(ref page_en, chip);
+                if (chip != null && chip.RegFactory != null)
+                {
+                    Register reg = chip.RegFactory.getRegister("pmb_page_en");
+                    reg.asUint(ref page_en, chip);
+                }
 
                 retval = (page_en == 1);
             }
