@@ -37,7 +37,7 @@ namespace Startup
             if (performanceLog && engPerfLogCheck.Checked)
                 perfLog = true;
 
-            // Cancel in the drag-and-drop prompt returns here without turning the timers back on.
+            // Cancel in the drag-and-drop prompt turns the timers back on before returning.
             if (dragDrop)
             {
                 DialogResult result = MessageBox.Show("Would you like to load register configuration data?", "Load System File", MessageBoxButtons.YesNoCancel);
@@ -52,6 +52,7 @@ namespace Startup
                 }
                 else
                 {
+                    SetTimers(true);
                     Cursor = Cursors.Default;
                     return;
                 }
