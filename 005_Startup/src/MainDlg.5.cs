@@ -611,10 +611,11 @@ namespace Startup
             gp0CheckButton.Enabled = !isChecked;
             gp1CheckButton.Enabled = !isChecked;
 
-            if (isChecked == true && ChipStatusMgr.Instance.ChipStatusList != null)
+            if (isChecked == true)
             {
                 PolState polState = new PolState();
 
+                if (ChipStatusMgr.Instance.ChipStatusList != null)
                 foreach (ChipStatus cs in ChipStatusMgr.Instance.ChipStatusList)
                 {
                     // check if this chip has been configured
