@@ -485,12 +485,12 @@ namespace Startup
           //add telemetry to test text
           try
           {
-            // Nodes are matched by the two hex digits after "- " in the display text, so a label
-            // built as "Name - 3A (PX...)" yields "3A". A node whose text has no '-' or is too
-            // short throws here and is skipped.
+            // Nodes are matched by the two hex digits after the last " - " in the display text, so
+            // a label built as "Name - 3A (PX...)" yields "3A", also when the name holds a hyphen.
+            // A node whose text is too short throws here and is skipped.
             string nameFromNode = (string)loopNode.GetValue( 0 );
 
-            int index = nameFromNode.IndexOf('-');
+            int index = nameFromNode.LastIndexOf(" - ") + 1;
             ChipAddress = nameFromNode.Substring(index+2, 2);
             Temp = currentChipL.SlaveAddress.ToString("X2");
 
@@ -505,6 +505,9 @@ namespace Startup
         }
         if (loopNode != null && Temp == ChipAddress) break;           
       }	
+
+      if (Temp == "" || Temp != ChipAddress)
+        loopNode = null;
 
       //should we worry about unassigned chips?
       int newImageIndex = 1;
