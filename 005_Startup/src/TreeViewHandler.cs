@@ -43,7 +43,8 @@ namespace Startup
 				offset = name.IndexOf('\\');
 			}
 			offset = name.IndexOf(".");
-			name = name.Substring(0, offset);
+			if (offset != -1)
+				name = name.Substring(0, offset);
 
 			return name;
 		}
