@@ -59,7 +59,7 @@ namespace Taldelix.PMBServer
 				num3 = 0.5;
 			}
 			// Adding ±0.5 before truncation rounds half away from zero.
-			return (uint)((double)fIn * num2 + num3);
+			return (uint)(int)((double)fIn * num2 + num3);
 		}
 		/// <summary>
 		/// Picks the exponent itself and returns the whole word: exponent in bits 15..11, mantissa
