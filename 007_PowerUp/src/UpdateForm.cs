@@ -33,6 +33,7 @@ namespace PowerUp
 
         private void UpdateButton_Click(object sender, EventArgs e)
         {
+            Process appProcess = null;
             try
             {
                 UpdateButton.Enabled = false;
@@ -98,7 +99,8 @@ namespace PowerUp
                     statusLabel.Text = "Downloading latest version of software...";
                     Thread.Sleep(1000);
                     Application.DoEvents();
-                    Process appProcess = null;
+                    String outputPath = System.IO.Path.GetTempPath() + "\\" + Path.GetFileName(this.updateURL);
+                    c.DownloadFile(this.updateURL, outputPath);
                     if (appPath.Length > 0)
                     {
                         String processName = ExtractProcessName(Path.GetFileName(appPath));
@@ -112,8 +114,6 @@ namespace PowerUp
                             appProcess.Kill();
                         }
                     }
-                    String outputPath = System.IO.Path.GetTempPath() + "\\" + Path.GetFileName(this.updateURL);
-                    c.DownloadFile(this.updateURL, outputPath);
                     statusLabel.Text = "Installing latest version of software...";
                     Thread.Sleep(1000);
                     Application.DoEvents();
@@ -136,6 +136,17 @@ namespace PowerUp
             catch(Exception ex)
             {
                 Console.WriteLine(ex.Message);
+                statusLabel.Text = "Update failed: " + ex.Message;
+                if (appProcess != null && appProcess.HasExited)
+                {
+                    try
+                    {
+                        Process.Start(appPath);
+                    }
+                    catch (Exception)
+                    {
+                    }
+                }
             }
             finally
             {

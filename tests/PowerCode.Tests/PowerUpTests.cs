@@ -60,7 +60,7 @@ public class PowerUpTests
         WebRequest.DefaultWebProxy = new WebProxy("127.0.0.1", ((IPEndPoint)l.LocalEndpoint).Port);
         l.Stop();
         UpdateForm f = new UpdateForm("PowerCode", "5.0.1.0", "");
-        Assert.Equal("Check for the latest version of the software available", Click(f));
+        Assert.StartsWith("Update failed: ", Click(f));
         Assert.True(f.Controls.Find("UpdateButton", true)[0].Enabled);
     }
 }
