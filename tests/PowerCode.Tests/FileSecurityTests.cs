@@ -159,6 +159,24 @@ namespace PowerCode.Tests
         }
 
         [Fact]
+        public void NewFirmwareRegistersReadsARegisterFileEndingInALineBreak()
+        {
+            string file = RegisterFile("fw_new_ctrl,5A,24,4,3,RW_2,True,0,7,1,0,,New control field\r\n");
+            using (MainWindow main = MainWindow.Quiet())
+            {
+                main.Click("NewFirmwareRegisters");
+                DXNewRegistersDlg dlg = MainWindow.Open<DXNewRegistersDlg>();
+                Modal.Answer(() => MainWindow.Find<Button>(dlg, "btnLoadRegisterFile").PerformClick(), Modal.FileName(file));
+                Assert.Equal(new[] { "fw_new_ctrl" }, MainWindow.Find<ListBox>(dlg, "lbxNewRegisters").Items.Cast<string>());
+            }
+            using (MainWindow main = MainWindow.Quiet())   // a new dialog reads the file last loaded
+            {
+                main.Click("NewFirmwareRegisters");
+                Assert.Equal(new[] { "fw_new_ctrl" }, MainWindow.Find<ListBox>(MainWindow.Open<DXNewRegistersDlg>(), "lbxNewRegisters").Items.Cast<string>());
+            }
+        }
+
+        [Fact]
         public void ExitClosesTheMainWindow()
         {
             using (MainWindow main = MainWindow.Quiet())
