@@ -229,6 +229,20 @@ namespace PowerCode.Tests
         }
 
         [Fact]
+        public void OnOffSetsPreemptOnAnOpusBChipWhoseVrReadyDelayIsZero()
+        {
+            Put(0x20, 0xDE, 0);            // lp0_vr_ready_dly
+            Put(0x20, 0xB3, 0);            // lp0_ph_add_set_sel 0: preempt 3
+            using (MainWindow main = new MainWindow())
+            {
+                DXOnOffDlg dlg = Open<DXOnOffDlg>(main, "viewOnOffSettings");
+                Assert.Equal("0.0", MainWindow.Find<ExpressSpinControl>(dlg, "loopAdelayVRSpin").Text);
+                Write(dlg);
+                Assert.Equal(3u, Bits(U1, "lp0_ss_en_preempt_vid"));
+            }
+        }
+
+        [Fact]
         public void PowerStageShowsTheMaxDutyCycleAndWritesIt()
         {
             Put(0x23, 0x68, 80);           // sv0_duty_limit
