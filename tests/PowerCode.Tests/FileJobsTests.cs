@@ -166,6 +166,12 @@ namespace PowerCode.Tests
                 Assert.Equal(new[] { MainWindow.Sample, onlyU1, "" }, new[] { recent[0].Item.Caption, recent[1].Item.Caption, recent[2].Item.Caption });
                 Modal.Answer(() => recent[1].Item.PerformClick(recent[1]), User(null, null, DialogResult.No));
                 Assert.Equal(new[] { "U1 - 40 (PXE1610B)" }, Devices(main));
+
+                // Cancel at the second question loads nothing, and the heartbeat runs on.
+                Modal.Answer(() => main.Call("treeView_DragDrop", main.Tree, new DragEventArgs(drop, 0, 0, 0, DragDropEffects.All, DragDropEffects.All)),
+                    f => f.Text == "Load File" ? DialogResult.Yes : DialogResult.Cancel);
+                Assert.Equal(new[] { "U1 - 40 (PXE1610B)" }, Devices(main));
+                Assert.True(main.Field<Timer>("timer").Enabled);
             }
         }
     
