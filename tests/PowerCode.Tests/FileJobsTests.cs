@@ -207,6 +207,29 @@ namespace PowerCode.Tests
             }
         }
     
+        [Fact]
+        public void ASaveThatCannotReadADevicesConfigurationFails()
+        {
+            string file = Temp("Unread.xml");
+            string offlineList = Environment.GetEnvironmentVariable(Taldelix.PMBServer.PmbServer.DongleSetting) + ".offline";
+            using (MainWindow main = MainWindow.Quiet())
+            {
+                FilenameCrc(main, false);
+                File.WriteAllText(offlineList, "44\n");   // U2 stops answering
+                try
+                {
+                    Modal.Answer(() => main.Click("fileSaveWholeSystemAs"), User(file));
+                }
+                finally
+                {
+                    File.Delete(offlineList);
+                }
+                Assert.Equal("Failed", ((ToolStripItem)typeof(FileSaveDlg).GetField("mStatusText", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .GetValue(main.Field<FileSaveDlg>("fileSaveDlg"))).Text);
+                Assert.False(File.Exists(file));
+            }
+        }
+
         static void Press(Form f, string button)
         {
             Button b = MainWindow.Find<Button>(f, button);
