@@ -12,7 +12,7 @@ namespace Taldelix.Functions
     // Source impedance of the phases in parallel
     private static Complex PhaseImpedance(int nphOnRail, double f, double pwrStageRes, double lBuck)
     {
-      return new Complex(pwrStageRes, Module1.ava*f*lBuck)/nphOnRail;
+      return new Complex(pwrStageRes, Module1.TwoPi*f*lBuck)/nphOnRail;
     }
 
     // Impedance at the output node: the phases, the capacitor network and the load in parallel
@@ -21,7 +21,7 @@ namespace Taldelix.Functions
                                     double c4, double rc4, double l2, double rl2, double rLoad)
     {
       Complex one = 1;
-      Complex jw = new Complex(0, Module1.ava*f);
+      Complex jw = new Complex(0, Module1.TwoPi*f);
       // Each bank is its ESR in series with its capacitance; the banks are in parallel
       Complex banks = one/(rc1 + one/(jw*c1)) + one/(rc2 + one/(jw*c2)) + one/(rc3 + one/(jw*c3)) + one/(rc4 + one/(jw*c4));
       Complex caps = rl2 + jw*l2 + one/banks;
@@ -39,9 +39,9 @@ namespace Taldelix.Functions
                                                     double rDroop)
     {
       Complex one = 1;
-      Complex jw = new Complex(0, Module1.ava*f);
-      Complex ed = Complex.Exp(-jw*Module1.avi);
-      Complex ef = Complex.Exp(-jw*Module1.avi*rFilter);
+      Complex jw = new Complex(0, Module1.TwoPi*f);
+      Complex ed = Complex.Exp(-jw*Module1.SamplePeriod);
+      Complex ef = Complex.Exp(-jw*Module1.SamplePeriod*rFilter);
 
       // Integrator, then proportional and derivative through the filter pole (the form Zeroes solves)
       Complex pid = ki/(one-ed) + (kp + kd*(one-ef)/rnfScale)*kfp/(one-(1-kfp)*ed);
@@ -49,7 +49,7 @@ namespace Taldelix.Functions
       Complex zs = PhaseImpedance(nphOnRail, f, pwrStageRes, lBuck);
       Complex z = LoadModel(nphOnRail, f, pwrStageRes, lBuck, c1, rc1, c2, rc2, c3, rc3, c4, rc4, l2, rl2, rLoad);
       Complex sense = one/(one + jw*rfb*cfb) + rDroop*(zs-z)/(zs*z);
-      return Module1.ave*pid*ed*sense/zs;
+      return Module1.SenseGain*pid*ed*sense/zs;
     }
 
     // Roots of a*x^2 + b*x + c. Real roots: r1, r2 and true. Complex pair: r1 = real part,
@@ -85,7 +85,7 @@ namespace Taldelix.Functions
                                          ref double Lpw, ref double fmax)
     {
       double cTotal = c1 + c2 + c3 + c4;
-      Lpw = 1/(Module1.ava*Math.Sqrt(lBuck/nphOnRail*cTotal));
+      Lpw = 1/(Module1.TwoPi*Math.Sqrt(lBuck/nphOnRail*cTotal));
       // A bank with no ESR adds no zero
       double g = 0;
       foreach(double rc in new double[] { rc1, rc2, rc3, rc4 })
@@ -95,7 +95,7 @@ namespace Taldelix.Functions
           g += 1/rc;
         }
       }
-      fmax = Math.Max(Lpw, g/(Module1.ava*cTotal));
+      fmax = Math.Max(Lpw, g/(Module1.TwoPi*cTotal));
     }
   }
 }

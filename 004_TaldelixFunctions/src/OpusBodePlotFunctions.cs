@@ -99,9 +99,9 @@ namespace Taldelix.Functions
     // Compute the magnitude(in dB) of the loop at 1Hz
     public static double Gain1Hz(double vinOff, double ki)
     {
-      // Gain at 1 Hz is ki*ave*vinOff/(avi*ava), returned in dB as 20*log10. A ki of 0 gives
+      // Gain at 1 Hz is ki*SenseGain*vinOff/(SamplePeriod*TwoPi), returned in dB as 20*log10. A ki of 0 gives
       // negative infinity.
-      double gain = (ki / (Module1.avi * Module1.ava)) * (Module1.ave * vinOff);
+      double gain = (ki / (Module1.SamplePeriod * Module1.TwoPi)) * (Module1.SenseGain * vinOff);
       return( Math.Log10( gain ) * 20);
     }
 
@@ -146,7 +146,7 @@ namespace Taldelix.Functions
       Complex one=1;
 
       // Frequency in samples
-      Complex w = new Complex(0,Module1.ava*frequency);  
+      Complex w = new Complex(0,Module1.TwoPi*frequency);  
 
       Complex kj = new Complex(0,1);
 
@@ -154,11 +154,11 @@ namespace Taldelix.Functions
       double te = 1/fsw;
 
     // Control loop transport delay terms
-      Complex ed = Complex.Exp( -w*Module1.avi );
-      Complex ef = Complex.Exp( -w*Module1.avi*rFilter );
+      Complex ed = Complex.Exp( -w*Module1.SamplePeriod );
+      Complex ef = Complex.Exp( -w*Module1.SamplePeriod*rFilter );
 
       // Power stage vin
-      double c1_ = vinOff*Module1.ave;
+      double c1_ = vinOff*Module1.SenseGain;
 
     // Load model
       Complex load = BodePlotFunctions.LoadModel(
@@ -171,7 +171,7 @@ namespace Taldelix.Functions
 
       // Integrator
       Complex i_ = one-ed;
-      // The integrator 1/(1 - e^(-jw*avi)) grows without limit as the frequency approaches 0.
+      // The integrator 1/(1 - e^(-jw*SamplePeriod)) grows without limit as the frequency approaches 0.
       Complex i = ki/i_;
       
       // k at the filter
@@ -255,7 +255,7 @@ namespace Taldelix.Functions
       Complex one=1;
 
       // Frequency in samples
-      Complex w = new Complex(0,Module1.ava*frequency);  
+      Complex w = new Complex(0,Module1.TwoPi*frequency);  
 
       Complex kj = new Complex(0,1);
 
@@ -263,11 +263,11 @@ namespace Taldelix.Functions
       double te = 1/fsw;
 
     // Control loop transport delay terms
-      Complex ed = Complex.Exp( -w*Module1.avi );
-      Complex ef = Complex.Exp( -w*Module1.avi*rFilter );
+      Complex ed = Complex.Exp( -w*Module1.SamplePeriod );
+      Complex ef = Complex.Exp( -w*Module1.SamplePeriod*rFilter );
 
       // Power stage vin
-      double c1_ = vinOff*Module1.ave;
+      double c1_ = vinOff*Module1.SenseGain;
 
     // Load model
       Complex load = BodePlotFunctions.LoadModel(
@@ -338,12 +338,12 @@ namespace Taldelix.Functions
     public static double KpAvpBw(double kpAvp)
     {
       // The inverse of this is BwToKpAvp. kpAvp must be below 1 for the result to be positive.
-      return kpAvp/(1-kpAvp)*(1/(Module1.avg*Module1.ava));
+      return kpAvp/(1-kpAvp)*(1/(Module1.AvpTimeConstant*Module1.TwoPi));
     }
 
     public static double BwToKpAvp(double AvpBw)
     {
-      double Xbw = Module1.avg*Module1.ava*AvpBw;
+      double Xbw = Module1.AvpTimeConstant*Module1.TwoPi*AvpBw;
       return Xbw/(Xbw+1);
     }
 
@@ -373,7 +373,7 @@ namespace Taldelix.Functions
     // Compute the internal register value from the double
     public static uint KfpIndex(double fsw, double p1Target, int nph)
     {
-      double kfpValue = 1/(1/(Module1.ava*p1Target*Module1.avi)+1);
+      double kfpValue = 1/(1/(Module1.TwoPi*p1Target*Module1.SamplePeriod)+1);
       double KfpIndex = Math.Pow(2,12)*kfpValue;
       return DisplayValueToPidIndex(Convert.ToUInt32(Math.Round(KfpIndex)));
     }
@@ -388,7 +388,7 @@ namespace Taldelix.Functions
     // Compute the Kfp double value
     public static double KfpValue(double fsw, double p1Target, int nph)
     {
-      return 1/(1/(Module1.ava*p1Target*Module1.avi)+1);
+      return 1/(1/(Module1.TwoPi*p1Target*Module1.SamplePeriod)+1);
     }
 
     // Compute the PID coefficients in units of display values
@@ -400,10 +400,10 @@ namespace Taldelix.Functions
     // Compute the easy 1Hz gain value
     public static uint GainAt1Hz(double fsw, double vinOff, double gain1HzTarget, int nph)
     {
-      double c1_ = vinOff*Module1.ave;
+      double c1_ = vinOff*Module1.SenseGain;
       // Convert the gain to magnitude
       double gain_ = Math.Pow(10,(gain1HzTarget/20));
-      double ValueOfKi = Module1.ava*gain_*Module1.avi/c1_;
+      double ValueOfKi = Module1.TwoPi*gain_*Module1.SamplePeriod/c1_;
       double KiIndex = Math.Pow(2,27)*ValueOfKi;
       // Unlike KiIndex, this line truncates instead of rounding before encoding.
       return DisplayValueToPidIndex(Convert.ToUInt32(KiIndex));
@@ -423,10 +423,10 @@ namespace Taldelix.Functions
 
     public static double KiValue(double fsw, double vinOff, double gain1HzTargetdB, int nph)
     {
-      double c1_ = vinOff*Module1.ave;
+      double c1_ = vinOff*Module1.SenseGain;
       // Convert the gain to magnitude
       double gain_ = Math.Pow(10,(gain1HzTargetdB/20));
-      double ValueOfKi = Module1.ava*gain_*Module1.avi/c1_;
+      double ValueOfKi = Module1.TwoPi*gain_*Module1.SamplePeriod/c1_;
       return ValueOfKi;
     }
 
@@ -502,14 +502,14 @@ namespace Taldelix.Functions
       if(z2Target == 0)
       {
         //Kp = (Ki*P1)/vdiv/Vref/H_FB+(1-kfp)*Ki,
-        kpValue = (kiTarget*kfpTarget)/(Module1.avi*Module1.ava*z1Target)+(1-kfpTarget)*kiTarget;
+        kpValue = (kiTarget*kfpTarget)/(Module1.SamplePeriod*Module1.TwoPi*z1Target)+(1-kfpTarget)*kiTarget;
         kdValue = 0;
       }
       else
       {
         if(realZeroTarget)
         {
-          double h_fb = Module1.avi*Module1.ava;
+          double h_fb = Module1.SamplePeriod*Module1.TwoPi;
           // Must enter a zeroTarget
           //Kp = (Ki*Zedge)/vdiv/Vref/H_FB/Z2M-(1-kfp)*Ki/kfp,
           kpValue = ((z1Target + z2Target) * kiTarget)/(h_fb*z2Target*z1Target)-(1-kfpTarget)*kiTarget/kfpTarget;
@@ -520,7 +520,7 @@ namespace Taldelix.Functions
         else
         {
           double ZsqrSum = (z1Target*z1Target)+(z2Target*z2Target);
-          double h_fb = Module1.avi*Module1.ava;
+          double h_fb = Module1.SamplePeriod*Module1.TwoPi;
           // Must enter a zeroTarget
           // Kp = (Ki *(Z1A + Z2A))/(vdiv * Vref * H_FB * (Z1A^2 + Z2A^2))-(1-kfp)*Ki/kfp,
           kpValue = ((z1Target*2)*kiTarget)/(ZsqrSum*h_fb)-(1-kfpTarget)*kiTarget/kfpTarget;
@@ -532,8 +532,8 @@ namespace Taldelix.Functions
     // Compute the frequency of the filter pole given the double-pole value
     public static double P1(double fsw, double kfp, int nph)
     {
-      // The pole is kfp/(1-kfp) divided by avi*ava. It goes to infinity as kfp approaches 1.
-      return 1/(Module1.avi*Module1.ava)*(kfp/(1-kfp));
+      // The pole is kfp/(1-kfp) divided by SamplePeriod*TwoPi. It goes to infinity as kfp approaches 1.
+      return 1/(Module1.SamplePeriod*Module1.TwoPi)*(kfp/(1-kfp));
     }
 
     // Compute the coeffs of the Z1A and Z2A zeroes if they exist
@@ -553,7 +553,7 @@ namespace Taldelix.Functions
       double root1 = 0;
       double root2 = 0;
       // The quadratic coefficients are a = rFilter*kd/rnfScale*kfp, b = ki - kfp*ki + kfp*kp, and
-      // c = kfp*ki. The roots are scaled by avi*ava to give frequencies.
+      // c = kfp*ki. The roots are scaled by SamplePeriod*TwoPi to give frequencies.
       bool realSolutionExists = BodePlotFunctions.Quadratic( (((double) rFilter) * kd / ((double) rnfScale) * kfp),
         (ki - A + kfp * kp),
         A,
@@ -562,8 +562,8 @@ namespace Taldelix.Functions
         ref valuesAreReal);
         
       // Attempt to be agnostic of the quadratic sign convention
-      z1Target = Math.Abs(root1/(Module1.avi*Module1.ava));
-      z2Target = Math.Abs(root2/(Module1.avi*Module1.ava));
+      z1Target = Math.Abs(root1/(Module1.SamplePeriod*Module1.TwoPi));
+      z2Target = Math.Abs(root2/(Module1.SamplePeriod*Module1.TwoPi));
       return realSolutionExists;
     }
 
@@ -626,7 +626,7 @@ namespace Taldelix.Functions
                                            ref fmax);
 
       // Scale factor from the Kd value to the Ki value
-      double kdToKi = Math.Pow(Module1.ava/2.5e7*Lpw, 2)*inputParams.rnfDelay/inputParams.rnfScale;
+      double kdToKi = Math.Pow(Module1.TwoPi/2.5e7*Lpw, 2)*inputParams.rnfDelay/inputParams.rnfScale;
 
       // Filter pole frequency, at least twice the double pole
       double kfpPole = inputParams.fsw*(Math.Sqrt((double)inputParams.nphOnRail/(double)inputParams.nph)*1.1);
@@ -635,7 +635,7 @@ namespace Taldelix.Functions
       {
         kfpPole = fmax*2;
       }
-      double wPole = Module1.ava*kfpPole;
+      double wPole = Module1.TwoPi*kfpPole;
       // Kfp = w/(w + 2.5e7) maps the pole's angular frequency to the filter coefficient. That
       // coefficient lies strictly between 0 and 1 for a positive pole.
       Kfp = wPole/(wPole+2.5e7);
@@ -735,7 +735,7 @@ namespace Taldelix.Functions
             Ki = KiIndexToValue(KiValue);
             // Kp is derived from the quantized Ki and the Lpw term, so it follows each Kd step of
             // the sweep.
-            Kp = Ki*2.5/Module1.ava*2.5e7/Lpw;
+            Kp = Ki*2.5/Module1.TwoPi*2.5e7/Lpw;
 
             // This is the same inline encoding as for Ki, but it uses the kpPower scale instead of
             // a fixed 2^27.
@@ -791,9 +791,9 @@ namespace Taldelix.Functions
             outputParams.Kd_index = outputParams.Kd_index+1;
           }while( outputParams.Kd_index <= 511 ); // maximum kd
 
-          // The phase of hClosed is converted to degrees using 360/Module1.ava. Because
+          // The phase of hClosed is converted to degrees using 360/Module1.TwoPi. Because
           // Complex.Arg lies in (-pi, pi], the result lies in (-180, 180].
-          Phase = Complex.Arg(hClosed)*360/Module1.ava;
+          Phase = Complex.Arg(hClosed)*360/Module1.TwoPi;
 
           // Maintain the largest phase
           if( Phase >= Hargmax ) 
@@ -930,7 +930,7 @@ namespace Taldelix.Functions
           {
             // Fc and H_loop_argMax are overwritten with the refined crossover. The KdDisp and
             // other saved indices are not touched.
-            outputParams.H_loop_argMax = Complex.Arg(hClosed)*360/Module1.ava;
+            outputParams.H_loop_argMax = Complex.Arg(hClosed)*360/Module1.TwoPi;
             outputParams.Fc = fcmax;
             break;
           }
@@ -945,12 +945,12 @@ namespace Taldelix.Functions
       // Never allow the bandwidth to cross 30kHz, we have no control of the minimum ton over temp yet
       if( outputParams.Fc / 6 <= 30000 )
       {
-        freq = outputParams.Fc*(Module1.avg*Module1.ava) / 6;
+        freq = outputParams.Fc*(Module1.AvpTimeConstant*Module1.TwoPi) / 6;
         kpAvp = freq/(freq+1);
       }
       else
       {
-        double freqlimit = Module1.avg*Module1.ava*30000;
+        double freqlimit = Module1.AvpTimeConstant*Module1.TwoPi*30000;
         kpAvp =  freqlimit/(freqlimit+1);
       }
 
@@ -1135,7 +1135,7 @@ namespace Taldelix.Functions
           if( 20*Math.Log10(Complex.Abs(hClosedAvp))<= 0)
           {
             outputParams.Fc = fcmax;
-            outputParams.H_loop_argMax = Complex.Arg(hClosedAvp)*360/Module1.ava;
+            outputParams.H_loop_argMax = Complex.Arg(hClosedAvp)*360/Module1.TwoPi;
             break;
           }
 
@@ -1150,8 +1150,8 @@ namespace Taldelix.Functions
       double fcCurrent = outputParams.Fc/5;
       // The current-balance loop uses a crossover of Fc/5. Its Ki is scaled by fcCurrent/8
       // relative to fsw.
-      double iBalKp = inputParams.lBuck*Module1.ava*fcCurrent/inputParams.vinOff*3;
-      double iBalKi = iBalKp*Module1.ava/inputParams.fsw*(fcCurrent*0.125);
+      double iBalKp = inputParams.lBuck*Module1.TwoPi*fcCurrent/inputParams.vinOff*3;
+      double iBalKi = iBalKp*Module1.TwoPi/inputParams.fsw*(fcCurrent*0.125);
 
       // Kp and Ki are stored as raw fixed-point counts in units of 2^-14 and 2^-18, not in the
       // mantissa/exponent index form.
@@ -1186,7 +1186,7 @@ namespace Taldelix.Functions
     {
       // The .001 factor gives the result in kHz. Capacitances add in parallel, and the inductance
       // is divided by the number of active phases.
-      return .001 / (Math.Sqrt( (c1+c2+c3+c4)*(lBuck/nphOnRail) )*Module1.ava);
+      return .001 / (Math.Sqrt( (c1+c2+c3+c4)*(lBuck/nphOnRail) )*Module1.TwoPi);
     }
   }
 
