@@ -342,7 +342,7 @@ namespace Taldelix.Core
     {
         public DataCache()
         {
-            Trace.WriteLineIf(Module1.ai, "DC: Cache Constructed");
+            Trace.WriteLineIf(Module1.traceDataCache, "DC: Cache Constructed");
             flushAll();
         }
 
@@ -368,14 +368,14 @@ namespace Taldelix.Core
             // report OfflineUnknown; writes report OfflineChip.
             if (uCacheAddr >= uCacheSize)
             {
-                Trace.WriteLineIf(Module1.ai, "DC: rd CacheAddr>size " + uCacheAddr + ">" + uCacheSize);
+                Trace.WriteLineIf(Module1.traceDataCache, "DC: rd CacheAddr>size " + uCacheAddr + ">" + uCacheSize);
                 return OfflineStatus.OfflineUnknown;
             }
             // An uncached value for an offline chip cannot be fetched, so this returns without
             // touching the bus.
             if (!hChipHandle.hChip.get_DataCached((int)uCacheAddr) && !DiPolCore.the().hDongle.Simulated && DiPolCore.the().hDongle.hPMBus.chipOffline(hChipHandle.SlaveAddress))
             {
-                Trace.WriteLineIf(Module1.ai, "DC: Read of dirty d [" + uCacheAddr + "]=" + data);
+                Trace.WriteLineIf(Module1.traceDataCache, "DC: Read of dirty d [" + uCacheAddr + "]=" + data);
                 return OfflineStatus.OfflineUnknown;
             }
             if (!hChipHandle.hChip.get_DataCached((int)uCacheAddr))
@@ -400,7 +400,7 @@ namespace Taldelix.Core
                     if (succeeded(status))
                         setCache(hChipHandle.hChip, uCacheAddr, rawdata, true, false);
                     else
-                        Trace.WriteLineIf(Module1.ai, "DC: Bad Read at dirty cache d [" + uCacheAddr + "]=" + data + " dirty=false");
+                        Trace.WriteLineIf(Module1.traceDataCache, "DC: Bad Read at dirty cache d [" + uCacheAddr + "]=" + data + " dirty=false");
                 }
             }
             else
@@ -426,7 +426,7 @@ namespace Taldelix.Core
                     data = Taldelix.PMBServer.PMBusFloatConverter.unsigned2literal(cached);
                 }
                 status = OfflineStatus.OfflineGood;
-                Trace.WriteLineIf(Module1.ai, "DC: Read from cache d [" + uCacheAddr + "]=" + data);
+                Trace.WriteLineIf(Module1.traceDataCache, "DC: Read from cache d [" + uCacheAddr + "]=" + data);
             }
             return status;
         }
@@ -441,12 +441,12 @@ namespace Taldelix.Core
             uint uCacheSize = hChipHandle.hChip.CacheSize;
             if (uCacheAddr >= uCacheSize)
             {
-                Trace.WriteLineIf(Module1.ai, "DC: ru CacheAddr>size " + uCacheAddr + ">" + uCacheSize);
+                Trace.WriteLineIf(Module1.traceDataCache, "DC: ru CacheAddr>size " + uCacheAddr + ">" + uCacheSize);
                 return OfflineStatus.OfflineUnknown;
             }
             if (!hChipHandle.hChip.get_DataCached((int)uCacheAddr) && !DiPolCore.the().hDongle.Simulated && DiPolCore.the().hDongle.hPMBus.chipOffline(hChipHandle.SlaveAddress))
             {
-                Trace.WriteLineIf(Module1.ai, "DC: Read of dirty u [" + uCacheAddr + "]=" + data);
+                Trace.WriteLineIf(Module1.traceDataCache, "DC: Read of dirty u [" + uCacheAddr + "]=" + data);
                 return OfflineStatus.OfflineUnknown;
             }
             if (!hChipHandle.hChip.get_DataCached((int)uCacheAddr))
@@ -462,7 +462,7 @@ namespace Taldelix.Core
                     if (succeeded(status))
                         setCache(hChipHandle.hChip, uCacheAddr, data, true, false);
                     else
-                        Trace.WriteLineIf(Module1.ai, "DC: Bad Read at dirty cache u [" + uCacheAddr + "]=" + data + " dirty=false");
+                        Trace.WriteLineIf(Module1.traceDataCache, "DC: Bad Read at dirty cache u [" + uCacheAddr + "]=" + data + " dirty=false");
                 }
             }
             else
@@ -470,7 +470,7 @@ namespace Taldelix.Core
                 uint cached = hChipHandle.hChip.get_CacheData((int)uCacheAddr);
                 data = cached;
                 status = OfflineStatus.OfflineGood;
-                Trace.WriteLineIf(Module1.ai, "DC: Read from cache u [" + uCacheAddr + "]=" + cached);
+                Trace.WriteLineIf(Module1.traceDataCache, "DC: Read from cache u [" + uCacheAddr + "]=" + cached);
             }
             return status;
         }
@@ -482,12 +482,12 @@ namespace Taldelix.Core
             uint uCacheSize = hChipHandle.hChip.CacheSize;
             if (uCacheAddr >= uCacheSize)
             {
-                Trace.WriteLineIf(Module1.ai, "DC: ru CacheAddr>size " + uCacheAddr + ">" + uCacheSize);
+                Trace.WriteLineIf(Module1.traceDataCache, "DC: ru CacheAddr>size " + uCacheAddr + ">" + uCacheSize);
                 return OfflineStatus.OfflineUnknown;
             }
             if (!hChipHandle.hChip.get_DataCached((int)uCacheAddr) && !DiPolCore.the().hDongle.Simulated && DiPolCore.the().hDongle.hPMBus.chipOffline(hChipHandle.SlaveAddress))
             {
-                Trace.WriteLineIf(Module1.ai, "DC: Read of dirty u [" + uCacheAddr + "]=" + data);
+                Trace.WriteLineIf(Module1.traceDataCache, "DC: Read of dirty u [" + uCacheAddr + "]=" + data);
                 return OfflineStatus.OfflineUnknown;
             }
             if (!hChipHandle.hChip.get_DataCached((int)uCacheAddr))
@@ -508,7 +508,7 @@ namespace Taldelix.Core
                     if (succeeded(status))
                         setCache(hChipHandle.hChip, uCacheAddr, value, true, false);
                     else
-                        Trace.WriteLineIf(Module1.ai, "DC: Bad Read at dirty cache u [" + uCacheAddr + "]=" + value + " dirty=false");
+                        Trace.WriteLineIf(Module1.traceDataCache, "DC: Bad Read at dirty cache u [" + uCacheAddr + "]=" + value + " dirty=false");
                 }
             }
             else
@@ -516,7 +516,7 @@ namespace Taldelix.Core
                 uint cached = hChipHandle.hChip.get_CacheData((int)uCacheAddr);
                 data = cached;
                 status = OfflineStatus.OfflineGood;
-                Trace.WriteLineIf(Module1.ai, "DC: Read from cache u [" + uCacheAddr + "]=" + cached);
+                Trace.WriteLineIf(Module1.traceDataCache, "DC: Read from cache u [" + uCacheAddr + "]=" + cached);
             }
             return status;
         }
@@ -529,7 +529,7 @@ namespace Taldelix.Core
             uint uCacheSize = hChipHandle.hChip.CacheSize;
             if (uCacheAddr >= uCacheSize)
             {
-                Trace.WriteLineIf(Module1.ai, "DC: wd CacheAddr>size " + uCacheAddr + ">" + uCacheSize);
+                Trace.WriteLineIf(Module1.traceDataCache, "DC: wd CacheAddr>size " + uCacheAddr + ">" + uCacheSize);
                 return OfflineStatus.OfflineChip;
             }
             // In simulation, the converted word is stored and marked modified, so later reads
@@ -544,7 +544,7 @@ namespace Taldelix.Core
             }
             else
             {
-                Trace.WriteLineIf(Module1.ai, "DC: Cache d write [" + uCacheAddr + "]=" + data);
+                Trace.WriteLineIf(Module1.traceDataCache, "DC: Cache d write [" + uCacheAddr + "]=" + data);
                 if (bLinear)
                     status = pmBus.hw_writeLinear(uAddress, hChipHandle.SlaveAddress, hChipHandle.Page, data, bGroup);
                 else
@@ -565,7 +565,7 @@ namespace Taldelix.Core
             uint uCacheSize = hChipHandle.hChip.CacheSize;
             if (uCacheAddr >= uCacheSize)
             {
-                Trace.WriteLineIf(Module1.ai, "DC: wu CacheAddr>size " + uCacheAddr + ">" + uCacheSize);
+                Trace.WriteLineIf(Module1.traceDataCache, "DC: wu CacheAddr>size " + uCacheAddr + ">" + uCacheSize);
                 return OfflineStatus.OfflineChip;
             }
             // Only the low 16 bits are kept, for both the comparison and the stored value. For
@@ -573,14 +573,14 @@ namespace Taldelix.Core
             data = data & 0xFFFFu;
             if (DiPolCore.the().hDongle.Simulated)
             {
-                Trace.WriteLineIf(Module1.ai, "DC: Simulated u write [" + uCacheAddr + "]=" + data);
+                Trace.WriteLineIf(Module1.traceDataCache, "DC: Simulated u write [" + uCacheAddr + "]=" + data);
                 status = OfflineStatus.OfflineGood;
                 update = true;
             }
             else if (!cacheCompare(hChipHandle.hChip, uCacheAddr, data))
             {
                 status = pmBus.hw_write(protocol, uAddress, hChipHandle.SlaveAddress, hChipHandle.Page, data, bGroup);
-                Trace.WriteLineIf(Module1.ai, "DC: Cache u write [" + uCacheAddr + "]=" + data);
+                Trace.WriteLineIf(Module1.traceDataCache, "DC: Cache u write [" + uCacheAddr + "]=" + data);
                 // The cache is updated only if the hardware accepted the write.
                 update = succeeded(status);
             }
@@ -602,12 +602,12 @@ namespace Taldelix.Core
             uint uCacheSize = hChipHandle.hChip.CacheSize;
             if (uCacheAddr >= uCacheSize)
             {
-                Trace.WriteLineIf(Module1.ai, "DC: wu CacheAddr>size " + uCacheAddr + ">" + uCacheSize);
+                Trace.WriteLineIf(Module1.traceDataCache, "DC: wu CacheAddr>size " + uCacheAddr + ">" + uCacheSize);
                 return OfflineStatus.OfflineChip;
             }
             if (DiPolCore.the().hDongle.Simulated)
             {
-                Trace.WriteLineIf(Module1.ai, "DC: Simulated u write [" + uCacheAddr + "]=" + data);
+                Trace.WriteLineIf(Module1.traceDataCache, "DC: Simulated u write [" + uCacheAddr + "]=" + data);
                 status = OfflineStatus.OfflineGood;
                 update = true;
             }
@@ -621,7 +621,7 @@ namespace Taldelix.Core
                 // to iBytes.
                 byte[] block = PMBus.Unsigned2Block(data, iBytes);
                 status = pmBus.hw_writeBlock(uAddress, hChipHandle.SlaveAddress, hChipHandle.Page, iBytes, block, bGroup);
-                Trace.WriteLineIf(Module1.ai, "DC: Cache u write [" + uCacheAddr + "]=" + data);
+                Trace.WriteLineIf(Module1.traceDataCache, "DC: Cache u write [" + uCacheAddr + "]=" + data);
                 update = succeeded(status);
             }
             if (update)
@@ -664,7 +664,7 @@ namespace Taldelix.Core
             hChip.set_CacheData((int)uCacheAddr, data);
             hChip.set_DataCached((int)uCacheAddr, cached);
             hChip[(int)uCacheAddr] = modified;
-            Trace.WriteLineIf(Module1.ai, "DC: Cache u Updated [" + uCacheAddr + "]=" + data + " cached=" + cached);
+            Trace.WriteLineIf(Module1.traceDataCache, "DC: Cache u Updated [" + uCacheAddr + "]=" + data + " cached=" + cached);
         }
 
         /// <summary>

@@ -4,16 +4,16 @@ using System.Runtime.InteropServices;
 internal static partial class Module1
 {
     internal static double q;
-    // Trace switches: ai for the data cache, aq for the bus accesses of PMBus.
-    internal static bool ai;
-    internal static bool aq;
+    // Trace switches for the data cache and for the bus accesses of PMBus.
+    internal static bool traceDataCache;
+    internal static bool tracePMBus;
 
     // The module's initializers run once, before the first use of Module1.
     static Module1()
     {
         InitializeQ();
-        InitializeAi();
-        InitializeAq();
+        InitializeTraceDataCache();
+        InitializeTracePMBus();
     }
 
     internal static void InitializeQ()
@@ -21,14 +21,14 @@ internal static partial class Module1
         q = 1.024e-06;
     }
 
-    internal static void InitializeAi()
+    internal static void InitializeTraceDataCache()
     {
-        ai = false;
+        traceDataCache = false;
     }
 
-    internal static void InitializeAq()
+    internal static void InitializeTracePMBus()
     {
-        aq = false;
+        tracePMBus = false;
     }
 
     /// <summary>

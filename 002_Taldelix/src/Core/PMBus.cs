@@ -752,7 +752,7 @@ namespace Taldelix.Core
             // First check that the chip exists, or we don't get engineering units
             bool bGoodChip = checkChipOkay(uSlaveAddr);
             // set the page if needed 
-            Trace.WriteLineIf(Module1.aq, "PMB: write u[" + uSlaveAddr + "," + iPage + "," + uAddress + "]=" + data);
+            Trace.WriteLineIf(Module1.tracePMBus, "PMB: write u[" + uSlaveAddr + "," + iPage + "," + uAddress + "]=" + data);
 
             Taldelix.PMBServer.Status stat;
             // The page is selected with the same group flag as the data write, so it becomes part
@@ -797,7 +797,7 @@ namespace Taldelix.Core
             BusProtocol dongleProtocol = ProtocolTranslator(protocol);
             Taldelix.PMBServer.Status stat;
             stat = DiPolCore.the().hDongle.hPmbServer.get_Data(dongleProtocol, uAddress, uSlaveAddr, ref data);
-            Trace.WriteLineIf(Module1.aq, "PMB: read u[" + uSlaveAddr + "," + uAddress + "]=" + data);
+            Trace.WriteLineIf(Module1.tracePMBus, "PMB: read u[" + uSlaveAddr + "," + uAddress + "]=" + data);
             Monitor.Exit(MonitorObject);
             OfflineStatus offStatus = readReturnStatus(stat, (ushort)uSlaveAddr, "");
             return offStatus;
@@ -829,7 +829,7 @@ namespace Taldelix.Core
             BusProtocol dongleProtocol = ProtocolTranslator(protocol);
             Taldelix.PMBServer.Status stat;
             stat = DiPolCore.the().hDongle.hPmbServer.get_Data(dongleProtocol, uAddress, uSlaveAddr, ref data);
-            Trace.WriteLineIf(Module1.aq, "PMB: read u[" + uSlaveAddr + "," + iPage + "," + uAddress + "]=" + data);
+            Trace.WriteLineIf(Module1.tracePMBus, "PMB: read u[" + uSlaveAddr + "," + iPage + "," + uAddress + "]=" + data);
             Monitor.Exit(MonitorObject);
             OfflineStatus offStatus = readReturnStatus(stat, (ushort)uSlaveAddr, "");
             return offStatus;
@@ -849,7 +849,7 @@ namespace Taldelix.Core
             if (uSlaveAddr != 0)
                 DiPolCore.the().hDeviceMgr.isValidSlaveAddress(uSlaveAddr);
 
-            Trace.WriteLineIf(Module1.aq, "PMB: write lin[" + uSlaveAddr + "," + iPage + "," + uAddress + "]=" + data);
+            Trace.WriteLineIf(Module1.tracePMBus, "PMB: write lin[" + uSlaveAddr + "," + iPage + "," + uAddress + "]=" + data);
             Taldelix.PMBServer.Status stat;
             m_pageCache.write(uSlaveAddr, iPage);
 
@@ -892,7 +892,7 @@ namespace Taldelix.Core
             Taldelix.PMBServer.Status stat;
 
             stat = DiPolCore.the().hDongle.hPmbServer.get_Linear(uAddress, uSlaveAddr, ref data, ref rawdata, dongleProtocol);
-            Trace.WriteLineIf(Module1.aq, "PMB: read lin[" + uSlaveAddr + "," + iPage + "," + uAddress + "]=" + data);
+            Trace.WriteLineIf(Module1.tracePMBus, "PMB: read lin[" + uSlaveAddr + "," + iPage + "," + uAddress + "]=" + data);
             Monitor.Exit(MonitorObject);
             OfflineStatus offStatus = readReturnStatus(stat, (ushort)uSlaveAddr, "");
             return offStatus;
@@ -908,7 +908,7 @@ namespace Taldelix.Core
             }
             if (uSlaveAddr != 0)
                 DiPolCore.the().hDeviceMgr.isValidSlaveAddress(uSlaveAddr);
-            Trace.WriteLineIf(Module1.aq, "PMB: write lit[" + uSlaveAddr + "," + iPage + "," + uAddress + "]=" + data);
+            Trace.WriteLineIf(Module1.tracePMBus, "PMB: write lit[" + uSlaveAddr + "," + iPage + "," + uAddress + "]=" + data);
             Taldelix.PMBServer.Status stat;
             m_pageCache.write(uSlaveAddr, iPage);
 
@@ -955,7 +955,7 @@ namespace Taldelix.Core
             Taldelix.PMBServer.Status stat;
 
             stat = DiPolCore.the().hDongle.hPmbServer.get_Literal(uAddress, uSlaveAddr, ref data, ref rawdata, dongleProtocol);
-            Trace.WriteLineIf(Module1.aq, "PMB: read lit[" + uSlaveAddr + "," + iPage + "," + uAddress + "]=" + data);
+            Trace.WriteLineIf(Module1.tracePMBus, "PMB: read lit[" + uSlaveAddr + "," + iPage + "," + uAddress + "]=" + data);
             Monitor.Exit(MonitorObject);
 
             OfflineStatus offStatus = readReturnStatus(stat, (ushort)uSlaveAddr, "");
@@ -979,7 +979,7 @@ namespace Taldelix.Core
             // FIRST check that the chip exists,  or we don't get engineering units
             bool bGoodChip = checkChipOkay(uSlaveAddr);
             // set the page if needed 
-            Trace.WriteLineIf(Module1.aq, "PMB: writeBlock[" + uSlaveAddr + "," + iPage + "," + uAddress + "]=" + data);
+            Trace.WriteLineIf(Module1.tracePMBus, "PMB: writeBlock[" + uSlaveAddr + "," + iPage + "," + uAddress + "]=" + data);
             Taldelix.PMBServer.Status stat;
             m_pageCache.write(uSlaveAddr, iPage);
             stat = DiPolCore.the().hDongle.hPmbServer.put_Block(uAddress, uSlaveAddr, iBytes, data, bGroup);
@@ -1003,7 +1003,7 @@ namespace Taldelix.Core
             // The block read is the only hardware call that takes PEC as a flag and not as a
             // protocol.
             stat = DiPolCore.the().hDongle.hPmbServer.get_Block(pec, uAddress, uSlaveAddr, ref iBytes, data);
-            Trace.WriteLineIf(Module1.aq, "PMB: readBlock[" + uSlaveAddr + "," + iPage + "," + uAddress + "]=" + data);
+            Trace.WriteLineIf(Module1.tracePMBus, "PMB: readBlock[" + uSlaveAddr + "," + iPage + "," + uAddress + "]=" + data);
 
             Monitor.Exit(MonitorObject);
 
@@ -1116,7 +1116,7 @@ namespace Taldelix.Core
 
             if (uSlaveAddr != 0)
                 DiPolCore.the().hDeviceMgr.isValidSlaveAddress(uSlaveAddr);
-            Trace.WriteLineIf(Module1.aq, "PMB: writeControlByte[" + uSlaveAddr + "]");
+            Trace.WriteLineIf(Module1.tracePMBus, "PMB: writeControlByte[" + uSlaveAddr + "]");
             Taldelix.PMBServer.Status stat;
 
             stat = DiPolCore.the().hDongle.hPmbServer.put_ControlByte(uSlaveAddr);
