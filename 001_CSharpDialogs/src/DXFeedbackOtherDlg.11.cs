@@ -1159,8 +1159,8 @@ namespace CSharpDialogs
             double tmp_double = 0;
             double slewRtPos = 0;
             double slewRtNeg = 0;
-            double danubeHiltiffSlewPos = 0;
-            double danubeHiltiffSlewNeg = 0;
+            double fastSlewPos = 0;
+            double fastSlewNeg = 0;
                         
 
             // The fast slew rate passed to calcFastSlewRate comes straight from the register. The
@@ -1170,11 +1170,11 @@ namespace CSharpDialogs
             double.TryParse(sv0SlewRatePosSpin.Text, out slewRtPos);
             double.TryParse(sv0SlewRateNegSpin.Text, out slewRtNeg);            
 
-            danubeHiltiffSlewPos = calcFastSlewRate(tmp_double, slewRtPos);
-            danubeHiltiffSlewNeg = calcFastSlewRate(tmp_double, slewRtNeg);
+            fastSlewPos = calcFastSlewRate(tmp_double, slewRtPos);
+            fastSlewNeg = calcFastSlewRate(tmp_double, slewRtNeg);
 
-            sv0FastSlewRatePosText.Text = danubeHiltiffSlewPos.ToString("F2");
-            sv0FastSlewRateNegText.Text = danubeHiltiffSlewNeg.ToString("F2");
+            sv0FastSlewRatePosText.Text = fastSlewPos.ToString("F2");
+            sv0FastSlewRateNegText.Text = fastSlewNeg.ToString("F2");
 
             RegisterToComboBox("lp0_dvid_up_pw_fast", sv0extraPulsePosCombo);
             RegisterToComboBox("lp0_dvid_up_pw_slow", sv0extraPulsePosSlowCombo);
@@ -1256,19 +1256,19 @@ namespace CSharpDialogs
             tmp_double = 0;
             slewRtPos = 0;
             slewRtNeg = 0;
-            danubeHiltiffSlewPos = 0;
-            danubeHiltiffSlewNeg = 0;
+            fastSlewPos = 0;
+            fastSlewNeg = 0;
             
 
             RegisterToData("lp1_dvid_sr_fast", out tmp_double);
             double.TryParse(sv1SlewRatePosSpin.Text, out slewRtPos);
             double.TryParse(sv1SlewRateNegSpin.Text, out slewRtNeg);            
 
-            danubeHiltiffSlewPos = calcFastSlewRate(tmp_double, slewRtPos);
-            danubeHiltiffSlewNeg = calcFastSlewRate(tmp_double, slewRtNeg);
+            fastSlewPos = calcFastSlewRate(tmp_double, slewRtPos);
+            fastSlewNeg = calcFastSlewRate(tmp_double, slewRtNeg);
 
-            sv1FastSlewRatePosText.Text = danubeHiltiffSlewPos.ToString("F2");
-            sv1FastSlewRateNegText.Text = danubeHiltiffSlewNeg.ToString("F2");
+            sv1FastSlewRatePosText.Text = fastSlewPos.ToString("F2");
+            sv1FastSlewRateNegText.Text = fastSlewNeg.ToString("F2");
 
             RegisterToComboBox("lp1_dvid_up_pw_fast", sv1extraPulsePosCombo);
             RegisterToComboBox("lp1_dvid_up_pw_slow", sv1extraPulsePosSlowCombo);
@@ -1351,18 +1351,18 @@ namespace CSharpDialogs
                 tmp_double = 0;
                 slewRtPos = 0;
                 slewRtNeg = 0;
-                danubeHiltiffSlewPos = 0;
-                danubeHiltiffSlewNeg = 0;                
+                fastSlewPos = 0;
+                fastSlewNeg = 0;                
 
                 RegisterToData("lp2_dvid_sr_fast", out tmp_double);
                 double.TryParse(loopCSlewRatePosSpin.Text, out slewRtPos);
                 double.TryParse(loopCSlewRateNegSpin.Text, out slewRtNeg);                
 
-                danubeHiltiffSlewPos = calcFastSlewRate(tmp_double, slewRtPos);
-                danubeHiltiffSlewNeg = calcFastSlewRate(tmp_double, slewRtNeg);
+                fastSlewPos = calcFastSlewRate(tmp_double, slewRtPos);
+                fastSlewNeg = calcFastSlewRate(tmp_double, slewRtNeg);
 
-                loopCFastSlewRatePosText.Text = danubeHiltiffSlewPos.ToString("F2");
-                loopCFastSlewRateNegText.Text = danubeHiltiffSlewNeg.ToString("F2");
+                loopCFastSlewRatePosText.Text = fastSlewPos.ToString("F2");
+                loopCFastSlewRateNegText.Text = fastSlewNeg.ToString("F2");
 
                 RegisterToComboBox("lp2_dvid_up_pw_fast", loopCextraPulsePosCombo);
                 RegisterToComboBox("lp2_dvid_up_pw_slow", loopCextraPulsePosSlowCombo);
