@@ -145,9 +145,9 @@ namespace CSharpDialogs
 
                         // Same pattern one level down: every child relation of the group table
                         // supplies rail rows.
-                        for (int nrgrel = 0; nrgrel < ChipLayoutGroupRow.Table.ChildRelations.Count; nrgrel++)
+                        for (int relationIndex = 0; relationIndex < ChipLayoutGroupRow.Table.ChildRelations.Count; relationIndex++)
                         {
-                            DataRelation ChipLayoutRailGroupRelation = ChipLayoutGroupRow.Table.ChildRelations[nrgrel];
+                            DataRelation ChipLayoutRailGroupRelation = ChipLayoutGroupRow.Table.ChildRelations[relationIndex];
                             // Every rail row of every group is copied into the same CurrentRail,
                             // so when the file holds several rails the values of the last row
                             // visited are the ones kept.
