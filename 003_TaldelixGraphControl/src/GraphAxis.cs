@@ -334,23 +334,23 @@ namespace Taldelix.GraphControl
             // Estimates which end of the range prints wider by counting its digits through Log10,
             // with one extra for a minus sign. The longer string is then measured for the margin
             // width.
-            int maxCeroCount = 1;
+            int maxDigitCount = 1;
             try
             {
               // Zero and NaN are skipped because their logarithms cannot be cast to a digit count.
               if (!Double.IsNaN(this.maxValue) && this.maxValue != 0)
-                maxCeroCount = Math.Abs((int)Math.Log10(Math.Abs(this.maxValue)));
+                maxDigitCount = Math.Abs((int)Math.Log10(Math.Abs(this.maxValue)));
             }
             catch (Exception)
             {
 
               // ignore any other problems
             }
-            int minCeroCount = 1;
+            int minDigitCount = 1;
             try
             {
               if (!Double.IsNaN(this.minValue) && this.minValue != 0)
-                minCeroCount = Math.Abs((int)Math.Log10(Math.Abs(this.minValue)));
+                minDigitCount = Math.Abs((int)Math.Log10(Math.Abs(this.minValue)));
             }
             catch (Exception)
             {
@@ -358,11 +358,11 @@ namespace Taldelix.GraphControl
               // ignore any other problems
             }
             if (this.minValue < 0)
-              minCeroCount++;
+              minDigitCount++;
             if (this.maxValue < 0)
-              maxCeroCount++;
+              maxDigitCount++;
             formatString = String.Format("{{0:F{0}}}", this.decimalsValue);
-            if (maxCeroCount > minCeroCount)
+            if (maxDigitCount > minDigitCount)
               maxString = String.Format(formatString, this.maxValue);
             else
               maxString = String.Format(formatString, this.minValue);
