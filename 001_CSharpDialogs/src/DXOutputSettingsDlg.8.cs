@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraTabs;
+using DevExpress.XtraTab;
 using DevExpress.XtraEditors.Controls;
 using SpreadsheetGear;
 using DevExpress.XtraGrid.Views.Grid;

@@ -7,4 +7,3 @@ namespace DevExpress.XtraCharts { internal class NamespaceMarker { } }
 namespace DevExpress.XtraNavBar { internal class NamespaceMarker { } }
 namespace DevExpress.XtraPrinting { internal class NamespaceMarker { } }
 namespace DevExpress.XtraSplashScreen { internal class NamespaceMarker { } }
-namespace DevExpress.XtraTabs { internal class NamespaceMarker { } }
