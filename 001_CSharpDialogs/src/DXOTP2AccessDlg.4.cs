@@ -9,7 +9,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
 using Taldelix.Core;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraTree;
 using DevExpress.XtraGrid;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraGrid.Columns;

@@ -323,5 +323,3 @@ namespace DevExpress.XtraTreeList
         public void EndInit() { ColumnsChanged(); }
     }
 }
-
-namespace DevExpress.XtraTree { internal class NamespaceMarker { } }
