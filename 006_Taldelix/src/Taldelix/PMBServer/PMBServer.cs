@@ -930,7 +930,7 @@ public partial class PmbServer: IDisposable
                     // first transfer sends the start, write address and command code, with no stop
                     // so a repeated start can follow.
                     inBuf[0] = 2;	// two byte command
-                    inBuf[1] = 0x08;  // PA_START
+                    inBuf[1] = PA_START;
                     inBuf[2] = (byte)uSlaveAddr;	// pmbus Slave Write Address
                     inBuf[3] = 0;  // indicates that no Stop will be sent after this command
                     inBuf[4] = (byte)uAddress;	// regulator command 
@@ -939,7 +939,7 @@ public partial class PmbServer: IDisposable
                         return m_status;
 
                     inBuf[0] = 2;	// two byte command
-                    inBuf[1] = 0x08;  // PA_START
+                    inBuf[1] = PA_START;
                     // Setting bit 0 of the address selects the read direction of the same device.
                     inBuf[2] = (byte)(uSlaveAddr | 1u);	// pmbus Slave Read Address
                     // 17 (0x11) asks the adapter for stop and no ack after this byte, and to
@@ -957,7 +957,7 @@ public partial class PmbServer: IDisposable
 
                 case BusProtocol.ReadWriteWord:
                     inBuf[0] = 2;	// two byte command
-                    inBuf[1] = 0x08;  // PA_START
+                    inBuf[1] = PA_START;
                     inBuf[2] = (byte)uSlaveAddr;	// pmbus Slave Write Address
                     inBuf[3] = 0;  // indicates that no Stop will be sent after this command
                     inBuf[4] = (byte)uAddress;	// regulator command 
@@ -966,7 +966,7 @@ public partial class PmbServer: IDisposable
                         return m_status;
 
                     inBuf[0] = 3;	// three byte command
-                    inBuf[1] = 0x08;  // PA_START
+                    inBuf[1] = PA_START;
                     inBuf[2] = (byte)(uSlaveAddr | 1u);	// pmbus Slave Read Address
                     // 0x09 reads the low byte and acknowledges it so the device sends another
                     // byte. The second read pair uses 0x11 to end the transfer.
@@ -990,7 +990,7 @@ public partial class PmbServer: IDisposable
 
                 case BusProtocol.ReadWriteBlock:
                     inBuf[0] = 3;	// three byte command
-                    inBuf[1] = 0x08;  // PA_START
+                    inBuf[1] = PA_START;
                     inBuf[2] = (byte)uSlaveAddr;	// pmbus Slave Write Address
                     inBuf[3] = 0;   // indicates that no Stop will be sent after this command
                     // This form first sends command 0xFE and a length byte, then the PMBus command
@@ -1003,7 +1003,7 @@ public partial class PmbServer: IDisposable
                         return m_status;
 
                     inBuf[0] = 3;	// three byte command
-                    inBuf[1] = 0x08;  // PA_START
+                    inBuf[1] = PA_START;
                     inBuf[2] = (byte)(uSlaveAddr | 1u);	// pmbus Slave Read Address
                     inBuf[3] = 0x09;  // PA_READ  Dummy value should be returned, 0x9
                     inBuf[4] = 0;	// Dummy IN byte
@@ -1042,13 +1042,13 @@ public partial class PmbServer: IDisposable
             {
                 case BusProtocol.SendByte:
                     inBuf[0] = 2;	// two byte command
-                    inBuf[1] = 0x08;  // PA_START
+                    inBuf[1] = PA_START;
                     inBuf[2] = (byte)uSlaveAddr;	// pmbus Slave Write Address
                     inBuf[3] = 0x00;  // default to not "stop" at end of command
                     // A group write leaves out the stop so the next command continues the same
                     // transaction.
                     if (!bGroup)
-                        inBuf[3] |= 0x10; // PA_STOP, Tell the Dongle to terminate the command 
+                        inBuf[3] |= PA_STOP; // Tell the Dongle to terminate the command 
                     inBuf[4] = (byte)uAddress;	// pmbus command 
                     m_status = usbIo(inBuf, outBuf);
                     if (m_status != Status.Successful)
@@ -1057,13 +1057,13 @@ public partial class PmbServer: IDisposable
 
                 case BusProtocol.ReadWriteByte:
                     inBuf[0] = 3;	// three byte command
-                    inBuf[1] = 0x08;  // PA_START
+                    inBuf[1] = PA_START;
                     inBuf[2] = (byte)uSlaveAddr;	// pmbus Slave Write Address
                     inBuf[3] = 0x00;  // don't "stop" after the command byte
                     inBuf[4] = (byte)uAddress;	// pmbus command 
                     inBuf[5] = 0x00;  // default to not "stop" at end of command
                     if (!bGroup)		// PA_STOP,  Tell the Dongle to terminate the command 
-                        inBuf[5] |= 0x10;
+                        inBuf[5] |= PA_STOP;
                     inBuf[6] = (byte)uData;	// Value, Low Byte
                     m_status = usbIo(inBuf, outBuf);
                     if (m_status != Status.Successful)
@@ -1072,7 +1072,7 @@ public partial class PmbServer: IDisposable
 
                 case BusProtocol.ReadWriteWord:
                     inBuf[0] = 2;	// two byte command
-                    inBuf[1] = 0x08;  // PA_START
+                    inBuf[1] = PA_START;
                     inBuf[2] = (byte)uSlaveAddr;	// pmbus Slave Write Address
                     inBuf[3] = 0x00;  // Continue, do not send stop for this command
                     inBuf[4] = (byte)uAddress;	// pmbus command 
@@ -1088,7 +1088,7 @@ public partial class PmbServer: IDisposable
                     inBuf[2] = (byte)uData;	// Value, Low Byte
                     inBuf[3] = 0x00;  // default to indicate Don't Continue at end of command
                     if (!bGroup)
-                        inBuf[3] |= 0x10; // PA_STOP, Tell the Dongle to end the transaction 
+                        inBuf[3] |= PA_STOP; // Tell the Dongle to end the transaction 
                     inBuf[4] = (byte)(uData >> 8);
                     m_status = usbIo(inBuf, outBuf);
                     if (m_status != Status.Successful)
@@ -1102,7 +1102,7 @@ public partial class PmbServer: IDisposable
 
                 case BusProtocol.ReadWriteBlock:
                     inBuf[0] = 3;	// three byte command
-                    inBuf[1] = 0x08;  // PA_START
+                    inBuf[1] = PA_START;
                     inBuf[2] = (byte)uSlaveAddr;	// pmbus Slave Write Address
                     inBuf[3] = 0x00;  // Continue, do not send stop for this command
                     inBuf[4] = 0xFE;	// cmd byte
@@ -1117,7 +1117,7 @@ public partial class PmbServer: IDisposable
                     inBuf[2] = (byte)uData;	// Value, Low Byte
                     inBuf[3] = 0x00;  // default to indicate Don't Continue at end of command
                     if (!bGroup)
-                        inBuf[3] |= 0x10; // PA_STOP, Tell the Dongle to end the transaction 
+                        inBuf[3] |= PA_STOP; // Tell the Dongle to end the transaction 
                     inBuf[4] = (byte)(uData >> 8);
                     m_status = usbIo(inBuf, outBuf);
                     if (m_status != Status.Successful)
@@ -1127,7 +1127,7 @@ public partial class PmbServer: IDisposable
                 case BusProtocol.SendControlByte:
                     // Only a start and the address are sent, with no command or data.
                     inBuf[0] = 1;	// one byte command
-                    inBuf[1] = 0x08;  // PA_START
+                    inBuf[1] = PA_START;
                     inBuf[2] = (byte)uSlaveAddr;	// pmbus Slave Write Address
                     m_status = usbIo(inBuf, outBuf);
                     if (m_status != Status.Successful)
@@ -1157,13 +1157,13 @@ public partial class PmbServer: IDisposable
 				if ((m_hUSBRead != ((IntPtr)(0))) && (m_hUSBRead != ((IntPtr)(-1))))
         {
             inBuf[0] = 3;	// three byte command
-            inBuf[1] = 0x08;  // PA_START
+            inBuf[1] = PA_START;
             inBuf[2] = (byte)uSlaveAddr;	// pmbus Slave Write Address
             inBuf[3] = 0;  // indicates that a Stop will NOT be sent after this command
             inBuf[4] = (byte)uAddress;	// PMBus command
             // A repeated start to the read address is queued in the same transfer as the command
             // code, so the device is not released between them.
-            inBuf[5] = 0x08;  // PA_START, send a restart command
+            inBuf[5] = PA_START;  // send a restart command
             inBuf[6] = (byte)(uSlaveAddr | 1u);	// pmbus Slave Read Address
             m_status = usbIo(inBuf, outBuf);
             if( m_status != Status.Successful)
@@ -1227,7 +1227,7 @@ public partial class PmbServer: IDisposable
 				if ((m_hUSBRead != ((IntPtr)(0))) && (m_hUSBRead != ((IntPtr)(-1))))
         {
             inBuf[0] = 3;	// three byte command
-            inBuf[1] = 0x08;  // PA_START
+            inBuf[1] = PA_START;
             inBuf[2] = (byte)uSlaveAddr;	// pmbus Slave Write Address
             inBuf[3] = 0x00;  // don't stop at end of command
             inBuf[4] = (byte)uAddress;	// PMBus command, low byte
@@ -1252,7 +1252,7 @@ public partial class PmbServer: IDisposable
             inBuf[0] = 1;	// two byte command
             inBuf[1] = 0x00;
             if (!bGroup)		// PA_STOP,  Tell the Dongle to terminate the command 
-                inBuf[1] |= 0x10;
+                inBuf[1] |= PA_STOP;
             inBuf[2] = (byte)(data[i]);	// first data byte
             m_status = usbIo(inBuf, outBuf);
             return m_status;
@@ -1399,7 +1399,7 @@ public partial class PmbServer: IDisposable
             // The count is iBytes plus the 4 fixed steps ahead of the data reads. iBytes must
             // leave room in the 64-byte reports; both pairs at (i*2)+9 and (i*2)+10 must fit.
             inBuf[0] = (byte)(iBytes + 4u);	// good for 16 bytes of data
-            inBuf[1] = 0x08;  // PA_START
+            inBuf[1] = PA_START;
             inBuf[2] = (byte)uSlaveAddr;	// pmbus Slave Write Address
             inBuf[3] = 0;		// Normal send command 
             inBuf[4] = (byte)uAddress;	// 8-bit device address 
@@ -1562,7 +1562,7 @@ public partial class PmbServer: IDisposable
                 // transaction. Group writes leave it open so more commands can follow before the
                 // stop.
                 int lastByte = index - 2;
-                outBuffer[lastByte] |= 0x10;	// PA_STOP
+                outBuffer[lastByte] |= PA_STOP;
             }
 
             // In bundle mode nothing is sent here; the bytes go out with the next flush.
@@ -1594,7 +1594,7 @@ public partial class PmbServer: IDisposable
 
             // This is one more than the non-PEC count, for the extra PEC read.
             inBuf[0] = (byte)(iBytes + 5u);	// good for 16 bytes of data
-            inBuf[1] = 0x08;  // PA_START
+            inBuf[1] = PA_START;
             inBuf[2] = (byte)uSlaveAddr;	// pmbus Slave Write Address
             inBuf[3] = 0;		// Normal send command 
             inBuf[4] = (byte)uAddress;	// 8-bit device address 
@@ -1871,7 +1871,7 @@ public partial class PmbServer: IDisposable
             }
 
             outBuffer[0] = 0x04; // total bytes in the command.
-            outBuffer[1] = 0x08; // command 0x08 is PA_START
+            outBuffer[1] = PA_START;
             outBuffer[2] = (byte)uSlaveAddr; // Regulator SLAVE ADDR
             outBuffer[3] = 0;    // 0 = no PA_STOP  (no stop bit at end of command)
             outBuffer[4] = 0x1B; // SMBALERT_MASK command
@@ -1907,7 +1907,7 @@ public partial class PmbServer: IDisposable
                 m_status = flushOutputBuf();
             }
             outBuffer[0] = 0x07; // total bytes in the command.
-            outBuffer[1] = 0x08; // command 0x08 is PA_START
+            outBuffer[1] = PA_START;
             var slaveAddr = (byte)uSlaveAddr;
             outBuffer[2] = slaveAddr; // Regulator SLAVE ADDR
             outBuffer[3] = 0;    // 0 = no PA_STOP  (no stop bit at end of command)
@@ -1919,7 +1919,7 @@ public partial class PmbServer: IDisposable
             outBuffer[8] = (byte)command;
 
             // then send one 8-bit Read Command and return 8-bit value
-            outBuffer[9] = 0x08; // PA_START
+            outBuffer[9] = PA_START;
             outBuffer[10] = slaveAddr; // The Slave Device Address. (repeated start)
             outBuffer[11] = 0x01; // Number of Len Bytes (Rh);
                                   // NO stop bit at end of second command so we can Restart between the two commands

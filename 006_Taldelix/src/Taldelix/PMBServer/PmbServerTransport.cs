@@ -413,7 +413,7 @@ public partial class PmbServer
                 outBuffer[0] += (byte)(iBytes + 4);
 
             byte pec = crc8(crc8(crc8(0, uSlaveAddr), uAddress), iBytes);
-            outBuffer[index++] = 0x08;	// PA_START
+            outBuffer[index++] = PA_START;
             outBuffer[index++] = (byte)(uSlaveAddr);	// pmbus Slave Write Address
             outBuffer[index++] = 0;		// Normal send command
             outBuffer[index++] = (byte)uAddress;    // 8-bit device address
@@ -432,7 +432,7 @@ public partial class PmbServer
             outBuffer[index++] = pec;
 
             if (!bGroup)
-                outBuffer[index - 2] |= 0x10;	// PA_STOP
+                outBuffer[index - 2] |= PA_STOP;
 
             if (m_bBundle)
                 outBufPos = index;
