@@ -818,16 +818,16 @@ namespace Startup
                         switch (context.Level)
                         {
                             case (Context.TreeLevel.Device):
-                                retval = ((engOptions & 0x00000001) != 0);
+                                retval = ((engOptions & DEVICE_LEVEL_EN) != 0);
                                 break;
                             case (Context.TreeLevel.Rail):
-                                retval = ((engOptions & 0x00000002) != 0);
+                                retval = ((engOptions & RAIL_LEVEL_EN) != 0);
                                 break;
                             case (Context.TreeLevel.Group):
-                                retval = ((engOptions & 0x00000004) != 0);
+                                retval = ((engOptions & GROUP_LEVEL_EN) != 0);
                                 break;
                             case (Context.TreeLevel.System):
-                                retval = ((engOptions & 0x00000008) != 0);
+                                retval = ((engOptions & SYSTEM_LEVEL_EN) != 0);
                                 break;
                             default:
                                 break;
@@ -923,16 +923,16 @@ namespace Startup
                     switch (context.Level)
                     {
                         case (Context.TreeLevel.Device):
-                            retval = ((engOptions & 0x00000001) != 0);
+                            retval = ((engOptions & DEVICE_LEVEL_EN) != 0);
                             break;
                         case (Context.TreeLevel.Rail):
-                            retval = ((engOptions & 0x00000002) != 0);
+                            retval = ((engOptions & RAIL_LEVEL_EN) != 0);
                             break;
                         case (Context.TreeLevel.Group):
-                            retval = ((engOptions & 0x00000004) != 0);
+                            retval = ((engOptions & GROUP_LEVEL_EN) != 0);
                             break;
                         case (Context.TreeLevel.System):
-                            retval = ((engOptions & 0x00000008) != 0);
+                            retval = ((engOptions & SYSTEM_LEVEL_EN) != 0);
                             break;
                         default:
                             break;
