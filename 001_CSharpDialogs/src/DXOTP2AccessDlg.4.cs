@@ -588,7 +588,7 @@ namespace CSharpDialogs
 
             lastConfigText.Text = "";
             data = 0;
-            DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.TALDELIX_MANUF_WRITE, 0x99, slaveAddr, 0x80, ref data);
+            DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.TALDELIX_MANUF_WRITE, LAST_PARTIAL_REG, slaveAddr, 0x80, ref data);
             lastConfigText.Text = data.ToString("X");
         }
 
