@@ -339,10 +339,9 @@ namespace CSharpDialogs
             }
 
 
-            EventArgs ee = new EventArgs();
             // The change handler is called by hand so the on-time and off-time controls that
             // depend on this combo are updated before their own registers are loaded just below.
-            intATRLCombo_SelectedIndexChanged(intATRLCombo, ee);
+            intATRLCombo_SelectedIndexChanged(intATRLCombo, new EventArgs());
 
             RegisterToComboBox("lp0_atrlz_ton", intATRLOnTimeCombo);
             RegisterToComboBox("lp0_atrlz_toff", intATRLOffTimeCombo);
@@ -554,10 +553,9 @@ namespace CSharpDialogs
             }
 
 
-            EventArgs eee = new EventArgs();
             // The handler is called before loop B's ATRL on-time and off-time registers are bound,
             // as for loop A.
-            loopBIntATRLCombo_SelectedIndexChanged(loopBIntATRLCombo, eee);
+            loopBIntATRLCombo_SelectedIndexChanged(loopBIntATRLCombo, new EventArgs());
 
             RegisterToComboBox("lp1_atrlz_ton", loopBintATRLOnTimeCombo);
             RegisterToComboBox("lp1_atrlz_toff", loopBintATRLOffTimeCombo);
@@ -731,8 +729,7 @@ namespace CSharpDialogs
                 }
 
 
-                EventArgs eeee = new EventArgs();
-                loopCIntATRLCombo_SelectedIndexChanged(loopCIntATRLCombo, eeee);
+                loopCIntATRLCombo_SelectedIndexChanged(loopCIntATRLCombo, new EventArgs());
 
                 RegisterToComboBox("lp2_atrlz_ton", loopCintATRLOnTimeCombo);
                 RegisterToComboBox("lp2_atrlz_toff", loopCintATRLOffTimeCombo);
