@@ -754,7 +754,6 @@ namespace Taldelix.GraphControl
       int whatCounter;
       double maxResult = 0;
       double minResult = 0;
-      double yatopdetodo;
       double whichXmax;
       double whichXmin;
 
@@ -820,13 +819,11 @@ namespace Taldelix.GraphControl
 
         if ((maxResult > this.maxValue) || (minResult < this.minValue))
         {
-          yatopdetodo = minResult;
-          this.minValue = yatopdetodo;
+          this.minValue = minResult;
           if (this.Visible == true)
             this.Owner.Refresh();
 
-          yatopdetodo = maxResult;
-          this.maxValue = yatopdetodo;
+          this.maxValue = maxResult;
           if (this.Visible == true)
             this.Owner.Refresh();
 
