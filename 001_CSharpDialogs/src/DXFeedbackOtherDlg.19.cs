@@ -103,40 +103,40 @@ namespace CSharpDialogs
         /// </summary>
         private void atrlOnThresholdSpin_Validated(object sender, EventArgs e)
         {
-            double num2;
+            double hysteresis;
             this.Text_Validated(sender, e);
-            double num = 0.0;
-            double.TryParse(this.atrlOnThresholdSpin.Text, out num);
-            num -= 5.0;
-            if (num > 30.0)
+            double offThresholdMax = 0.0;
+            double.TryParse(this.atrlOnThresholdSpin.Text, out offThresholdMax);
+            offThresholdMax -= 5.0;
+            if (offThresholdMax > 30.0)
             {
-                num = 30.0;
+                offThresholdMax = 30.0;
             }
-            this.SetupSpinControl(this.atrlOffThresholdSpin, new decimal(5), (decimal) num, new decimal(0), new decimal(5), new decimal(1), 0);
-            double num3 = 0.0;
-            double num5 = 0.0;
-            double.TryParse(this.atrlOnThresholdSpin.Text, out num3);
-            base.RegisterToData<double>("lp0_atrl1_ps0_thr", out num5);
+            this.SetupSpinControl(this.atrlOffThresholdSpin, new decimal(5), (decimal) offThresholdMax, new decimal(0), new decimal(5), new decimal(1), 0);
+            double onThreshold = 0.0;
+            double storedThreshold = 0.0;
+            double.TryParse(this.atrlOnThresholdSpin.Text, out onThreshold);
+            base.RegisterToData<double>("lp0_atrl1_ps0_thr", out storedThreshold);
             // When the Default button set lp0defaultHyst, the off field keeps the "10" it was just
             // given and is not recomputed.
             if (!this.lp0defaultHyst)
             {
-                num2 = num3 - num5;
+                hysteresis = onThreshold - storedThreshold;
                 // The difference is clamped to 5..30 only on ordinary edits. For example, an on
                 // value of 45 with a stored threshold of 12 gives 33, which is clamped to 30. When
                 // refreshHyst is set, the raw difference is written unclamped.
                 if (!this.lp0refreshHyst)
                 {
-                    if (num2 < 5.0)
+                    if (hysteresis < 5.0)
                     {
-                        num2 = 5.0;
+                        hysteresis = 5.0;
                     }
-                    if (num2 > 30.0)
+                    if (hysteresis > 30.0)
                     {
-                        num2 = 30.0;
+                        hysteresis = 30.0;
                     }
                 }
-                this.atrlOffThresholdSpin.Text = num2.ToString("F0");
+                this.atrlOffThresholdSpin.Text = hysteresis.ToString("F0");
             }
             CancelEventArgs cancelEvent = new CancelEventArgs();
             // The old error is cleared first so the off field is judged again against the new
@@ -165,19 +165,19 @@ namespace CSharpDialogs
         /// The off-threshold range is rebuilt from the current on-threshold before the field is
         /// checked, so its limits always follow the on value. The upper limit is on minus 5, capped
         /// at 30, and the lower limit is fixed at 5. For example, an on value of 20 allows 5..15,
-        /// and 45 allows 5..30. If the on text does not parse, num stays 0 and the upper limit
+        /// and 45 allows 5..30. If the on text does not parse, it reads as 0 and the upper limit
         /// becomes -5.
         /// </summary>
         private void atrlOffThresholdSpin_Validating(object sender, CancelEventArgs e)
         {
-            double num = 0.0;
-            double.TryParse(this.atrlOnThresholdSpin.Text, out num);
-            num -= 5.0;
-            if (num > 30.0)
+            double offThresholdMax = 0.0;
+            double.TryParse(this.atrlOnThresholdSpin.Text, out offThresholdMax);
+            offThresholdMax -= 5.0;
+            if (offThresholdMax > 30.0)
             {
-                num = 30.0;
+                offThresholdMax = 30.0;
             }
-            this.SetupSpinControl(this.atrlOffThresholdSpin, new decimal(5), (decimal) num, new decimal(0), new decimal(5), new decimal(1), 0);
+            this.SetupSpinControl(this.atrlOffThresholdSpin, new decimal(5), (decimal) offThresholdMax, new decimal(0), new decimal(5), new decimal(1), 0);
             // The exact message text set by atrlOnThresholdSpin_Validating is the signal that the
             // on value is invalid, so both strings must stay identical. When that message is
             // present, the normal check is skipped and the field is blanked.
@@ -285,35 +285,35 @@ namespace CSharpDialogs
         /// </summary>
         private void sv1ATRLOnThresholdSpin_Validated(object sender, EventArgs e)
         {
-            double num2;
+            double hysteresis;
             this.Text_Validated(sender, e);
-            double num = 0.0;
-            double.TryParse(this.loopBATRLOnThresholdSpin.Text, out num);
-            num -= 5.0;
-            if (num > 30.0)
+            double offThresholdMax = 0.0;
+            double.TryParse(this.loopBATRLOnThresholdSpin.Text, out offThresholdMax);
+            offThresholdMax -= 5.0;
+            if (offThresholdMax > 30.0)
             {
-                num = 30.0;
+                offThresholdMax = 30.0;
             }
-            this.SetupSpinControl(this.loopBATRLOffThresholdSpin, new decimal(5), (decimal) num, new decimal(0), new decimal(5), new decimal(1), 0);
-            double num3 = 0.0;
-            double num5 = 0.0;
-            double.TryParse(this.loopBATRLOnThresholdSpin.Text, out num3);
-            base.RegisterToData<double>("lp1_atrl1_ps0_thr", out num5);
+            this.SetupSpinControl(this.loopBATRLOffThresholdSpin, new decimal(5), (decimal) offThresholdMax, new decimal(0), new decimal(5), new decimal(1), 0);
+            double onThreshold = 0.0;
+            double storedThreshold = 0.0;
+            double.TryParse(this.loopBATRLOnThresholdSpin.Text, out onThreshold);
+            base.RegisterToData<double>("lp1_atrl1_ps0_thr", out storedThreshold);
             if (!this.lp1defaultHyst)
             {
-                num2 = num3 - num5;
+                hysteresis = onThreshold - storedThreshold;
                 if (!this.lp1refreshHyst)
                 {
-                    if (num2 < 5.0)
+                    if (hysteresis < 5.0)
                     {
-                        num2 = 5.0;
+                        hysteresis = 5.0;
                     }
-                    if (num2 > 30.0)
+                    if (hysteresis > 30.0)
                     {
-                        num2 = 30.0;
+                        hysteresis = 30.0;
                     }
                 }
-                this.loopBATRLOffThresholdSpin.Text = num2.ToString("F0");
+                this.loopBATRLOffThresholdSpin.Text = hysteresis.ToString("F0");
             }
             CancelEventArgs cancelEvent = new CancelEventArgs();
             base.SetError(this.loopBATRLOffThresholdSpin, "");
@@ -334,14 +334,14 @@ namespace CSharpDialogs
 
         private void sv1ATRLOffThresholdSpin_Validating(object sender, CancelEventArgs e)
         {
-            double num = 0.0;
-            double.TryParse(this.loopBATRLOnThresholdSpin.Text, out num);
-            num -= 5.0;
-            if (num > 30.0)
+            double offThresholdMax = 0.0;
+            double.TryParse(this.loopBATRLOnThresholdSpin.Text, out offThresholdMax);
+            offThresholdMax -= 5.0;
+            if (offThresholdMax > 30.0)
             {
-                num = 30.0;
+                offThresholdMax = 30.0;
             }
-            this.SetupSpinControl(this.loopBATRLOffThresholdSpin, new decimal(5), (decimal) num, new decimal(0), new decimal(5), new decimal(1), 0);
+            this.SetupSpinControl(this.loopBATRLOffThresholdSpin, new decimal(5), (decimal) offThresholdMax, new decimal(0), new decimal(5), new decimal(1), 0);
             string str = base.GetError(this.loopBATRLOffThresholdSpin);
             // Must match the message set in sv1ATRLOnThresholdSpin_Validating exactly.
             if (str != "Please enter a valid ATRL On Threshold Value")
@@ -676,28 +676,28 @@ namespace CSharpDialogs
 
         private void sv0kpPidSpin_Validated(object sender, EventArgs e)
         {
-            double num = 0.0;
+            double entered = 0.0;
             this.Text_Validated(sender, e);
-            double.TryParse(this.sv0kpPidSpin.Text, out num);
+            double.TryParse(this.sv0kpPidSpin.Text, out entered);
             // The applied gain is the entered value plus the steady-state offset. For example, 100
             // entered with an offset of 20 shows 120. Both results are rounded to whole numbers
             // for display, and the range check applies to the sum, not the entry.
-            double num2 = this.calcFATRPidValues("kp", num, PCXtraForm.LoopType.LoopA);
-            double num3 = num + num2;
-            this.sv0kpPidActText.Text = num3.ToString("F0");
-            this.sv0kpPidSteadyText.Text = num2.ToString("F0");
+            double steadyOffset = this.calcFATRPidValues("kp", entered, PCXtraForm.LoopType.LoopA);
+            double applied = entered + steadyOffset;
+            this.sv0kpPidActText.Text = applied.ToString("F0");
+            this.sv0kpPidSteadyText.Text = steadyOffset.ToString("F0");
             this.validate_255(this.sv0kpPidActText, e);
         }
 
         private void sv0kdPidSpin_Validated(object sender, EventArgs e)
         {
-            double num = 0.0;
+            double entered = 0.0;
             this.Text_Validated(sender, e);
-            double.TryParse(this.sv0kdPidSpin.Text, out num);
-            double num2 = this.calcFATRPidValues("kd", num, PCXtraForm.LoopType.LoopA);
-            double num3 = num + num2;
-            this.sv0kdPidActText.Text = num3.ToString("F0");
-            this.sv0kdPidSteadyText.Text = num2.ToString("F0");
+            double.TryParse(this.sv0kdPidSpin.Text, out entered);
+            double steadyOffset = this.calcFATRPidValues("kd", entered, PCXtraForm.LoopType.LoopA);
+            double applied = entered + steadyOffset;
+            this.sv0kdPidActText.Text = applied.ToString("F0");
+            this.sv0kdPidSteadyText.Text = steadyOffset.ToString("F0");
             // The kd sum is checked against 511, unlike the kp and kfp sums, which are checked
             // against 255.
             this.validate_511(this.sv0kdPidActText, e);
@@ -705,13 +705,13 @@ namespace CSharpDialogs
 
         private void sv0kfpPidSpin_Validated(object sender, EventArgs e)
         {
-            double num = 0.0;
+            double entered = 0.0;
             this.Text_Validated(sender, e);
-            double.TryParse(this.sv0kfpPidSpin.Text, out num);
-            double num2 = this.calcFATRPidValues("kfp", num, PCXtraForm.LoopType.LoopA);
-            double num3 = num + num2;
-            this.sv0kfpPidActText.Text = num3.ToString("F0");
-            this.sv0kfpPidSteadyText.Text = num2.ToString("F0");
+            double.TryParse(this.sv0kfpPidSpin.Text, out entered);
+            double steadyOffset = this.calcFATRPidValues("kfp", entered, PCXtraForm.LoopType.LoopA);
+            double applied = entered + steadyOffset;
+            this.sv0kfpPidActText.Text = applied.ToString("F0");
+            this.sv0kfpPidSteadyText.Text = steadyOffset.ToString("F0");
             this.validate_255(this.sv0kfpPidActText, e);
         }
     }
