@@ -13,18 +13,18 @@ namespace CSharpDialogs
             // Validation runs before the calculation, so an error mark is set even when the result
             // falls back to "0.00".
             this.TextValidated((Control)this.sv0SlewRateNegSpin);
-            double num1 = 0.0;
-            double num2 = 0.0;
+            double fastSlewRegister = 0.0;
+            double slewRate = 0.0;
             try
             {
                 // This reads the loop 0 register value; it is the first argument of
                 // calcFastSlewRate.
-                this.RegisterToData("lp0_dvid_sr_fast", out num1);
-                // If the text does not parse, num2 stays 0 and the result is computed from a zero
+                this.RegisterToData("lp0_dvid_sr_fast", out fastSlewRegister);
+                // If the text does not parse, slewRate stays 0 and the result is computed from a zero
                 // slew rate rather than shown as an error.
-                double.TryParse(((Control)this.sv0SlewRateNegSpin).Text, out num2);
-                double num3 = this.calcFastSlewRate(num1, num2);
-                ((Control)this.sv0FastSlewRateNegText).Text = num3.ToString("F2");
+                double.TryParse(((Control)this.sv0SlewRateNegSpin).Text, out slewRate);
+                double fastSlewRate = this.calcFastSlewRate(fastSlewRegister, slewRate);
+                ((Control)this.sv0FastSlewRateNegText).Text = fastSlewRate.ToString("F2");
             }
             catch (Exception ex)
             {
@@ -483,16 +483,16 @@ namespace CSharpDialogs
         private void sv1SlewRatePosSpin_Validated(object sender, EventArgs e)
         {
             this.TextValidated((Control)this.sv1SlewRatePosSpin);
-            double num1 = 0.0;
-            double num2 = 0.0;
+            double fastSlewRegister = 0.0;
+            double slewRate = 0.0;
             try
             {
                 // Both the positive and negative fast slew rates for loop 1 use the same
                 // lp1_dvid_sr_fast register.
-                this.RegisterToData("lp1_dvid_sr_fast", out num1);
-                double.TryParse(((Control)this.sv1SlewRatePosSpin).Text, out num2);
-                double num3 = this.calcFastSlewRate(num1, num2);
-                ((Control)this.sv1FastSlewRatePosText).Text = num3.ToString("F2");
+                this.RegisterToData("lp1_dvid_sr_fast", out fastSlewRegister);
+                double.TryParse(((Control)this.sv1SlewRatePosSpin).Text, out slewRate);
+                double fastSlewRate = this.calcFastSlewRate(fastSlewRegister, slewRate);
+                ((Control)this.sv1FastSlewRatePosText).Text = fastSlewRate.ToString("F2");
             }
             catch (Exception ex)
             {
@@ -504,12 +504,12 @@ namespace CSharpDialogs
         private void sv1WidthPosSpin_Validated(object sender, EventArgs e)
         {
             this.Text_Validated((object)this.sv1WidthPosSpin, e);
-            double num = 0.0;
-            double.TryParse(((Control)this.sv1WidthPosSpin).Text, out num);
+            double width = 0.0;
+            double.TryParse(((Control)this.sv1WidthPosSpin).Text, out width);
             // A zero width, or one that cannot be parsed, turns the pulse offset off. The offset
             // is forced to 0.00 and its error mark is cleared, so a disabled field cannot block
             // validation.
-            if (num == 0.0)
+            if (width == 0.0)
             {
                 ((Control)this.sv1VoffsetPosSpin).Text = "0.00";
                 ((Control)this.sv1VoffsetPosSpin).Enabled = false;
@@ -524,10 +524,10 @@ namespace CSharpDialogs
         private void sv1WidthPosSlowSpin_Validated(object sender, EventArgs e)
         {
             this.Text_Validated((object)this.sv1WidthPosSlowSpin, e);
-            double num = 0.0;
-            double.TryParse(((Control)this.sv1WidthPosSlowSpin).Text, out num);
+            double width = 0.0;
+            double.TryParse(((Control)this.sv1WidthPosSlowSpin).Text, out width);
             // This follows the same rule for the slow pulse: no width means no offset.
-            if (num == 0.0)
+            if (width == 0.0)
             {
                 ((Control)this.sv1VoffsetPosSlowSpin).Text = "0.00";
                 ((Control)this.sv1VoffsetPosSlowSpin).Enabled = false;
@@ -542,14 +542,14 @@ namespace CSharpDialogs
         private void sv1SlewRateNegSpin_Validated(object sender, EventArgs e)
         {
             this.TextValidated((Control)this.sv1SlewRateNegSpin);
-            double num1 = 0.0;
-            double num2 = 0.0;
+            double fastSlewRegister = 0.0;
+            double slewRate = 0.0;
             try
             {
-                this.RegisterToData("lp1_dvid_sr_fast", out num1);
-                double.TryParse(((Control)this.sv1SlewRateNegSpin).Text, out num2);
-                double num3 = this.calcFastSlewRate(num1, num2);
-                ((Control)this.sv1FastSlewRateNegText).Text = num3.ToString("F2");
+                this.RegisterToData("lp1_dvid_sr_fast", out fastSlewRegister);
+                double.TryParse(((Control)this.sv1SlewRateNegSpin).Text, out slewRate);
+                double fastSlewRate = this.calcFastSlewRate(fastSlewRegister, slewRate);
+                ((Control)this.sv1FastSlewRateNegText).Text = fastSlewRate.ToString("F2");
             }
             catch (Exception ex)
             {
