@@ -29,66 +29,66 @@ namespace CSharpDialogs
 				TextFieldToRegister("lp0_pout_limit_thr_B11", loopAprotThreshSpin, typeof(double), 1);
 			}
 			ResponseComboToRegister(loopAoppResponseCombo, 1, true);
-			uint num = 0u;
+			uint cmd78Byte = 0u;
 			uint slaveAddress = CurrentChip.SlaveAddress;
-			// Reads one byte from register 78 of the current slave into num; bit 4 of that byte
-			// decides below whether the control method may be rewritten. If the read leaves num at
+			// Reads one byte from register 78 of the current slave into cmd78Byte; bit 4 of that byte
+			// decides below whether the control method may be rewritten. If the read leaves cmd78Byte at
 			// 0, the bit counts as clear and the selection is written.
-			DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.Byte, 78u, slaveAddress, 79, ref num);
+			DiPolCore.the().hDongle.hPMBus.hw_read(PMBusCommandProtocol.Byte, 78u, slaveAddress, 79, ref cmd78Byte);
 			if (isPOL)
 			{
-				uint num2 = 0u;
-				uint num3 = 0u;
+				uint svidPmbusSel = 0u;
+				uint vidI2cSel = 0u;
 				// The control method is written only while bit 4 of the byte read above is clear;
 				// when it is set, both select registers keep their current values.
-				if ((num & 16u) == 0)
+				if ((cmd78Byte & 16u) == 0)
 				{
 					// Index 0 writes 1 and 0 to the two select registers, index 1 writes 2 and 1.
 					// Any other index writes nothing.
 					switch (loopAControlMethodCombo.SelectedIndex)
 					{
 						case 0:
-							num2 = 1u;
-							num3 = 0u;
-							DataToRegister("svid_pmbus_sel", num2);
-							DataToRegister("vid_i2c_sel", num3);
+							svidPmbusSel = 1u;
+							vidI2cSel = 0u;
+							DataToRegister("svid_pmbus_sel", svidPmbusSel);
+							DataToRegister("vid_i2c_sel", vidI2cSel);
 							break;
 						case 1:
-							num2 = 2u;
-							num3 = 1u;
-							DataToRegister("svid_pmbus_sel", num2);
-							DataToRegister("vid_i2c_sel", num3);
+							svidPmbusSel = 2u;
+							vidI2cSel = 1u;
+							DataToRegister("svid_pmbus_sel", svidPmbusSel);
+							DataToRegister("vid_i2c_sel", vidI2cSel);
 							break;
 					}
 				}
 				ComboBoxToRegister("lp0_vid_table", loopAvidTableCombo);
-				uint num4 = 0u;
-				uint num5 = 0u;
+				uint voutMax = 0u;
+				uint voutMode = 0u;
 				// The maximum output and output mode follow the table choice: index 1 gives 255
 				// and mode 1, index 0 gives 206 and mode 2. Any other index leaves both at 0, and
 				// 0 is then written.
 				if (loopAvidTableCombo.SelectedIndex == 1)
 				{
-					num4 = 255u;
-					num5 = 1u;
+					voutMax = 255u;
+					voutMode = 1u;
 				}
 				else if (loopAvidTableCombo.SelectedIndex == 0)
 				{
-					num4 = 206u;
-					num5 = 2u;
+					voutMax = 206u;
+					voutMode = 2u;
 				}
 				// The OTP maximum is written between setting svid_password to 35506 and setting it
 				// back to 0. Keep these three writes in this order, or the OTP write falls outside
 				// the password window or the password stays set afterwards.
 				DataToRegister("svid_password", 35506);
-				DataToRegister("lp0_vout_max_otp", num4);
+				DataToRegister("lp0_vout_max_otp", voutMax);
 				DataToRegister("svid_password", 0);
 				// The internal maximum gets the same value as the OTP copy, but it is written
 				// after the password is cleared.
-				DataToRegister("lp0_vout_max_int", num4);
+				DataToRegister("lp0_vout_max_int", voutMax);
 				if (!opusA11)
 				{
-					DataToRegister("lp0_vout_mode", num5);
+					DataToRegister("lp0_vout_mode", voutMode);
 				}
 				TextFieldToRegister("lp0_icc_max", loopAmaxCurSpin, typeof(double), 1);
 				ComboBoxToRegister("lp0_vboot", loopAinitVoutCombo);
@@ -112,25 +112,25 @@ namespace CSharpDialogs
 					ComboBoxToRegister("lp1_vid_table", loopBvidTableCombo);
 					// Same table-to-limit mapping and password sequence as loop A, applied to loop
 					// B's registers.
-					uint num6 = 0u;
-					uint num7 = 0u;
+					uint voutMax = 0u;
+					uint voutMode = 0u;
 					if (loopBvidTableCombo.SelectedIndex == 1)
 					{
-						num6 = 255u;
-						num7 = 1u;
+						voutMax = 255u;
+						voutMode = 1u;
 					}
 					else if (loopBvidTableCombo.SelectedIndex == 0)
 					{
-						num6 = 206u;
-						num7 = 2u;
+						voutMax = 206u;
+						voutMode = 2u;
 					}
 					DataToRegister("svid_password", 35506);
-					DataToRegister("lp1_vout_max_otp", num6);
+					DataToRegister("lp1_vout_max_otp", voutMax);
 					DataToRegister("svid_password", 0);
-					DataToRegister("lp1_vout_max_int", num6);
+					DataToRegister("lp1_vout_max_int", voutMax);
 					if (!opusA11)
 					{
-						DataToRegister("lp1_vout_mode", num7);
+						DataToRegister("lp1_vout_mode", voutMode);
 					}
 					TextFieldToRegister("lp1_icc_max", loopBmaxCurSpin, typeof(double), 1);
 					ComboBoxToRegister("lp1_vboot", loopBinitVoutCombo);
@@ -155,25 +155,25 @@ namespace CSharpDialogs
 					ComboBoxToRegister("lp2_vid_table", loopCvidTableCombo);
 					// Same table-to-limit mapping and password sequence as loop A, applied to loop
 					// C's registers.
-					uint num8 = 0u;
-					uint num9 = 0u;
+					uint voutMax = 0u;
+					uint voutMode = 0u;
 					if (loopCvidTableCombo.SelectedIndex == 1)
 					{
-						num8 = 255u;
-						num9 = 1u;
+						voutMax = 255u;
+						voutMode = 1u;
 					}
 					else if (loopCvidTableCombo.SelectedIndex == 0)
 					{
-						num8 = 206u;
-						num9 = 2u;
+						voutMax = 206u;
+						voutMode = 2u;
 					}
 					DataToRegister("svid_password", 35506);
-					DataToRegister("lp2_vout_max_otp", num8);
+					DataToRegister("lp2_vout_max_otp", voutMax);
 					DataToRegister("svid_password", 0);
-					DataToRegister("lp2_vout_max_int", num8);
+					DataToRegister("lp2_vout_max_int", voutMax);
 					if (!opusA11)
 					{
-						DataToRegister("lp2_vout_mode", num9);
+						DataToRegister("lp2_vout_mode", voutMode);
 					}
 					TextFieldToRegister("lp2_icc_max", loopCmaxCurSpin, typeof(double), 1);
 					ComboBoxToRegister("lp2_vboot", loopCinitVoutCombo);
