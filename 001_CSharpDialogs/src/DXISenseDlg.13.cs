@@ -39,12 +39,12 @@ namespace CSharpDialogs
             }
             // Indices 0 and 1 keep the DCR/Rb/Rc wording. Indices 2 and 3 switch to a uA/A gain
             // with R1/R2. Index 4 switches to a mV/A gain with R1/R2.
-            bool flag = senseType == 0 || senseType == 1;
-            bool flag2 = senseType == 2 || senseType == 3;
-            bool flag3 = senseType == 4;
+            bool dcrWording = senseType == 0 || senseType == 1;
+            bool uaPerAmpGain = senseType == 2 || senseType == 3;
+            bool mvPerAmpGain = senseType == 4;
             // Each branch sets the same eight labels, so a loop never keeps mixed wording from an
             // earlier sense type.
-            if (flag)
+            if (dcrWording)
             {
                 if (c)
                 {
@@ -82,7 +82,7 @@ namespace CSharpDialogs
             }
             else
             {
-                if (flag2)
+                if (uaPerAmpGain)
                 {
                     if (c)
                     {
@@ -118,7 +118,7 @@ namespace CSharpDialogs
                         this.lp2ActRcLabel.Text = "R2:";
                     }
                 }
-                else if (flag3)
+                else if (mvPerAmpGain)
                 {
                     if (c)
                     {
