@@ -385,16 +385,16 @@ namespace CSharpDialogs
                             index = line.IndexOf("0x", index);
                             if (index == -1)
                                 break;
-                            string str0 = line.Substring(index, 4);
+                            string lowByteToken = line.Substring(index, 4);
                             index += 4;
                             index = line.IndexOf("0x", index);
-                            string str1 = line.Substring(index, 4);
+                            string highByteToken = line.Substring(index, 4);
                             index += 4;
                             // Each value is built from two byte tokens in the line, the second
                             // token supplying the high byte, so "0x34, 0x12" becomes the hex text
                             // "1234", parsed as 0x1234. Up to eight such 16-bit values are taken
                             // per line.
-                            string input = str1.Substring(2, 2) + str0.Substring(2, 2);
+                            string input = highByteToken.Substring(2, 2) + lowByteToken.Substring(2, 2);
                             UInt32.TryParse(input, System.Globalization.NumberStyles.HexNumber, null, out result32);
                             dataList.Add(result32);
                         }
