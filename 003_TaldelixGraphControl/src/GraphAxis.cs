@@ -489,16 +489,16 @@ namespace Taldelix.GraphControl
           {
             int whichFormat = (int)Math.Log10(this.minValue);
             string x3 = String.Format("{{0:F{0}}}", whichFormat);
-            string str3 = String.Format(x3, this.minValue);
-            stringSize = graphic.MeasureString(str3, this.Font);
-            graphic.DrawString(str3, this.Font, s, Convert.ToSingle(screenValue) - stringSize.Width * 0.5F, this.Bottom - 3);
+            string valueString = String.Format(x3, this.minValue);
+            stringSize = graphic.MeasureString(valueString, this.Font);
+            graphic.DrawString(valueString, this.Font, s, Convert.ToSingle(screenValue) - stringSize.Width * 0.5F, this.Bottom - 3);
           }
           else
           {
             string y = String.Format("{{0:F{0}}}", this.decimalsValue);
-            string str3 = String.Format(y, this.minValue);
-            stringSize = graphic.MeasureString(str3, this.Font);
-            graphic.DrawString(str3, this.Font, s, Convert.ToSingle(screenValue) - stringSize.Width * 0.5F, this.Bottom - 3);
+            string valueString = String.Format(y, this.minValue);
+            stringSize = graphic.MeasureString(valueString, this.Font);
+            graphic.DrawString(valueString, this.Font, s, Convert.ToSingle(screenValue) - stringSize.Width * 0.5F, this.Bottom - 3);
           }
         }
         else
@@ -550,16 +550,16 @@ namespace Taldelix.GraphControl
           {
             int whichFormat = (int)Math.Log10(this.minValue);
             string x3 = String.Format("{{0:F{0}}}", whichFormat);
-            string str3 = String.Format(x3, this.minValue);
-            stringSize = graphic.MeasureString(str3, this.Font);
-            graphic.DrawString(str3, this.Font, s, Convert.ToSingle(screenValue) - stringSize.Width * 0.5F, this.Top + 3);
+            string valueString = String.Format(x3, this.minValue);
+            stringSize = graphic.MeasureString(valueString, this.Font);
+            graphic.DrawString(valueString, this.Font, s, Convert.ToSingle(screenValue) - stringSize.Width * 0.5F, this.Top + 3);
           }
           else
           {
             string y = String.Format("{{0:F{0}}}", this.decimalsValue);
-            string str3 = String.Format(y, this.minValue);
-            stringSize = graphic.MeasureString(str3, this.Font);
-            graphic.DrawString(str3, this.Font, s, Convert.ToSingle(screenValue) - stringSize.Width * 0.5F, this.Top + 3);
+            string valueString = String.Format(y, this.minValue);
+            stringSize = graphic.MeasureString(valueString, this.Font);
+            graphic.DrawString(valueString, this.Font, s, Convert.ToSingle(screenValue) - stringSize.Width * 0.5F, this.Top + 3);
           }
         }
         else
