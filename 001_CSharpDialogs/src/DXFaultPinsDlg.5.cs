@@ -15,7 +15,7 @@ namespace CSharpDialogs
 		/// </summary>
 		private void Action_51_6()
 		{
-			string fpin = ((Control)vidPinSelCombo).Text;
+			string fpin = vidPinSelCombo.Text;
 
 			string[] headers;
 			string[][] entires;
@@ -235,8 +235,8 @@ namespace CSharpDialogs
 			RegisterToData("hopus_en", out hopus_en);
 
 			if (!isOpusA11) {
-				if (((Control)pvidFuncCombo).Text != "Disabled") {
-					if (((Control)vidPinSelCombo).Text == "PINALERT, MP1, MP0" || ((Control)vidPinSelCombo).Text == "MP7, MP1, MP0") {
+				if (pvidFuncCombo.Text != "Disabled") {
+					if (vidPinSelCombo.Text == "PINALERT, MP1, MP0" || vidPinSelCombo.Text == "MP7, MP1, MP0") {
 						DataToRegister("pad_gp0_out_sel", 15);
 						DataToRegister("pad_gp1_out_sel", 15);
 						// uOPUS keeps this field under a separate register name, and the same
@@ -245,7 +245,7 @@ namespace CSharpDialogs
 						DataToRegister("vr_en2_in_sel", 0);
 						DataToRegister("vr_en3_in_sel", 0);
 					} else { 
-						if (((Control)vidPinSelCombo).Text == "PINALERT, MP2, VRHOT" || ((Control)vidPinSelCombo).Text == "MP7, MP2, MP6") {
+						if (vidPinSelCombo.Text == "PINALERT, MP2, VRHOT" || vidPinSelCombo.Text == "MP7, MP2, MP6") {
 							DataToRegister("vrhotn_pad_sel", 5);
 							DataToRegister(isUOPUS ? "imon_pad_sel_uopus" : "imon_pad_sel", 1);
 							DataToRegister(isUOPUS ? "pin_alert_pad_sel_uopus" : "pin_alert_pad_sel", 5);
@@ -266,7 +266,7 @@ namespace CSharpDialogs
 
 		private void Action_51_8()
 		{
-			if (!isOpusA11 && ((Control)pvidFuncCombo).Text != "Disabled") {
+			if (!isOpusA11 && pvidFuncCombo.Text != "Disabled") {
 				DataToRegister("vid_i2c_sel", 1);
 				DataToRegister("svid_pmbus_sel", 2);
 			}
@@ -283,15 +283,15 @@ namespace CSharpDialogs
 				uint driver_id = 0;
 				RegisterToData("driver_id", out driver_id);
 				if (driver_id <= 0x2F) {
-					((Control)driverIdText).Text = "0V";
+					driverIdText.Text = "0V";
 				} else {
 					if (driver_id <= 0x80) {
-						((Control)driverIdText).Text = "1.2V";
+						driverIdText.Text = "1.2V";
 					} else {
 						if (driver_id <= 0xD2) {
-							((Control)driverIdText).Text = "2.1V";
+							driverIdText.Text = "2.1V";
 						} else {
-							((Control)driverIdText).Text = "3.3V";
+							driverIdText.Text = "3.3V";
 						}
 					}
 				}
@@ -324,10 +324,10 @@ namespace CSharpDialogs
 			uint vr_rdy_out_sel = 0;
 			RegisterToData("vr_rdy_out_sel", out vr_rdy_out_sel);
 			if (isOpusC) {
-				if (((Control)pvidFuncCombo).Text == "Loop A") {
+				if (pvidFuncCombo.Text == "Loop A") {
 					DataToRegister("vr_ready_pad_sel", 2);
 				} else {
-					if (((Control)pvidFuncCombo).Text == "Loop B") {
+					if (pvidFuncCombo.Text == "Loop B") {
 						if (vr_rdy_out_sel == 1) {
 							DataToRegister("vr_ready_pad_sel", 2);
 						} else {
@@ -418,7 +418,7 @@ namespace CSharpDialogs
 		private void FunctionComboToRegister(ComboBoxEdit combo, string out_sel_reg, string in_sel_reg, out_sel_entry[] table)
 		{
 			int index = combo.SelectedIndex;
-			if ((index != -1) && (((Control)combo).Text != "Reserved")) {
+			if ((index != -1) && (combo.Text != "Reserved")) {
 				uint out_sel = table[index].out_sel;
 				uint in_sel = table[index].in_sel;
 				DataToRegister(out_sel_reg, out_sel);
@@ -512,8 +512,8 @@ namespace CSharpDialogs
 		{
 			uint vr_en;
 			RegisterToData(register, out vr_en);
-			string mp0text = ((Control)mp0FuncCombo).Text;
-			string mp1text = ((Control)mp1FuncCombo).Text;
+			string mp0text = mp0FuncCombo.Text;
+			string mp1text = mp1FuncCombo.Text;
 			int index = 0;
 			bool match = false;
 			if (mp0text == "VR2_EN") {
@@ -551,8 +551,8 @@ namespace CSharpDialogs
 		{
 			int index = combo.SelectedIndex;
 			if (index != -1) {
-				string mp0text = ((Control)mp0FuncCombo).Text;
-				string mp1text = ((Control)mp1FuncCombo).Text;
+				string mp0text = mp0FuncCombo.Text;
+				string mp1text = mp1FuncCombo.Text;
 				if (mp0text == "VR2_EN") {
 					if (mp1text == "VR3_EN") {
 						DataToRegister(register, Table_50_4[index].en_sel);
@@ -609,7 +609,7 @@ namespace CSharpDialogs
 		private void PadSelComboToRegister(ComboBoxEdit combo, string pad_sel_reg, pad_sel_entry[] table)
 		{
 			int index = combo.SelectedIndex;
-			if ((index != -1) && (((Control)combo).Text != "Reserved")) {
+			if ((index != -1) && (combo.Text != "Reserved")) {
 				uint pad_sel = table[index].pad_sel;
 				DataToRegister(pad_sel_reg, pad_sel);
 			}

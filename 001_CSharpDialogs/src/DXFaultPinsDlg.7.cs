@@ -23,11 +23,11 @@ private void Action_15_16()
 {
 // When the function is "Disabled" no flip bits are written, so every flip register keeps its
 // previous value.
-if (((Control)pvidFuncCombo).Text != "Disabled")
+if (pvidFuncCombo.Text != "Disabled")
 { //VidPinSel, PvidFunc, InvertPvid
 // Each pin group owns its own three flip bits, and pin_alert_flip is shared by the first two
 // groups. Only the chosen group is written; the other groups' bits are left unchanged.
-if (((Control)vidPinSelCombo).Text == "PINALERT, MP1, MP0" || ((Control)vidPinSelCombo).Text == "MP7, MP1, MP0")
+if (vidPinSelCombo.Text == "PINALERT, MP1, MP0" || vidPinSelCombo.Text == "MP7, MP1, MP0")
 {
 if (invertPvidCheck.Checked)
 {
@@ -42,7 +42,7 @@ DataToRegister("gp1_flip", 0);
 DataToRegister("pin_alert_flip", 0);
 }
 }
-else if (((Control)vidPinSelCombo).Text == "PINALERT, MP2, VRHOT" || ((Control)vidPinSelCombo).Text == "MP7, MP2, MP6")
+else if (vidPinSelCombo.Text == "PINALERT, MP2, VRHOT" || vidPinSelCombo.Text == "MP7, MP2, MP6")
 {
 if (invertPvidCheck.Checked)
 {
@@ -57,7 +57,7 @@ DataToRegister("vr_hot_flip", 0);
 DataToRegister("pin_alert_flip", 0);
 }
 }
-else if (((Control)vidPinSelCombo).Text == "VALRT, VDIO, VCLK" || ((Control)vidPinSelCombo).Text == "LV2, LV1, LV0")
+else if (vidPinSelCombo.Text == "VALRT, VDIO, VCLK" || vidPinSelCombo.Text == "LV2, LV1, LV0")
 {
 if (invertPvidCheck.Checked)
 {
@@ -101,9 +101,9 @@ uint temp_valertn_flip = (uint)tempUInt;
 RegisterToData("valertn_flip" , out temp_valertn_flip);
 // The checkbox is only read back while the function is enabled; when it is "Disabled" the checkbox
 // keeps whatever state it already had.
-if (((Control)pvidFuncCombo).Text != "Disabled")
+if (pvidFuncCombo.Text != "Disabled")
 {
-if (((Control)vidPinSelCombo).Text == "PINALERT, MP1, MP0" || ((Control)vidPinSelCombo).Text == "MP7, MP1, MP0")
+if (vidPinSelCombo.Text == "PINALERT, MP1, MP0" || vidPinSelCombo.Text == "MP7, MP1, MP0")
 {
 // Reading is looser than writing: the checkbox counts as inverted if any one of the group's three
 // bits is nonzero, so a mixed state such as 1, 0, 1 shows as checked.
@@ -116,7 +116,7 @@ else
 invertPvidCheck.Checked = true;
 }
 }
-else if (((Control)vidPinSelCombo).Text == "PINALERT, MP2, VRHOT" || ((Control)vidPinSelCombo).Text == "MP7, MP2, MP6")
+else if (vidPinSelCombo.Text == "PINALERT, MP2, VRHOT" || vidPinSelCombo.Text == "MP7, MP2, MP6")
 {
 if (temp_imon_flip == 0 && temp_vr_hot_flip == 0 && temp_pin_alert_flip == 0)
 {
@@ -127,7 +127,7 @@ else
 invertPvidCheck.Checked = true;
 }
 }
-else if (((Control)vidPinSelCombo).Text == "VALRT, VDIO, VCLK" || ((Control)vidPinSelCombo).Text == "LV2, LV1, LV0")
+else if (vidPinSelCombo.Text == "VALRT, VDIO, VCLK" || vidPinSelCombo.Text == "LV2, LV1, LV0")
 {
 if (temp_svio_clk_flip == 0 && temp_svio_data_flip == 0 && temp_valertn_flip == 0)
 {

@@ -22,13 +22,13 @@ namespace CSharpDialogs
                 this.RegisterToData("lp0_dvid_sr_fast", out fastSlewRegister);
                 // If the text does not parse, slewRate stays 0 and the result is computed from a zero
                 // slew rate rather than shown as an error.
-                double.TryParse(((Control)this.sv0SlewRateNegSpin).Text, out slewRate);
+                double.TryParse(this.sv0SlewRateNegSpin.Text, out slewRate);
                 double fastSlewRate = this.calcFastSlewRate(fastSlewRegister, slewRate);
-                ((Control)this.sv0FastSlewRateNegText).Text = fastSlewRate.ToString("F2");
+                this.sv0FastSlewRateNegText.Text = fastSlewRate.ToString("F2");
             }
             catch (Exception ex)
             {
-                ((Control)this.sv0FastSlewRateNegText).Text = "0.00";
+                this.sv0FastSlewRateNegText.Text = "0.00";
             }
         }
 
@@ -48,22 +48,22 @@ namespace CSharpDialogs
             // negative defaults written below.
             this.sv1dvidCompNegTrack.Value = 16;
             // Reset Iinj values to default (non-zero)
-            ((Control)this.sv1CurrentPosSpin).Text = "1.000";
-            ((Control)this.sv1esrPosSpin).Text = "1.000";
-            ((Control)this.sv1CurrentNegSpin).Text = "0.000";
-            ((Control)this.sv1esrNegSpin).Text = "0.500";
+            this.sv1CurrentPosSpin.Text = "1.000";
+            this.sv1esrPosSpin.Text = "1.000";
+            this.sv1CurrentNegSpin.Text = "0.000";
+            this.sv1esrNegSpin.Text = "0.500";
 
             // Set Slew Rates and width/Voffset Pos to off.
-            ((Control)this.sv1SlewRatePosSpin).Text = "0";
-            ((Control)this.sv1WidthPosSpin).Text = "0.0";
-            ((Control)this.sv1VoffsetPosSpin).Text = "0.00";
+            this.sv1SlewRatePosSpin.Text = "0";
+            this.sv1WidthPosSpin.Text = "0.0";
+            this.sv1VoffsetPosSpin.Text = "0.00";
             // Index 0 is taken as the "off" entry of the extra pulse combo, matching the zero
             // width and offset set beside it.
             this.sv1extraPulsePosCombo.SelectedIndex = 0;
-            ((Control)this.sv1WidthPosSlowSpin).Text = "0.0";
-            ((Control)this.sv1VoffsetPosSlowSpin).Text = "0.00";
+            this.sv1WidthPosSlowSpin.Text = "0.0";
+            this.sv1VoffsetPosSlowSpin.Text = "0.00";
             this.sv1extraPulsePosSlowCombo.SelectedIndex = 0;
-            ((Control)this.sv1SlewRateNegSpin).Text = "0";
+            this.sv1SlewRateNegSpin.Text = "0";
 
             // The call with false recalculates Kp first, so the ESR holdoff computed by the call
             // with true works from the Kp for the reset values. Its return value is discarded on
@@ -71,7 +71,7 @@ namespace CSharpDialogs
             this.calcKpESR(false);  // Recalculat Kp
             // Calculate ESR Holdoff.
             uint num1 = this.calcKpESR(true);
-            ((Control)this.sv1dvidEsrSpin).Text = num1.ToString();
+            this.sv1dvidEsrSpin.Text = num1.ToString();
 
             // Setting Text in code does not raise Validated, so the handlers are called directly.
             // This refreshes the fast slew outputs, enables or disables the offset fields for zero
@@ -265,8 +265,8 @@ namespace CSharpDialogs
                         break;
                 }
 
-                ((Control)this.sv1CurrentPosSpin).Text = currentEST.ToString("F3");
-                ((Control)this.sv1esrPosSpin).Text = esrEST.ToString("F3");
+                this.sv1CurrentPosSpin.Text = currentEST.ToString("F3");
+                this.sv1esrPosSpin.Text = esrEST.ToString("F3");
             }
             catch (Exception ex)
             {
@@ -274,7 +274,7 @@ namespace CSharpDialogs
             // This runs outside the try block, so the change is recorded and the label updated
             // even if writing the spins throws.
             this.Value_Changed(sender, e);
-            ((Control)this.sv1dvidCompPosTrackLabel).Text = this.sv1dvidCompPosTrack.Value.ToString();
+            this.sv1dvidCompPosTrackLabel.Text = this.sv1dvidCompPosTrack.Value.ToString();
         }
 
 
@@ -453,15 +453,15 @@ namespace CSharpDialogs
                         break;
                 }
 
-                ((Control)this.sv1CurrentNegSpin).Text = currentEST.ToString("F3");
-                ((Control)this.sv1esrNegSpin).Text = esrEST.ToString("F3");
+                this.sv1CurrentNegSpin.Text = currentEST.ToString("F3");
+                this.sv1esrNegSpin.Text = esrEST.ToString("F3");
             }
             catch (Exception ex)
             {
             }
             // This runs outside the try block, as on the positive side.
             this.Value_Changed(sender, e);
-            ((Control)this.sv1dvidCompNegTrackLabel).Text = this.sv1dvidCompNegTrack.Value.ToString();
+            this.sv1dvidCompNegTrackLabel.Text = this.sv1dvidCompNegTrack.Value.ToString();
         }
 
 
@@ -490,13 +490,13 @@ namespace CSharpDialogs
                 // Both the positive and negative fast slew rates for loop 1 use the same
                 // lp1_dvid_sr_fast register.
                 this.RegisterToData("lp1_dvid_sr_fast", out fastSlewRegister);
-                double.TryParse(((Control)this.sv1SlewRatePosSpin).Text, out slewRate);
+                double.TryParse(this.sv1SlewRatePosSpin.Text, out slewRate);
                 double fastSlewRate = this.calcFastSlewRate(fastSlewRegister, slewRate);
-                ((Control)this.sv1FastSlewRatePosText).Text = fastSlewRate.ToString("F2");
+                this.sv1FastSlewRatePosText.Text = fastSlewRate.ToString("F2");
             }
             catch (Exception ex)
             {
-                ((Control)this.sv1FastSlewRatePosText).Text = "0.00";
+                this.sv1FastSlewRatePosText.Text = "0.00";
             }
         }
 
@@ -505,19 +505,19 @@ namespace CSharpDialogs
         {
             this.Text_Validated((object)this.sv1WidthPosSpin, e);
             double width = 0.0;
-            double.TryParse(((Control)this.sv1WidthPosSpin).Text, out width);
+            double.TryParse(this.sv1WidthPosSpin.Text, out width);
             // A zero width, or one that cannot be parsed, turns the pulse offset off. The offset
             // is forced to 0.00 and its error mark is cleared, so a disabled field cannot block
             // validation.
             if (width == 0.0)
             {
-                ((Control)this.sv1VoffsetPosSpin).Text = "0.00";
-                ((Control)this.sv1VoffsetPosSpin).Enabled = false;
+                this.sv1VoffsetPosSpin.Text = "0.00";
+                this.sv1VoffsetPosSpin.Enabled = false;
                 // The error is cleared with an empty string, which removes the mark.
                 this.SetError((Control)this.sv1VoffsetPosSpin, "");
             }
             else
-                ((Control)this.sv1VoffsetPosSpin).Enabled = true;
+                this.sv1VoffsetPosSpin.Enabled = true;
         }
 
 
@@ -525,16 +525,16 @@ namespace CSharpDialogs
         {
             this.Text_Validated((object)this.sv1WidthPosSlowSpin, e);
             double width = 0.0;
-            double.TryParse(((Control)this.sv1WidthPosSlowSpin).Text, out width);
+            double.TryParse(this.sv1WidthPosSlowSpin.Text, out width);
             // This follows the same rule for the slow pulse: no width means no offset.
             if (width == 0.0)
             {
-                ((Control)this.sv1VoffsetPosSlowSpin).Text = "0.00";
-                ((Control)this.sv1VoffsetPosSlowSpin).Enabled = false;
+                this.sv1VoffsetPosSlowSpin.Text = "0.00";
+                this.sv1VoffsetPosSlowSpin.Enabled = false;
                 this.SetError((Control)this.sv1VoffsetPosSlowSpin, "");
             }
             else
-                ((Control)this.sv1VoffsetPosSlowSpin).Enabled = true;
+                this.sv1VoffsetPosSlowSpin.Enabled = true;
         }
 
 
@@ -547,13 +547,13 @@ namespace CSharpDialogs
             try
             {
                 this.RegisterToData("lp1_dvid_sr_fast", out fastSlewRegister);
-                double.TryParse(((Control)this.sv1SlewRateNegSpin).Text, out slewRate);
+                double.TryParse(this.sv1SlewRateNegSpin.Text, out slewRate);
                 double fastSlewRate = this.calcFastSlewRate(fastSlewRegister, slewRate);
-                ((Control)this.sv1FastSlewRateNegText).Text = fastSlewRate.ToString("F2");
+                this.sv1FastSlewRateNegText.Text = fastSlewRate.ToString("F2");
             }
             catch (Exception ex)
             {
-                ((Control)this.sv1FastSlewRateNegText).Text = "0.00";
+                this.sv1FastSlewRateNegText.Text = "0.00";
             }
         }
 
@@ -695,7 +695,7 @@ namespace CSharpDialogs
         /// </summary>
         private void sv0d1ps0MinFreqCombo_TextChanged(object sender, EventArgs e)
         {
-            ((Control)this.sv0d1p0MinFreqText).Text = ((Control)this.sv0d1ps0MinFreqCombo).Text;
+            this.sv0d1p0MinFreqText.Text = this.sv0d1ps0MinFreqCombo.Text;
         }
 
 
@@ -705,7 +705,7 @@ namespace CSharpDialogs
         /// </summary>
         private void d1p0Button_Click(object sender, EventArgs e)
         {
-            ((Control)this.sv0d1p0MinFreqText).Text = ((Control)this.sv0d1ps0MinFreqCombo).Text;
+            this.sv0d1p0MinFreqText.Text = this.sv0d1ps0MinFreqCombo.Text;
             ((Control)this.d1p0Panel).Visible = false;
             ((Control)this.sv0d1p0MinFreqText).Focus();
         }
@@ -729,13 +729,13 @@ namespace CSharpDialogs
 
         private void sv0d1ps1MinFreqCombo_TextChanged(object sender, EventArgs e)
         {
-            ((Control)this.sv0d1p1MinFreqText).Text = ((Control)this.sv0d1ps1MinFreqCombo).Text;
+            this.sv0d1p1MinFreqText.Text = this.sv0d1ps1MinFreqCombo.Text;
         }
 
 
         private void d1p1Button_Click(object sender, EventArgs e)
         {
-            ((Control)this.sv0d1p1MinFreqText).Text = ((Control)this.sv0d1ps1MinFreqCombo).Text;
+            this.sv0d1p1MinFreqText.Text = this.sv0d1ps1MinFreqCombo.Text;
             ((Control)this.d1p1Panel).Visible = false;
             ((Control)this.sv0d1p1MinFreqText).Focus();
         }
@@ -759,13 +759,13 @@ namespace CSharpDialogs
 
         private void sv0d2ps0MinFreqCombo_TextChanged(object sender, EventArgs e)
         {
-            ((Control)this.sv0d2p0MinFreqText).Text = ((Control)this.sv0d2ps0MinFreqCombo).Text;
+            this.sv0d2p0MinFreqText.Text = this.sv0d2ps0MinFreqCombo.Text;
         }
 
 
         private void d2p0Button_Click(object sender, EventArgs e)
         {
-            ((Control)this.sv0d2p0MinFreqText).Text = ((Control)this.sv0d2ps0MinFreqCombo).Text;
+            this.sv0d2p0MinFreqText.Text = this.sv0d2ps0MinFreqCombo.Text;
             ((Control)this.d2p0Panel).Visible = false;
             ((Control)this.sv0d2p0MinFreqText).Focus();
         }
@@ -789,13 +789,13 @@ namespace CSharpDialogs
 
         private void sv0d2ps1MinFreqCombo_TextChanged(object sender, EventArgs e)
         {
-            ((Control)this.sv0d2p1MinFreqText).Text = ((Control)this.sv0d2ps1MinFreqCombo).Text;
+            this.sv0d2p1MinFreqText.Text = this.sv0d2ps1MinFreqCombo.Text;
         }
 
 
         private void d2p1Button_Click(object sender, EventArgs e)
         {
-            ((Control)this.sv0d2p1MinFreqText).Text = ((Control)this.sv0d2ps1MinFreqCombo).Text;
+            this.sv0d2p1MinFreqText.Text = this.sv0d2ps1MinFreqCombo.Text;
             ((Control)this.d2p1Panel).Visible = false;
             ((Control)this.sv0d2p1MinFreqText).Focus();
         }
@@ -819,13 +819,13 @@ namespace CSharpDialogs
 
         private void sv0d3ps0MinFreqCombo_TextChanged(object sender, EventArgs e)
         {
-            ((Control)this.sv0d3p0MinFreqText).Text = ((Control)this.sv0d3ps0MinFreqCombo).Text;
+            this.sv0d3p0MinFreqText.Text = this.sv0d3ps0MinFreqCombo.Text;
         }
 
 
         private void d3p0Button_Click(object sender, EventArgs e)
         {
-            ((Control)this.sv0d3p0MinFreqText).Text = ((Control)this.sv0d3ps0MinFreqCombo).Text;
+            this.sv0d3p0MinFreqText.Text = this.sv0d3ps0MinFreqCombo.Text;
             ((Control)this.d3p0Panel).Visible = false;
             ((Control)this.sv0d3p0MinFreqText).Focus();
         }
@@ -849,13 +849,13 @@ namespace CSharpDialogs
 
         private void sv0d3ps1MinFreqCombo_TextChanged(object sender, EventArgs e)
         {
-            ((Control)this.sv0d3p1MinFreqText).Text = ((Control)this.sv0d3ps1MinFreqCombo).Text;
+            this.sv0d3p1MinFreqText.Text = this.sv0d3ps1MinFreqCombo.Text;
         }
 
 
         private void d3p1Button_Click(object sender, EventArgs e)
         {
-            ((Control)this.sv0d3p1MinFreqText).Text = ((Control)this.sv0d3ps1MinFreqCombo).Text;
+            this.sv0d3p1MinFreqText.Text = this.sv0d3ps1MinFreqCombo.Text;
             ((Control)this.d3p1Panel).Visible = false;
             ((Control)this.sv0d3p1MinFreqText).Focus();
         }
@@ -879,13 +879,13 @@ namespace CSharpDialogs
 
         private void sv1d1ps0MinFreqCombo_TextChanged(object sender, EventArgs e)
         {
-            ((Control)this.sv1d1p0MinFreqText).Text = ((Control)this.sv1d1ps0MinFreqCombo).Text;
+            this.sv1d1p0MinFreqText.Text = this.sv1d1ps0MinFreqCombo.Text;
         }
 
 
         private void sv1d1p0Button_Click(object sender, EventArgs e)
         {
-            ((Control)this.sv1d1p0MinFreqText).Text = ((Control)this.sv1d1ps0MinFreqCombo).Text;
+            this.sv1d1p0MinFreqText.Text = this.sv1d1ps0MinFreqCombo.Text;
             ((Control)this.sv1d1p0Panel).Visible = false;
             ((Control)this.sv1d1p0MinFreqText).Focus();
         }
@@ -909,13 +909,13 @@ namespace CSharpDialogs
 
         private void sv1d1ps1MinFreqCombo_TextChanged(object sender, EventArgs e)
         {
-            ((Control)this.sv1d1p1MinFreqText).Text = ((Control)this.sv1d1ps1MinFreqCombo).Text;
+            this.sv1d1p1MinFreqText.Text = this.sv1d1ps1MinFreqCombo.Text;
         }
 
 
         private void sv1d1p1Button_Click(object sender, EventArgs e)
         {
-            ((Control)this.sv1d1p1MinFreqText).Text = ((Control)this.sv1d1ps1MinFreqCombo).Text;
+            this.sv1d1p1MinFreqText.Text = this.sv1d1ps1MinFreqCombo.Text;
             ((Control)this.sv1d1p1Panel).Visible = false;
             ((Control)this.sv1d1p1MinFreqText).Focus();
         }
@@ -939,13 +939,13 @@ namespace CSharpDialogs
 
         private void sv1d2ps0MinFreqCombo_TextChanged(object sender, EventArgs e)
         {
-            ((Control)this.sv1d2p0MinFreqText).Text = ((Control)this.sv1d2ps0MinFreqCombo).Text;
+            this.sv1d2p0MinFreqText.Text = this.sv1d2ps0MinFreqCombo.Text;
         }
 
 
         private void sv1d2p0Button_Click(object sender, EventArgs e)
         {
-            ((Control)this.sv1d2p0MinFreqText).Text = ((Control)this.sv1d2ps0MinFreqCombo).Text;
+            this.sv1d2p0MinFreqText.Text = this.sv1d2ps0MinFreqCombo.Text;
             ((Control)this.sv1d2p0Panel).Visible = false;
             ((Control)this.sv1d2p0MinFreqText).Focus();
         }
@@ -969,13 +969,13 @@ namespace CSharpDialogs
 
         private void sv1d2ps1MinFreqCombo_TextChanged(object sender, EventArgs e)
         {
-            ((Control)this.sv1d2p1MinFreqText).Text = ((Control)this.sv1d2ps1MinFreqCombo).Text;
+            this.sv1d2p1MinFreqText.Text = this.sv1d2ps1MinFreqCombo.Text;
         }
 
 
         private void sv1d2p1Button_Click(object sender, EventArgs e)
         {
-            ((Control)this.sv1d2p1MinFreqText).Text = ((Control)this.sv1d2ps1MinFreqCombo).Text;
+            this.sv1d2p1MinFreqText.Text = this.sv1d2ps1MinFreqCombo.Text;
             ((Control)this.sv1d2p1Panel).Visible = false;
             ((Control)this.sv1d2p1MinFreqText).Focus();
         }
@@ -999,13 +999,13 @@ namespace CSharpDialogs
 
         private void sv1d3ps0MinFreqCombo_TextChanged(object sender, EventArgs e)
         {
-            ((Control)this.sv1d3p0MinFreqText).Text = ((Control)this.sv1d3ps0MinFreqCombo).Text;
+            this.sv1d3p0MinFreqText.Text = this.sv1d3ps0MinFreqCombo.Text;
         }
 
 
         private void sv1d3p0Button_Click(object sender, EventArgs e)
         {
-            ((Control)this.sv1d3p0MinFreqText).Text = ((Control)this.sv1d3ps0MinFreqCombo).Text;
+            this.sv1d3p0MinFreqText.Text = this.sv1d3ps0MinFreqCombo.Text;
             ((Control)this.sv1d3p0Panel).Visible = false;
             ((Control)this.sv1d3p0MinFreqText).Focus();
         }
@@ -1029,13 +1029,13 @@ namespace CSharpDialogs
 
         private void sv1d3ps1MinFreqCombo_TextChanged(object sender, EventArgs e)
         {
-            ((Control)this.sv1d3p1MinFreqText).Text = ((Control)this.sv1d3ps1MinFreqCombo).Text;
+            this.sv1d3p1MinFreqText.Text = this.sv1d3ps1MinFreqCombo.Text;
         }
 
 
         private void sv1d3p1Button_Click(object sender, EventArgs e)
         {
-            ((Control)this.sv1d3p1MinFreqText).Text = ((Control)this.sv1d3ps1MinFreqCombo).Text;
+            this.sv1d3p1MinFreqText.Text = this.sv1d3ps1MinFreqCombo.Text;
             ((Control)this.sv1d3p1Panel).Visible = false;
             ((Control)this.sv1d3p1MinFreqText).Focus();
         }
@@ -1156,38 +1156,38 @@ namespace CSharpDialogs
             switch (this.loopBIntATRLCombo.SelectedIndex)
             {
                 case 0:
-                    ((Control)this.loopBintATRLOnTimeCombo).Enabled = false;
-                    ((Control)this.loopBintATRLOffTimeCombo).Enabled = false;
-                    ((Control)this.loopBminCurrentCombo).Enabled = false;
-                    ((Control)this.loopBminTonCombo).Enabled = false;
-                    ((Control)this.loopBatrDefaultButton).Enabled = false;
+                    this.loopBintATRLOnTimeCombo.Enabled = false;
+                    this.loopBintATRLOffTimeCombo.Enabled = false;
+                    this.loopBminCurrentCombo.Enabled = false;
+                    this.loopBminTonCombo.Enabled = false;
+                    this.loopBatrDefaultButton.Enabled = false;
                     // The error is cleared so that a valid choice removes any earlier "select a
                     // valid value" mark.
                     SetError((Control)this.loopBIntATRLCombo, "");
                     break;
                 case 1:
-                    ((Control)this.loopBintATRLOnTimeCombo).Enabled = false;
-                    ((Control)this.loopBintATRLOffTimeCombo).Enabled = false;
-                    ((Control)this.loopBminCurrentCombo).Enabled = false;
-                    ((Control)this.loopBminTonCombo).Enabled = false;
-                    ((Control)this.loopBatrDefaultButton).Enabled = false;
+                    this.loopBintATRLOnTimeCombo.Enabled = false;
+                    this.loopBintATRLOffTimeCombo.Enabled = false;
+                    this.loopBminCurrentCombo.Enabled = false;
+                    this.loopBminTonCombo.Enabled = false;
+                    this.loopBatrDefaultButton.Enabled = false;
                     SetError((Control)this.loopBIntATRLCombo, "");
                     break;
                 case 2:
-                    ((Control)this.loopBintATRLOnTimeCombo).Enabled = true;
-                    ((Control)this.loopBintATRLOffTimeCombo).Enabled = true;
-                    ((Control)this.loopBminCurrentCombo).Enabled = true;
-                    ((Control)this.loopBminTonCombo).Enabled = true;
-                    ((Control)this.loopBatrDefaultButton).Enabled = true;
+                    this.loopBintATRLOnTimeCombo.Enabled = true;
+                    this.loopBintATRLOffTimeCombo.Enabled = true;
+                    this.loopBminCurrentCombo.Enabled = true;
+                    this.loopBminTonCombo.Enabled = true;
+                    this.loopBatrDefaultButton.Enabled = true;
                     SetError((Control)this.loopBIntATRLCombo, "");
                     break;
                 // With no valid selection, the timing controls are disabled and an error is set.
                 // The default button is left in whatever state it had before.
                 default:
-                    ((Control)this.loopBintATRLOnTimeCombo).Enabled = false;
-                    ((Control)this.loopBintATRLOffTimeCombo).Enabled = false;
-                    ((Control)this.loopBminCurrentCombo).Enabled = false;
-                    ((Control)this.loopBminTonCombo).Enabled = false;
+                    this.loopBintATRLOnTimeCombo.Enabled = false;
+                    this.loopBintATRLOffTimeCombo.Enabled = false;
+                    this.loopBminCurrentCombo.Enabled = false;
+                    this.loopBminTonCombo.Enabled = false;
                     SetError((Control)this.loopBIntATRLCombo, "Please select a valid value");
                     break;
             }

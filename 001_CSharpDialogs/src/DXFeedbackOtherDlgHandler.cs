@@ -145,13 +145,13 @@ namespace CSharpDialogs
             // Actual = user delta + steady. If the spin text does not parse, TryParse yields a
             // delta of 0, so actual equals steady.
             kiAtrlActual = kiAtrlDelta + kiAtrlSteadySt;
-			((Control)kiATRLText).Text = kiAtrlActual.ToString("F0");
-			((Control)kiSteadyStateText).Text = kiAtrlSteadySt.ToString("F0");
+			kiATRLText.Text = kiAtrlActual.ToString("F0");
+			kiSteadyStateText.Text = kiAtrlSteadySt.ToString("F0");
 			if (opusA11 == false)
 			{
 				loopAkpAvpActual = (loopAkpAvpDelta + loopAkpAvpSteady);
-				((Control)loopAkpAvpActualText).Text = loopAkpAvpActual.ToString("F0");
-				((Control)loopAkpAvpSteadyText).Text = loopAkpAvpSteady.ToString("F0");
+				loopAkpAvpActualText.Text = loopAkpAvpActual.ToString("F0");
+				loopAkpAvpSteadyText.Text = loopAkpAvpSteady.ToString("F0");
 			}
 		}
 
@@ -366,15 +366,15 @@ namespace CSharpDialogs
 			}
 
 			nlActual = nlDelta + nlValueSterady;
-			((Control)sv0nlActualText).Text = nlActual.ToString("F0");
-			((Control)sv0nlSteadyText).Text = nlValueSterady.ToString("F0");
+			sv0nlActualText.Text = nlActual.ToString("F0");
+			sv0nlSteadyText.Text = nlValueSterady.ToString("F0");
 
 			// The negative delta is added to the same steady value, not subtracted. Its sign comes
 			// from what the user enters.
 			double.TryParse(sv0nlDeltaNegSpin.Text, out nlDeltaNeg);
 			nlActual = nlDeltaNeg + nlValueSterady;
-			((Control)sv0nlActualNegText).Text = nlActual.ToString("F0");
-			((Control)sv0nlSteadyNegText).Text = nlValueSterady.ToString("F0");
+			sv0nlActualNegText.Text = nlActual.ToString("F0");
+			sv0nlSteadyNegText.Text = nlValueSterady.ToString("F0");
 		}
 
 		private void calcNLPidValuesLoopB()
@@ -405,13 +405,13 @@ namespace CSharpDialogs
 			}
 
 			nlActual = nlDelta + nlValueSterady;
-			((Control)sv1nlActualText).Text = nlActual.ToString("F0");
-			((Control)sv1nlSteadyText).Text = nlValueSterady.ToString("F0");
+			sv1nlActualText.Text = nlActual.ToString("F0");
+			sv1nlSteadyText.Text = nlValueSterady.ToString("F0");
 
 			double.TryParse(sv1nlDeltaNegSpin.Text, out nlDeltaNeg);
 			nlActual = nlDeltaNeg + nlValueSterady;
-			((Control)sv1nlActualNegText).Text = nlActual.ToString("F0");
-			((Control)sv1nlSteadyNegText).Text = nlValueSterady.ToString("F0");
+			sv1nlActualNegText.Text = nlActual.ToString("F0");
+			sv1nlSteadyNegText.Text = nlValueSterady.ToString("F0");
 		}
 
 		private void calcNLPidValuesLoopC()
@@ -438,13 +438,13 @@ namespace CSharpDialogs
 			}
 
 			nlActual = nlDelta + nlValueSterady;
-			((Control)loopCnlActualText).Text = nlActual.ToString("F0");
-			((Control)loopCnlSteadyText).Text = nlValueSterady.ToString("F0");
+			loopCnlActualText.Text = nlActual.ToString("F0");
+			loopCnlSteadyText.Text = nlValueSterady.ToString("F0");
 
 			double.TryParse(loopCnlDeltaNegSpin.Text, out nlDeltaNeg);
 			nlActual = nlDeltaNeg + nlValueSterady;
-			((Control)loopCnlActualNegText).Text = nlActual.ToString("F0");
-			((Control)loopCnlSteadyNegText).Text = nlValueSterady.ToString("F0");
+			loopCnlActualNegText.Text = nlActual.ToString("F0");
+			loopCnlSteadyNegText.Text = nlValueSterady.ToString("F0");
 		}
 
         /// <summary>
@@ -692,7 +692,7 @@ namespace CSharpDialogs
 				// shows that old position and the caller gets -1. It gets 1 on a match.
 				result = -1;
 			}
-			((Control)sv0dvidCompPosTrackLabel).Text = sv0dvidCompPosTrack.Value.ToString();
+			sv0dvidCompPosTrackLabel.Text = sv0dvidCompPosTrack.Value.ToString();
 
 			return result;
 		}
