@@ -12,7 +12,7 @@ namespace CSharpDialogs
         {
             // Validation runs before the calculation, so an error mark is set even when the result
             // falls back to "0.00".
-            this.TextValidated((Control)this.sv0SlewRateNegSpin);
+            this.TextValidated(this.sv0SlewRateNegSpin);
             double fastSlewRegister = 0.0;
             double slewRate = 0.0;
             try
@@ -82,7 +82,7 @@ namespace CSharpDialogs
             this.sv1WidthPosSlowSpin_Validated(sender, e);
             // The ESR spin itself is passed as sender so that the shared validation acts on that
             // control and not on the button.
-            this.sv1dvidEsrSpin_Validated((object)this.sv1dvidEsrSpin, e);
+            this.sv1dvidEsrSpin_Validated(this.sv1dvidEsrSpin, e);
 
             // The reset writes only estimates, so the user is asked to confirm the output model
             // values.
@@ -482,7 +482,7 @@ namespace CSharpDialogs
         // Calculate Fast Slew Rate for SV1 Feedback Loop (Positive).
         private void sv1SlewRatePosSpin_Validated(object sender, EventArgs e)
         {
-            this.TextValidated((Control)this.sv1SlewRatePosSpin);
+            this.TextValidated(this.sv1SlewRatePosSpin);
             double fastSlewRegister = 0.0;
             double slewRate = 0.0;
             try
@@ -503,7 +503,7 @@ namespace CSharpDialogs
 
         private void sv1WidthPosSpin_Validated(object sender, EventArgs e)
         {
-            this.Text_Validated((object)this.sv1WidthPosSpin, e);
+            this.Text_Validated(this.sv1WidthPosSpin, e);
             double width = 0.0;
             double.TryParse(this.sv1WidthPosSpin.Text, out width);
             // A zero width, or one that cannot be parsed, turns the pulse offset off. The offset
@@ -523,7 +523,7 @@ namespace CSharpDialogs
 
         private void sv1WidthPosSlowSpin_Validated(object sender, EventArgs e)
         {
-            this.Text_Validated((object)this.sv1WidthPosSlowSpin, e);
+            this.Text_Validated(this.sv1WidthPosSlowSpin, e);
             double width = 0.0;
             double.TryParse(this.sv1WidthPosSlowSpin.Text, out width);
             // This follows the same rule for the slow pulse: no width means no offset.
@@ -541,7 +541,7 @@ namespace CSharpDialogs
         // Calculate Fast Slew Rate for SV1 Feedback Loop (Negative).
         private void sv1SlewRateNegSpin_Validated(object sender, EventArgs e)
         {
-            this.TextValidated((Control)this.sv1SlewRateNegSpin);
+            this.TextValidated(this.sv1SlewRateNegSpin);
             double fastSlewRegister = 0.0;
             double slewRate = 0.0;
             try
@@ -1066,8 +1066,8 @@ namespace CSharpDialogs
         /// </summary>
         private void sv1nlSteadyCombo_SelectedIndexChanged(object sender, EventArgs e)
         {
-            this.sv1nlDeltaSpin_Validated((object)this.sv1nlDeltaSpin, e);
-            this.sv1nlDeltaNegSpin_Validated((object)this.sv1nlDeltaNegSpin, e);
+            this.sv1nlDeltaSpin_Validated(this.sv1nlDeltaSpin, e);
+            this.sv1nlDeltaNegSpin_Validated(this.sv1nlDeltaNegSpin, e);
         }
 
 
