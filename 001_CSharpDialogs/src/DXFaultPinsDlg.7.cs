@@ -80,24 +80,23 @@ DataToRegister("valertn_flip", 0);
 private void Action_15_18()
 {
 //RegisterInformation
-uint tempUInt = 0;
 // The zero start values are overwritten by RegisterToData's out parameter before any of them is
 // read.
-var temp_gp0_flip = (uint)tempUInt;
+uint temp_gp0_flip = 0;
 RegisterToData("gp0_flip" , out temp_gp0_flip);
-uint temp_gp1_flip = (uint)tempUInt;
+uint temp_gp1_flip = 0;
 RegisterToData("gp1_flip" , out temp_gp1_flip);
-uint temp_pin_alert_flip = (uint)tempUInt;
+uint temp_pin_alert_flip = 0;
 RegisterToData("pin_alert_flip" , out temp_pin_alert_flip);
-uint temp_imon_flip = (uint)tempUInt;
+uint temp_imon_flip = 0;
 RegisterToData("imon_flip" , out temp_imon_flip);
-uint temp_vr_hot_flip = (uint)tempUInt;
+uint temp_vr_hot_flip = 0;
 RegisterToData("vr_hot_flip" , out temp_vr_hot_flip);
-uint temp_svio_clk_flip = (uint)tempUInt;
+uint temp_svio_clk_flip = 0;
 RegisterToData("svio_clk_flip" , out temp_svio_clk_flip);
-uint temp_svio_data_flip = (uint)tempUInt;
+uint temp_svio_data_flip = 0;
 RegisterToData("svio_data_flip" , out temp_svio_data_flip);
-uint temp_valertn_flip = (uint)tempUInt;
+uint temp_valertn_flip = 0;
 RegisterToData("valertn_flip" , out temp_valertn_flip);
 // The checkbox is only read back while the function is enabled; when it is "Disabled" the checkbox
 // keeps whatever state it already had.
