@@ -10,8 +10,8 @@ namespace CSharpDialogs
         /// channels 1-2, loop B 3-6, loop C 7. The lpN_offset_sel_by_mode tables hold channel
         /// numbers by chip mode and use no entry of this enum. In WriteValues an entry is the value a
         /// sense type (row: DCR 20mV, DCR 40mV, DrBlade2, DrBlade3) writes to dcr_mode,
-        /// dcr_gain_sel, drblade_en, offset_sel, traveler and (by mode) offset_sel; DXISenseDlg.11
-        /// takes columns 0-3, DXISenseDlg.12 columns 0, 1, 4 and 5. -1 marks a field the type leaves alone.
+        /// dcr_gain_sel, drblade_en, offset_sel, traveler and (by mode) offset_sel; DXISenseDlg.Events
+        /// takes columns 0-3, DXISenseDlg.Actions columns 0, 1, 4 and 5. -1 marks a field the type leaves alone.
         /// </summary>
         private enum ConcPStateRegs
         {

@@ -23,7 +23,7 @@ namespace CSharpDialogs
      **/
     public partial class WizardDlg : Form
     {
-#if WIZARD_TREE_VARIANT // a second version of the wizard (device/rail/group tree model that exists nowhere); WizardDlg.2-.9 are the version MainDlg uses; see README
+#if WIZARD_TREE_VARIANT // a second version of the wizard (device/rail/group tree model that exists nowhere); the other WizardDlg partial files are the version MainDlg uses; see README
         private const string DEFAULT_PATH = @"Config\WizSystemFiles\";
         private enum WizState { INIT_STATE, DEVICES_STATE, RAILS_STATE, GROUPS_STATE,SAVE_STATE }
 
