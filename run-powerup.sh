@@ -12,4 +12,4 @@ printf '%s\nhttp://updates.example/downloads/PowerCodeSetup.exe\n' "$listed" > "
 mono stubs/UpdateServer/bin/Debug/net48/UpdateServer.exe "$port" "$site" & srv=$!
 trap 'kill $srv; rm -rf "$site"' EXIT
 export MONO_IOMAP=all http_proxy=http://127.0.0.1:$port POWERUP_INSTALLER_LOG=${POWERUP_INSTALLER_LOG:-/tmp/powerup-installed.log}
-mono 007_PowerUp/bin/Debug/net48/PowerUp.exe PowerCode "$installed" "$PWD/005_Startup/bin/Debug/net48/PowerCode.exe"
+mono PowerUp/bin/Debug/net48/PowerUp.exe PowerCode "$installed" "$PWD/Startup/bin/Debug/net48/PowerCode.exe"

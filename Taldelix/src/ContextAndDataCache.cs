@@ -226,7 +226,7 @@ namespace Taldelix.Core
             Group = 1,
             Rail = 2,
             Device = 3,
-            // Other names the dialogs (001) give these members
+            // Other names the dialogs (CSharpDialogs) give these members
             All = System,
             Chip = Device, Loop = Device, kLoop = Device,
             RAIL = Rail

@@ -3,7 +3,7 @@
 // files; each is worked out from the formulas that use it.
 internal static partial class Module1
 {
-  // 2*pi: phases are converted to degrees as Arg*360/TwoPi, where 001 uses 57.2958 (180/pi).
+  // 2*pi: phases are converted to degrees as Arg*360/TwoPi, where the dialogs use 57.2958 (180/pi).
   internal const double TwoPi = 2 * System.Math.PI;
 
   // Control-loop sample period, 40 ns (25 MHz). PidEstimator writes Kfp = w/(w + 2.5e7), which is

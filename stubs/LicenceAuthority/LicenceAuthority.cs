@@ -1,5 +1,5 @@
 // Stands in for the maker's licence authority, which decides whether an activation code activates
-// PowerCode and which options it enables (asked by RegistrationDlg, 005_Startup). No activation key
+// PowerCode and which options it enables (asked by RegistrationDlg, Startup). No activation key
 // is known here, so it refuses every code.
 namespace Stubs
 {

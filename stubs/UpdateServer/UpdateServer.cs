@@ -1,4 +1,4 @@
-// Stand-in for the update server PowerUp asks (007_PowerUp/src/UpdateForm.cs): an HTTP proxy on 127.0.0.1 that
+// Stand-in for the update server PowerUp asks (PowerUp/src/UpdateForm.cs): an HTTP proxy on 127.0.0.1 that
 // http_proxy names. Each request's path is a file in the folder it is given (the version list, the download).
 // Usage: mono UpdateServer.exe <port> <folder>
 using System;

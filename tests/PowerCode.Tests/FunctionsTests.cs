@@ -1,4 +1,4 @@
-// TaldelixFunctions (004): the loop maths behind the feedback-loop Bode plots.
+// TaldelixFunctions: the loop maths behind the feedback-loop Bode plots.
 using System;
 using Taldelix.Functions;
 using Taldelix.Numerical;

@@ -1,4 +1,4 @@
-// PowerUp (007): the update check and download through UpdateForm, against the update server stand-in.
+// PowerUp: the update check and download through UpdateForm, against the update server stand-in.
 using System;
 using System.IO;
 using System.Net;

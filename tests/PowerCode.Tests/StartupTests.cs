@@ -1,4 +1,4 @@
-// PowerCode's start (005) through MainWindow: the sample system file loaded on the dongle stand-in.
+// PowerCode's start (Startup) through MainWindow: the sample system file loaded on the dongle stand-in.
 // Forms need a display: run under Xvfb (xvfb-run -a dotnet test).
 using System;
 using System.IO;

@@ -16,7 +16,7 @@ namespace Taldelix.Core
 		Linear,
 		Extend,
 		VoutMode,
-		// Other names the dialogs (001) give these members
+		// Other names the dialogs (CSharpDialogs) give these members
 		BLOCK = Block, BLOCK_CMD = Block, BLOCK_HEX = Block, BLOCK_READ_COMMAND = Block, BLOCK_TRANSFER_HEX = Block,
 		PROTO_BLOCK = Block, ReadBlock = Block, kBlock = Block,
 		BYTE = Byte, OPERATION = Byte, PMB_BYTE = Byte, PROTO_BYTE = Byte, WRITE_BYTE = Byte,
@@ -48,7 +48,7 @@ namespace Taldelix.Core
 		WriteOnly,
 		NVM,
 		Trim,
-		// Other names the dialogs (001) give these members
+		// Other names the dialogs (CSharpDialogs) give these members
 		Exec = WriteOnly, W = WriteOnly,
 		TRIM = Trim
 	}
@@ -83,7 +83,7 @@ namespace Taldelix.Core
 		ClosedLO,
 		ClosedSpecial,
 		OnLine = OfflineGood,
-		// Other names the dialogs (001) give these members
+		// Other names the dialogs (CSharpDialogs) give these members
 		ATTRIBUTE_NOERROR = OfflineGood, ATTRIBUTE_SUCCESS = OfflineGood, EVAL = OfflineGood, NO_ERROR = OfflineGood,
 		OFFLINE = OfflineGood, OFFLINESTATUS_SUCCESS = OfflineGood, OFFLINE_OK = OfflineGood,
 		OFFLINE_SUCCESS = OfflineGood, OFF_OK = OfflineGood, OK = OfflineGood, Ok = OfflineGood, PASS = OfflineGood,
@@ -151,7 +151,7 @@ namespace Taldelix.Core
 		eFamilyUnknown =0,
 		eFamilyThor,
 		eFamilyOpus,
-		// Other names the dialogs (001) give these members
+		// Other names the dialogs (CSharpDialogs) give these members
 		Opus = eFamilyOpus,
 		kThor = eFamilyThor
 	}
@@ -164,7 +164,7 @@ namespace Taldelix.Core
 		Core,
 		eVrTypeController,
 		eVrTypeDoubler,
-		// Other names the dialogs (001) give these members
+		// Other names the dialogs (CSharpDialogs) give these members
 		THOR = eVrTypeDoubler, kConector_VR12p5 = eVrTypeDoubler
 	}
 

@@ -42,7 +42,7 @@ namespace Taldelix.PMBServer
 		PMBUS_S_BLOCK_8 = ReadWriteBlock1,
 		PMBUS_S_BLOCK_16 = ReadWriteBlock2,
 		PMBUS_S_BLOCK_32 = ReadWriteBlock4,
-		// Other names the dialogs (001) give these members
+		// Other names the dialogs (CSharpDialogs) give these members
 		WORD_DIGITALPOL = ReadWriteWord, WORD_GENERAL = ReadWriteWord
 	}
 	/// <summary>

@@ -39,7 +39,7 @@ namespace Taldelix.XMLLib
 		dsFail = 18,
 		dsSuccess = 19,
 		dsTurboReadFail = 20,
-		// Other names the dialogs (001) give these members
+		// Other names the dialogs (CSharpDialogs) give these members
 		DATA = dsSuccess, LOAD_SUCCESSFUL = dsSuccess, OK = dsSuccess, SUCCESS = dsSuccess, Success = dsSuccess,
 		VALID_MULTI_CONFIG = dsSuccess,
 		DEVICE_NOT_SELECTED = dsNoAction,
