@@ -107,6 +107,12 @@ namespace PowerCode.Tests
             string text = "";
             Assert.False(state.compareState(chip, ref text));
             DiPolCore.the().hDongle.hPMBus.hw_write(PMBusCommandProtocol.Word, r.Address, 0x40, r.Page, 0x77, false);
+            // Dropping the register from the cache makes the next read fetch the chip's word 0x0077
+            // (its bits 8-15 are 0); a page the cache does not hold has nothing to drop.
+            DiPolCore.the().hDongle.hPMBus.flushRegisterCache(chip.GetContext(), r.Address);
+            chip.flushRegisterCache(0x60, r.Address);
+            Assert.Equal(OfflineStatus.OnLine, r.asUint(ref v, h));
+            Assert.Equal(0u, v);
             Assert.True(state.compareState(chip, ref text));
             Assert.Contains(string.Format("{0:X2}{1:X2}\t", r.Page, r.Address), text);
         }

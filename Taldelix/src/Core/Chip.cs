@@ -976,16 +976,12 @@ namespace Taldelix.Core
                 case 95:
                     break;
                 case 96:
-                    m_cached[regaddr | 0xE * (1 << 8)] = false;
                     break;
                 case 97:
-                    m_cached[regaddr | 0xF * (1 << 8)] = false;
                     break;
                 case 98:
-                    m_cached[regaddr | 0x10 * (1 << 8)] = false;
                     break;
                 case 99:
-                    m_cached[regaddr | 0x20 * (1 << 8)] = false;
                     break;
                 case 100:
                     break;
@@ -1010,7 +1006,6 @@ namespace Taldelix.Core
                 case 110:
                     break;
                 case 111:
-                    m_cached[regaddr | 0x40 * (1 << 8)] = false;
                     break;
             }
         }
@@ -1031,11 +1026,6 @@ namespace Taldelix.Core
             m_cached[regaddr | 0xB * (1 << 8)] = false;
             m_cached[regaddr | 0xC * (1 << 8)] = false;
             m_cached[regaddr | 0xD * (1 << 8)] = false;
-            m_cached[regaddr | 0xE * (1 << 8)] = false;
-            m_cached[regaddr | 0xF * (1 << 8)] = false;
-            m_cached[regaddr | 0x10 * (1 << 8)] = false;
-            m_cached[regaddr | 0x20 * (1 << 8)] = false;
-            m_cached[regaddr | 0x40 * (1 << 8)] = false;
         }
 
         static private uint DATA_CACHE_SIZE = 14 * 256; // assume the max in case CHIP gets selected after DUT is instantiated
