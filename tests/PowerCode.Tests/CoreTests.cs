@@ -61,10 +61,22 @@ namespace PowerCode.Tests
                 uint m = 0;
                 margin.asUint(ref m, h);
                 Assert.Equal(0x0266u, m);
+                // A bit set through a rail sets it on each chip, which keeps the rest of its own field.
+                Chip other = new Chip("G", "R", "E", 0x5E, 1, ChipType.eTypeE1610, true);
+                DiPolCore.the().hDeviceMgr.clear();
+                Assert.True(DiPolCore.the().hDeviceMgr.append(chip) && DiPolCore.the().hDeviceMgr.append(other));
+                Assert.Equal(OfflineStatus.OfflineGood, low.assign(0x01u, other.getChipHandle()));
+                Context rail = chip.GetContext();
+                rail.Level = Context.TreeLevel.Rail;
+                Assert.Equal(OfflineStatus.OfflineGood, low.setBit(1, rail));
+                low.asUint(ref a, h);
+                low.asUint(ref b, other.getChipHandle());
+                Assert.Equal(new uint[] { 0x17, 0x03 }, new[] { a, b });
             }
             finally
             {
                 dongle.Simulated = simulated;
+                DiPolCore.the().hDeviceMgr.clear();
             }
         }
 

@@ -155,13 +155,9 @@ namespace Taldelix.Core
                     return OfflineStatus.OfflineGood;
             }
 
-            // The read uses the first chip of the context, but the write from assign(u0, ctx) goes
-            // to every chip in the group. All chips therefore receive the first chip's register
-            // with the bit set.
-            UInt32 u0 = 0;
+            // Each chip of the context gets its own read-modify-write, so the other bits of its
+            // field stay as they are on that chip.
             OfflineStatus s;
-            // The bit must be between 0 and 31. A shift count of 32 or more wraps around in C#.
-            UInt32 mask = 1U << bit;
 
             ChipHandle hChip = new ChipHandle(ctx.FirstChipHandle());
             // Every operation replaces m_ChipHandle with a fresh copy. That copy is the chip and
@@ -173,11 +169,22 @@ namespace Taldelix.Core
             // is reported as OfflineGoodIllegal.
             if (isReadable() && isWritable())
             {
-                s = getI(ref u0);
-                if (!DiPolCore.Passed(s))
-                    return s;
-                u0 = u0 | mask;
-                return assign(u0, ctx);
+                // As in assign(data, ctx): a context with slave address 0 is refused, and a VR13
+                // loop other than 0 is written only from a device context.
+                if (ctx.SlaveAddress == 0)
+                    return OfflineStatus.OfflineGoodIllegal;
+                ArrayList group = new ArrayList();
+                DiPolCore.the().hDeviceMgr.getGroupItems(ctx, ref group);
+                s = OfflineStatus.OfflineGoodIllegal;
+                foreach (Chip c in group)
+                {
+                    if (c.VR13 && (c.Loop != 0 && ctx.Level != Context.TreeLevel.Device))
+                        return OfflineStatus.OfflineGood;
+                    s = setBit(bit, c.getChipHandle());
+                    if (!DiPolCore.Passed(s))
+                        break;
+                }
+                return s;
             }
             else
             {
@@ -234,24 +241,29 @@ namespace Taldelix.Core
                     return OfflineStatus.OfflineGood;
             }
 
-            UInt32 u0 = 0;
             OfflineStatus s;
-            // Clears the given bit and keeps all the others. For example, bit 3 gives the mask
-            // 0xFFFFFFF7.
-            UInt32 mask = ~(1U << bit);
 
             ChipHandle hChip = new ChipHandle(ctx.FirstChipHandle());
             m_ChipHandle = hChip;
             hChip.Page = m_iPage;
             if (isReadable() && isWritable())
             {
-                s = getI(ref u0);
-                if (!DiPolCore.Passed(s))
-                    return s;
-                
-                u0 = u0 & mask;
-
-                return assign(u0, ctx);
+                // As in assign(data, ctx): a context with slave address 0 is refused, and a VR13
+                // loop other than 0 is written only from a device context.
+                if (ctx.SlaveAddress == 0)
+                    return OfflineStatus.OfflineGoodIllegal;
+                ArrayList group = new ArrayList();
+                DiPolCore.the().hDeviceMgr.getGroupItems(ctx, ref group);
+                s = OfflineStatus.OfflineGoodIllegal;
+                foreach (Chip c in group)
+                {
+                    if (c.VR13 && (c.Loop != 0 && ctx.Level != Context.TreeLevel.Device))
+                        return OfflineStatus.OfflineGood;
+                    s = clearBit(bit, c.getChipHandle());
+                    if (!DiPolCore.Passed(s))
+                        break;
+                }
+                return s;
             }
             else
             {
