@@ -67,23 +67,16 @@ namespace Taldelix.GraphControl
 			{
 		
 				// avoid clogging up
-				if (i == 0)
+				// Both ends of each segment are drawn clamped to the vertical axis; the series
+				// keeps its own values.
+				pt0 = this[i];
+				if (pt0.Y <= VerticalAxis.Minimum)
 				{
-					pt0 = this[0];
-					// The first point is clamped in place as well, because the loop only clamps
-					// the later point of each segment.
-					if (pt0.Y <= VerticalAxis.Minimum)
-					{
-						pt0.Y = VerticalAxis.Minimum;
-						// Clamping writes the altered point back into the series, so Y values
-						// outside the axis range are permanently lost.
-						this[0] = pt0;
-					}
-					if (pt0.Y >= VerticalAxis.Maximum)
-					{
-						pt0.Y = VerticalAxis.Maximum;
-						this[0] = pt0;
-					}
+					pt0.Y = VerticalAxis.Minimum;
+				}
+				if (pt0.Y >= VerticalAxis.Maximum)
+				{
+					pt0.Y = VerticalAxis.Maximum;
 				}
 
 
@@ -106,23 +99,19 @@ namespace Taldelix.GraphControl
 				if (pt1.Y <= VerticalAxis.Minimum)
 				{
 					pt1.Y = VerticalAxis.Minimum;
-					this[j] = pt1;
 
 				}
 				if (pt1.Y >= VerticalAxis.Maximum)
 				{
 					pt1.Y = VerticalAxis.Maximum;
-					this[j] = pt1;
 				}
 
 				
 				// svae the line
 				try
 				{
-					pt0 = this[i];
 					ValueToScreen(pt0, ref p0);
 
-					pt1 = this[j];
 					ValueToScreen(pt1, ref p1);
 
 					// A segment is skipped if either end maps to a negative screen coordinate.
