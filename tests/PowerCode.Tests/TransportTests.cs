@@ -106,6 +106,24 @@ public class TransportTests
     }
 
     [Fact]
+    public void AWriteThenReadBlockReadsTheBlockTheChipSends()
+    {
+        // IC_DEVICE_ID of the E1610B at 0x40: the count 5, then the part name.
+        PmbServer server = DiPolCore.the().hDongle.hPmbServer;
+        byte[] data = new byte[32];
+        int n = 1;
+        Assert.Equal(Status.Successful, server.get_Status());
+        Assert.Equal(Status.Successful, server.buildWriteBlockReadBlockHID(0xAD, 0x40, ref n, data, false));
+        Assert.Equal(5, n);
+        Assert.Equal("E1610", System.Text.Encoding.ASCII.GetString(data, 0, n));
+        // The PEC form reads the same block (its PEC byte after the data).
+        n = 1;
+        data = new byte[32];
+        Assert.Equal(Status.Successful, server.buildWriteBlockReadBlockHIDwithPEC(0xAD, 0x40, ref n, data, false));
+        Assert.Equal("E1610", System.Text.Encoding.ASCII.GetString(data, 0, n));
+    }
+
+    [Fact]
     public void AStoppedDongleShowsAsNoDevice()
     {
         string shared = Environment.GetEnvironmentVariable(PmbServer.DongleSetting);

@@ -1664,12 +1664,12 @@ public partial class PmbServer: IDisposable
             // to read back the data being written
             if (!m_bBundle)
             {
-                outBuffer[index] = (byte)(iBytes + 3);
+                outBuffer[index] = (byte)(iBytes + 5);
                 ++index;
                 // send the start and device address and command of the data to be read
             }
             else
-                outBuffer[0] += (byte)(iBytes + 3);
+                outBuffer[0] += (byte)(iBytes + 5);
 
             outBuffer[index++] = 0x08;	// two byte command
             outBuffer[index++] = (byte)(uSlaveAddr);	// pmbus Slave Write Address
@@ -1701,6 +1701,7 @@ public partial class PmbServer: IDisposable
             iBytes = count;
 
             outBuffer[index++] = (byte)(count);
+            outBuffer[0] += (byte)count;
 
             for (i = 0; i < count; ++i)
             {
@@ -1727,9 +1728,8 @@ public partial class PmbServer: IDisposable
             if (m_status != Status.Successful)
                 return m_status;
 
-            // The reply holds one data byte per pair starting at offset 2, so the values are taken
-            // from every second byte.
-            int ioIdx = 2;
+            // The data bytes are the values of the read pairs after the count, one pair apart.
+            int ioIdx = index + 1 - 2 * count;
 
             for (i = 0; i < count; i++)
             {
@@ -1774,12 +1774,12 @@ public partial class PmbServer: IDisposable
 
             if (!m_bBundle)
             {
-                outBuffer[index] = (byte)(iBytes + 3);
+                outBuffer[index] = (byte)(iBytes + 5);
                 ++index;
                 // send the start and device address and command of the data to be read
             }
             else
-                outBuffer[0] += (byte)(iBytes + 3);
+                outBuffer[0] += (byte)(iBytes + 5);
 
             outBuffer[index++] = 0x08;	// two byte command
             outBuffer[index++] = (byte)(uSlaveAddr);	// pmbus Slave Write Address
@@ -1808,6 +1808,7 @@ public partial class PmbServer: IDisposable
             int count = (int)(outBuf[index]);
             iBytes = count;
             outBuffer[index++] = (byte)(count);
+            outBuffer[0] += (byte)(count + 1);
 
             for (i = 0; i < count; ++i)
             {
@@ -1831,7 +1832,8 @@ public partial class PmbServer: IDisposable
             if (m_status != Status.Successful)
                 return m_status;
 
-            int ioIdx = 2;
+            // The data bytes are the values of the read pairs after the count, one pair apart.
+            int ioIdx = index - 1 - 2 * count;
             // The loop copies count + 1 bytes, so data receives the PEC byte after the data bytes
             // and must have room for it.
             count++;
