@@ -664,8 +664,8 @@ namespace CSharpDialogs
                                     // bits are read.
                                     Thread.Sleep(500);
 
-                                    RegisterToBit("lp0_th_fault", 0, out bitValue1);
-                                    RegisterToBit("lp0_th_fault", 0x11, out bitValue2);
+                                    RegisterToBit("lp0_th_fault", 0, out bitValue1, chip.getChipHandle());
+                                    RegisterToBit("lp0_th_fault", 0x11, out bitValue2, chip.getChipHandle());
 
                                     // The upload counts as successful only when both bits of
                                     // lp0_th_fault read clear.

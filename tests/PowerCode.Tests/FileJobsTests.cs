@@ -429,6 +429,19 @@ namespace PowerCode.Tests
                 Assert.Equal(new[] { "DXNVMDlg: (Rail: Board:VDD_CORE)", "NVM Download Successful." }, said);
                 Assert.Equal(stored, Read(0x40, 0x20, 0x03));
             }
+            // Two devices on the rail: each upload is judged by its own device's fault bits (U2's lp0_th_fault bit 0 set).
+            using (MainWindow main = new MainWindow())
+            {
+                Bus.hw_write(PMBusCommandProtocol.Word, 0x10, 0x44, 0x31, 1, false);
+                try
+                {
+                    Assert.Equal("U1 (0x40) upload successful\nU2 (0x44) upload failed\n", Nvm(main, "storeRadio", new List<string>())[1]);
+                }
+                finally
+                {
+                    Bus.hw_write(PMBusCommandProtocol.Word, 0x10, 0x44, 0x31, 0, false);
+                }
+            }
         }
     
         [Fact]
