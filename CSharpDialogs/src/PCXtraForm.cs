@@ -1145,9 +1145,7 @@ namespace CSharpDialogs
                     {
                         //If Fault Response has been set to continue operation (LP0 Status Byte6 bit7 = 1) don't prevent writing.
                         uint regulating;
-                        // These reads use the current context's first chip, not the chip being
-                        // iterated, so every online chip in the group checks the same registers.
-                        RegisterToData("lp0_status_byte_6", out regulating);
+                        RegisterToData("lp0_status_byte_6", out regulating, chip.getChipHandle());
                         // Status byte 6 equal to 0 means the fault response is not set to
                         // continue, so the stage counts as regulating and writing is blocked.
                         if (regulating == 0)
@@ -1157,11 +1155,11 @@ namespace CSharpDialogs
                         }
                         //An LP1 that is in CCM mode (Fixed phase switching) and doesn't have its Fault Response bit set to continue will count as a regulating check
                         uint nphMax;
-                        RegisterToData("lp1_nph_max", out nphMax);
+                        RegisterToData("lp1_nph_max", out nphMax, chip.getChipHandle());
                         uint loop1TrackingEnable;
-                        RegisterToData("lp1_tracking_mode_enable", out loop1TrackingEnable);
+                        RegisterToData("lp1_tracking_mode_enable", out loop1TrackingEnable, chip.getChipHandle());
                         uint loop1StatusByte6;
-                        RegisterToData("lp1_status_byte_6", out loop1StatusByte6);
+                        RegisterToData("lp1_status_byte_6", out loop1StatusByte6, chip.getChipHandle());
                         // Loop B counts as regulating only with a fixed phase count of 1..3,
                         // tracking off and status byte 6 clear.
                         if (nphMax >= 1 && nphMax <= 3 && loop1TrackingEnable == 0 && loop1StatusByte6 == 0) //3 max because 3 bit
@@ -1173,11 +1171,11 @@ namespace CSharpDialogs
                         if (!chip.UOPUS) ////Multiphase will be 0 for UOPUS, so skip reading because it is always in diode emulation mode.
                         {
                             uint loop2Mode;
-                            RegisterToData("lp2_nph_max", out loop2Mode);
+                            RegisterToData("lp2_nph_max", out loop2Mode, chip.getChipHandle());
                             uint loop2TrackingEnable;
-                            RegisterToData("lp2_tracking_mode_enable", out loop2TrackingEnable);
+                            RegisterToData("lp2_tracking_mode_enable", out loop2TrackingEnable, chip.getChipHandle());
                             uint loop2StatusByte6;
-                            RegisterToData("lp2_status_byte_6", out loop2StatusByte6);
+                            RegisterToData("lp2_status_byte_6", out loop2StatusByte6, chip.getChipHandle());
                             // Loop C is checked only for an exact phase count of 1.
                             if (loop2Mode == 1 && loop2TrackingEnable == 0 && loop2StatusByte6 == 0)
                             {
