@@ -1050,8 +1050,6 @@ namespace CSharpDialogs
                 this.RegisterToData("lp1_status_byte", out status_byte, hChip);
             }
 
-            status_byte = 192;
-
             if ((status_byte & 0x80) != 0)
             {
                 return 8;
