@@ -632,11 +632,16 @@ namespace CSharpDialogs
 
 
         /// <summary>
-        /// This only ever sets checks to true. A box whose header is missing keeps its designer
-        /// default, and most of those defaults are already checked.
+        /// Before the first OK the headers list is empty and each box keeps its designer default,
+        /// most of them checked. Once OK has filled the list, a box is checked only when its
+        /// header is in it.
         /// </summary>
         private void InitDialog(object sender, EventArgs e)
         {
+            if(headers.Count > 0)
+            {
+                SetOptions(false);
+            }
             if(headers.IndexOf(DXMultiTelemDlg.MRTLM_VIN_HEADER) != -1)
             {
                 vinCheck.Checked = true;
