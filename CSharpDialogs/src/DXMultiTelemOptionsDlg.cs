@@ -925,7 +925,7 @@ namespace CSharpDialogs
 
         /// <summary>
         /// Cancel closes any open log stream, even one opened before the dialog was shown, and
-        /// leaves the other parent settings unchanged.
+        /// turns the parent's logging off with it; the other parent settings stay unchanged.
         /// </summary>
         private void closeButton_Click(object sender, System.EventArgs e)
         {
@@ -941,6 +941,7 @@ namespace CSharpDialogs
                 {
                 }
             }
+            parent.logging = false;
 
             // just close dialog
             Close();
