@@ -979,7 +979,8 @@ namespace CSharpDialogs
           int a = cboCommands.FindStringExact(cboCommands.Text);
           // The byte count column is parsed as decimal and the command column as hex. The table
           // must keep those formats or Convert throws FormatException.
-          int byteCount = Convert.ToInt32 ( PMBusCommands[a,3], 10); // byte count is 1,2,5 always read as String and convert to integer
+          // As in cboCommands_SelectedIndexChanged, a count above four is clamped to the four text boxes.
+          int byteCount = Math.Min(Convert.ToInt32 ( PMBusCommands[a,3], 10), txtWriteData.Length); // byte count is 1,2,5 always read as String and convert to integer
           uint data = 0;
           byte[] dataArray = new byte[4];
 
@@ -1074,7 +1075,7 @@ namespace CSharpDialogs
           int a = cboCommands.FindStringExact(cboCommands.Text);
           int byteCount = Convert.ToInt32 (PMBusCommands[a, 3], 10); // byte count is 1, 2, 5 always read as String and convert to integer
           uint data = 0;
-          byte[] dataArray = new byte [4];
+          byte[] dataArray = new byte [byteCount];
           byte[] dataBuffer = new byte [10];
           byte PEC;
           int numberOfReadBytes = 0;
@@ -1113,8 +1114,9 @@ namespace CSharpDialogs
               {
                   dataBuffer [4 + i] = dataArray [i];
                   // Convert.ToString with base 16 gives "5" for 0x05. PadLeft keeps the display at
-                  // two digits, "05".
-                  txtReadData[i].Text = (Convert.ToString (dataArray [i],16)).PadLeft(2, '0');
+                  // two digits, "05". Bytes past the four boxes enter only the PEC.
+                  if (i < txtReadData.Length)
+                      txtReadData[i].Text = (Convert.ToString (dataArray [i],16)).PadLeft(2, '0');
               }
 
               // Block read layout is address, command, address+1, count, then the data bytes. With
