@@ -1,5 +1,7 @@
 using System;
 using System.Drawing;
+using System.Security.Cryptography;
+using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
@@ -106,11 +108,12 @@ namespace CSharpDialogs
 
 		/// <summary>
 		/// The comparison is exact and case-sensitive. On a mismatch the dialog stays open so the
-		/// user can retry. Enter triggers this handler through AcceptButton.
+		/// user can retry. Enter triggers this handler through AcceptButton. The password is held
+		/// only as its SHA-256 (base64), which the typed text's SHA-256 must equal.
 		/// </summary>
 		private void okButton_Click(object sender, System.EventArgs e)
 		{
-			if(passwordText.Text == "breakfast")
+			if(Convert.ToBase64String(SHA256.Create().ComputeHash(Encoding.UTF8.GetBytes(passwordText.Text))) == "fFjqJTYo/u1lg+eNtP2fqxMeABat4Wi0wgDrQdaqk7E=")
 			{
 				DialogResult = DialogResult.OK;
 				Close();
