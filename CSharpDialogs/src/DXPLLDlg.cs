@@ -85,7 +85,7 @@ namespace CSharpDialogs
 			//
 			InitializeComponent();
 			m_dialogTitle = "PLL: ";
-			dialogID = DialogIDs.SMB_ALERT_MASK_DLG;
+			dialogID = DialogIDs.ALL_DLG;
 		}
 		#endregion
 
