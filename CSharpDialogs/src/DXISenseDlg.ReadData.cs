@@ -547,12 +547,11 @@ namespace CSharpDialogs
                 convertRes = ConvertToDouble(rail.CurrSenseTMargin, out test);
                 mpDesDesignTimeConstMarginText.Text = convertRes ? rail.CurrSenseTMargin : "";
 
-                int RC;
+                double RC;
                 RC = 0;
-                // Int32.TryParse leaves RC at 0 for any text that is not a whole number, such as
-                // "1.5". In that case Rb is shown unchanged rather than passed through Equation
-                // 24-1.
-                Int32.TryParse(rail.CurrSenseRc, out RC);
+                // Double.TryParse leaves RC at 0 for text that is not a number. In that case Rb is
+                // shown unchanged rather than passed through Equation 24-1.
+                Double.TryParse(rail.CurrSenseRc, out RC);
   
                 // Equation 24-1 in CSR12
                 if (RC ==0)
@@ -614,7 +613,7 @@ namespace CSharpDialogs
                 RC = 0;
                 // RC is reset before each parse, so a value from the loop above is never carried
                 // over.
-                Int32.TryParse(rail.SpCurrSenseRc, out RC);
+                Double.TryParse(rail.SpCurrSenseRc, out RC);
   
                 // Equation 24-1 in CSR12
                 if (RC ==0)
@@ -672,7 +671,7 @@ namespace CSharpDialogs
                 lp2DesDesignTimeConstMarginText.Text = convertRes ? rail.Lp2CurrSenseTMargin : "";
 
                 RC = 0;
-                Int32.TryParse(rail.Lp2CurrSenseRc, out RC);
+                Double.TryParse(rail.Lp2CurrSenseRc, out RC);
 
                 // Equation 24-1 in CSR12
                 if (RC ==0)

@@ -166,7 +166,11 @@ namespace PowerCode.Tests
             Put(0x23, 0x12, 0);            // ch2_apc 0
             using (MainWindow main = new MainWindow())
             {
+                Rail rail = DiPolCore.the().hRailMgr.GetRail("Board", "VDD_CORE");
+                rail.CurrSenseRb = "1"; rail.CurrSenseRc = "1.5";
                 DXISenseDlg dlg = Open<DXISenseDlg>(main, "viewCurrentSense");
+                // The rail's real Rc, 1.5, puts Rb in parallel with it (Equation 24-1): 1 * 1.5 / 2.5.
+                Assert.Equal("0.60", MainWindow.Find<Control>(dlg, "mpRbText").Text);
                 ExpressSpinControl gain = MainWindow.Find<ExpressSpinControl>(dlg, "mpIsenGainSpin");
                 Assert.Equal("0.5000", gain.Text);
                 // The blank chip has no sense type, the sample's rail no sense network: the user sets them first.
