@@ -892,9 +892,6 @@ namespace CSharpDialogs
                 // this list.
                 if (controls.Tag != null && controls.Tag.ToString().ToUpper() == "POLB11")
                     polControlsB11.Add(controls);
-
-                if (controls.HasChildren)
-                    getPOLControls(controls);
             }
         }
     }
