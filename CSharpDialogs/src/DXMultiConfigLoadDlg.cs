@@ -595,7 +595,6 @@ namespace CSharpDialogs
         private void fileBrowseButton_Click(object sender, System.EventArgs e)
         {
 
-            fileData = new XMLDataHolder();
             chipList = new ArrayList();
 
             // On success, loadSystemFile has already replaced fileData and filled chipList.
@@ -1002,8 +1001,8 @@ namespace CSharpDialogs
 
             int status = (int)DataStatus.Failure;
 
-            // Cancelling returns Failure and leaves fileData as the empty holder created by the
-            // caller. The caller's Success test then skips all parsing.
+            // Cancelling returns Failure and leaves fileData, the file name and the choices of the
+            // file loaded before as they were. The caller's Success test then skips all parsing.
             if (result != DialogResult.OK) return (DataStatus)status;
 
             // if the user okayed the load
@@ -1012,10 +1011,13 @@ namespace CSharpDialogs
                 // store the file data into an XMLDataHolder
                 XMLDataHolder tempFile = new XMLDataHolder();
 
-                // The chip list and event log are cleared only once the user has picked a file, so
-                // cancelling keeps the earlier state.
+                // The chip list, event log and the earlier file's choices (unchecking one turns Load
+                // off) are cleared only once the user has picked a file, so cancelling keeps the
+                // earlier state.
                 chipList.Clear();
                 loadStatusList.Items.Clear();
+                configLookupTable.Rows.Clear();
+                enableRadioButtons(false);
                 status = tempFile.getDataMultiConfig(openMultiConfigDlg.FileName);
 
                 String errorS = "";

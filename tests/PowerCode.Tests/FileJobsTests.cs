@@ -322,7 +322,10 @@ namespace PowerCode.Tests
                     f.BeginInvoke((Action)(() => All(f).OfType<Button>().Single(x => x.Text == "&OK").PerformClick()));
                     return DialogResult.None;
                 }
-                return f.GetType().Name == "DialogForm" ? User(next.Dequeue())(f) : DialogResult.OK;
+                if (f.GetType().Name != "DialogForm")
+                    return DialogResult.OK;
+                string path = next.Dequeue();
+                return path == null ? DialogResult.Cancel : User(path)(f);   // null: the user cancels
             };
         }
 
@@ -367,8 +370,13 @@ namespace PowerCode.Tests
                 Assert.Equal(0x34u, Read(0x40, 0x20, 0x03));
 
                 // The same load through DXMultiConfigLoadDlg, which MainDlg opens from engMultiConfigLoad_ItemClick
-                // (no menu item calls it): the XADDR choice of the first file.
-                files = Files(pmf);
+                // (no menu item calls it): the XADDR choice of the first file; after a cancelled browse Load writes it
+                // again; a file with errors or for another device type leaves no choice and no Load.
+                string bad = Temp("Bad.pmf"), u2 = Temp("U2.pmf");
+                File.WriteAllText(bad, "not a multi-config file");
+                File.WriteAllText(u2, File.ReadAllText(pmf).Replace("0x40", "0x44"));
+                List<string> seen = new List<string>();
+                files = Files(pmf, null, bad, pmf, u2);
                 said = Modal.Answer(() => typeof(Startup.MainDlg).GetMethod("engMultiConfigLoad_ItemClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
                     .Invoke(main.Dlg, new object[] { null, null }), f =>
                 {
@@ -376,16 +384,34 @@ namespace PowerCode.Tests
                         return files(f);
                     f.BeginInvoke((Action)(() =>
                     {
-                        MainWindow.Find<SimpleButton>(f, "fileBrowseButton").PerformClick();
-                        MainWindow.Find<CheckEdit>(f, "xv1LoadCheck").Checked = true;
-                        MainWindow.Find<SimpleButton>(f, "loadDataButton").PerformClick();
-                        log = MainWindow.Find<ListBoxControl>(f, "loadStatusList").Items.Cast<object>().Select(o => o.ToString()).ToList();
-                        f.Close();
+                        SimpleButton browse = MainWindow.Find<SimpleButton>(f, "fileBrowseButton"), load = MainWindow.Find<SimpleButton>(f, "loadDataButton");
+                        CheckEdit xv1 = MainWindow.Find<CheckEdit>(f, "xv1LoadCheck");
+                        try
+                        {
+                            browse.PerformClick();
+                            xv1.Checked = true;
+                            load.PerformClick();
+                            log = MainWindow.Find<ListBoxControl>(f, "loadStatusList").Items.Cast<object>().Select(o => o.ToString()).ToList();
+                            seen.Add(Read(0x40, 0x20, 0x03).ToString("X"));
+                            Assign(0x40, "lp0_atrh1_gain", 0x56);
+                            browse.PerformClick();   // cancelled
+                            load.PerformClick();
+                            seen.Add(Read(0x40, 0x20, 0x03).ToString("X"));
+                            browse.PerformClick();   // errors
+                            seen.Add(load.Enabled + " " + xv1.Enabled);
+                            browse.PerformClick();
+                            xv1.Checked = true;
+                            load.PerformClick();
+                            seen.Add(Read(0x40, 0x20, 0x03).ToString("X"));
+                            browse.PerformClick();   // U2: another device type
+                            seen.Add(load.Enabled + " " + xv1.Enabled);
+                        }
+                        finally { f.Close(); }   // a step that throws fails the test, not hangs it
                     }));
                     return DialogResult.None;
                 });
                 Assert.Equal(new[] { "The Multi-configuration file was successfully loaded into the operation registers." }, log);
-                Assert.Equal(0x12u, Read(0x40, 0x20, 0x03));
+                Assert.Equal(new[] { "12", "12", "False False", "12", "False False" }, seen);
             }
         }
     
