@@ -696,8 +696,10 @@ namespace CSharpDialogs
 
         private void getMultiConfigData()
         {
-            // Only the lookup table is cleared before the file is read again.
+            // Both tables are cleared before the file is read again, so no earlier file's configs
+            // are applied.
             configLookupTable.Rows.Clear();
+            multiConfigDataTable.Rows.Clear();
 
             string lineS = "";
             bool getConfig = false;

@@ -371,12 +371,14 @@ namespace PowerCode.Tests
 
                 // The same load through DXMultiConfigLoadDlg, which MainDlg opens from engMultiConfigLoad_ItemClick
                 // (no menu item calls it): the XADDR choice of the first file; after a cancelled browse Load writes it
-                // again; a file with errors or for another device type leaves no choice and no Load.
-                string bad = Temp("Bad.pmf"), u2 = Temp("U2.pmf");
+                // again; a file with errors or for another device type leaves no choice and no Load; a second file's
+                // configuration replaces the first's.
+                string bad = Temp("Bad.pmf"), other = Temp("Other.pmf"), u2 = Temp("U2.pmf");
                 File.WriteAllText(bad, "not a multi-config file");
+                File.WriteAllText(other, File.ReadAllText(pmf).Replace("4003\t0000000000010010", "4003\t0000000000011000"));
                 File.WriteAllText(u2, File.ReadAllText(pmf).Replace("0x40", "0x44"));
                 List<string> seen = new List<string>();
-                files = Files(pmf, null, bad, pmf, u2);
+                files = Files(pmf, null, bad, other, u2);
                 said = Modal.Answer(() => typeof(Startup.MainDlg).GetMethod("engMultiConfigLoad_ItemClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
                     .Invoke(main.Dlg, new object[] { null, null }), f =>
                 {
@@ -411,7 +413,7 @@ namespace PowerCode.Tests
                     return DialogResult.None;
                 });
                 Assert.Equal(new[] { "The Multi-configuration file was successfully loaded into the operation registers." }, log);
-                Assert.Equal(new[] { "12", "12", "False False", "12", "False False" }, seen);
+                Assert.Equal(new[] { "12", "12", "False False", "18", "False False" }, seen);
             }
         }
     
