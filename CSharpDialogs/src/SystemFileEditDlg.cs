@@ -1399,7 +1399,7 @@ namespace CSharpDialogs
 
         /// <summary>
         /// Adds a .pcf's register rows to the loaded layout and refreshes the device list. Any
-        /// other extension shows a message and is then read as an XML system file.
+        /// other extension shows a message and loads nothing.
         /// </summary>
         private void loadConfigurationFileButton_Click(object sender, System.EventArgs e)
         {
@@ -1432,7 +1432,6 @@ namespace CSharpDialogs
                 else
                 {
                     MessageBox.Show(@"Invalid file selected.  Please select a Configuration (.pcf) File.");
-                    ret = ParseSystemFile(openConfigurationFileDialog.FileName);
                 }
             }
         }
