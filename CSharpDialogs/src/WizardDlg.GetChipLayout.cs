@@ -556,20 +556,22 @@ namespace CSharpDialogs
                             }
                         }
                     }
-                    // The extension is found with IndexOf, so ".xml" or ".psf" anywhere in the
-                    // name counts. A name that contains both is written as XML, because that check
-                    // comes first.
-                    if (FileName.IndexOf(".xml") >= 0)
+                    // The extension is found with IndexOf in any case, so ".xml" or ".psf" anywhere
+                    // in the name counts. A name that contains both is written as XML, because that
+                    // check comes first. A name with neither writes nothing and fails.
+                    if (FileName.ToLower().IndexOf(".xml") >= 0)
                     {
                         // The schema is embedded with the data, so the XML file carries its own
                         // table definitions.
                         myDataSet.WriteXml(FileName, XmlWriteMode.WriteSchema);
                     }
-                    else if (FileName.IndexOf(".psf") >= 0)  //Hard Coded to SPSDK Requirements
+                    else if (FileName.ToLower().IndexOf(".psf") >= 0)  //Hard Coded to SPSDK Requirements
                     {
                         // The psf format is produced by SaveConfiguration from the same dataset.
                         SaveConfiguration(myDataSet, FileName);
                     }
+                    else
+                        throw new InvalidOperationException("The file name has neither an .xml nor a .psf extension.");
 
                     oRetVal = ActionStatus.Success;							
                 }

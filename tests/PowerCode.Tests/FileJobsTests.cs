@@ -242,13 +242,15 @@ namespace PowerCode.Tests
         [Fact]
         public void DesignWizardWritesASystemFileOfTheDevicesEnteredAndLoadsIt()
         {
-            string file = Temp("Wizard.xml");
+            // Saved first as .txt (nothing is written: no file name), then as .XML.
+            string file = Temp("Wizard.XML"), asText = null;
+            Queue<string> names = new Queue<string>(new[] { Temp("Wizard.txt"), file });
             using (MainWindow main = new MainWindow())
             {
                 Modal.Answer(() => main.Click("fileDesignWizard"), f =>
                 {
                     if (!(f is WizardDlg))
-                        return User(file)(f);
+                        return User(f.GetType().Name == "DialogForm" ? names.Dequeue() : null)(f);
                     f.BeginInvoke((Action)(() =>
                     {
                         Press(f, "AddButton");
@@ -260,10 +262,13 @@ namespace PowerCode.Tests
                         Press(f, "NextButton");     // groups
                         Press(f, "NextButton");     // overview
                         Press(f, "SaveButton");
+                        asText = ((WizardDlg)f).SystemFileName;
+                        Press(f, "SaveButton");
                         Press(f, "CancelButton");   // Close
                     }));
                     return DialogResult.None;
                 });
+                Assert.Equal("", asText);
                 Assert.Equal(file, main.Dlg.projFile);
                 Assert.Equal(new[] { "U7 - 44 (PXC1211B)" }, Devices(main));
             }
