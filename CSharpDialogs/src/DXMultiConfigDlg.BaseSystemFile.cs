@@ -628,12 +628,12 @@ namespace CSharpDialogs
         /// <summary>
         /// Scans the file up to a "%system_end" line, filling configLookupTable from the
         /// %config_table sections and multiConfigDataTable from the %config_multi sections.
-        /// configLookupTable is cleared first, but multiConfigDataTable is not, so repeated calls
-        /// append to it.
+        /// Both tables are cleared first, so no earlier file's configs are applied.
         /// </summary>
         private void getMultiConfigData(string fileName)
         {
             configLookupTable.Rows.Clear();
+            multiConfigDataTable.Rows.Clear();
             string line = "";
             bool isConfigTable = false;
             bool isConfigMulti = false;

@@ -223,10 +223,17 @@ namespace CSharpDialogs
         /// </summary>
         private void fileBrowseButton_Click(object sender, System.EventArgs e)
         {
-            fileData = new XMLDataHolder();
             chipList = new ArrayList();
 
             DataStatus result = loadSystemFile(ref fileData, ref chipList, fileNameText, loadStatusList);
+
+            // A picked file, accepted or not, clears the earlier file's choices (unchecking one
+            // turns Load off); a cancelled dialog (status 0) keeps them.
+            if (result != DataStatus.dsNoAction)
+            {
+                configLookupTable.Rows.Clear();
+                enableRadioButtons(false);
+            }
             
             if (result == DataStatus.OK)
             {

@@ -334,6 +334,31 @@ namespace PowerCode.Tests
             };
         }
 
+        /// <summary>Browses again in a multi-config load dialog f after its first load of pmf, and notes in seen the register
+        /// or whether Load and the XADDR 1 choice can be used: Load after a cancelled browse writes the same again; a file
+        /// with errors or for U2, another device type, leaves no choice and no Load; a second file's Config 1 replaces the
+        /// first's. The file dialogs answer null (cancel), Bad.pmf, Other.pmf, U2.pmf.</summary>
+        static void BrowseAgain(Form f, string pmf, List<string> seen)
+        {
+            File.WriteAllText(Temp("Bad.pmf"), "not a multi-config file");
+            File.WriteAllText(Temp("Other.pmf"), File.ReadAllText(pmf).Replace("4003\t0000000000010010", "4003\t0000000000011000"));
+            File.WriteAllText(Temp("U2.pmf"), File.ReadAllText(pmf).Replace("0x40", "0x44"));
+            SimpleButton browse = MainWindow.Find<SimpleButton>(f, "fileBrowseButton"), load = MainWindow.Find<SimpleButton>(f, "loadDataButton");
+            CheckEdit xv1 = MainWindow.Find<CheckEdit>(f, "xv1LoadCheck");
+            Assign(0x40, "lp0_atrh1_gain", 0x56);
+            browse.PerformClick();   // cancelled
+            load.PerformClick();
+            seen.Add(Read(0x40, 0x20, 0x03).ToString("X"));
+            browse.PerformClick();   // Bad.pmf
+            seen.Add(load.Enabled + " " + xv1.Enabled);
+            browse.PerformClick();   // Other.pmf
+            xv1.Checked = true;
+            load.PerformClick();
+            seen.Add(Read(0x40, 0x20, 0x03).ToString("X"));
+            browse.PerformClick();   // U2.pmf
+            seen.Add(load.Enabled + " " + xv1.Enabled);
+        }
+
         [Fact]
         public void MultiConfigCreatesAPmfFileAndLoadsTheConfigurationItsPinSelects()
         {
@@ -349,8 +374,8 @@ namespace PowerCode.Tests
                 Modal.Answer(() => main.Click("fileSaveWholeSystemAs"), User(b));
                 Assign(0x40, "lp0_atrh1_gain", 0x56);
 
-                List<string> log = null;
-                Func<Form, DialogResult> files = Files(a, b, pmf, pmf);
+                List<string> log = null, seen = new List<string>();
+                Func<Form, DialogResult> files = Files(a, b, pmf, pmf, null, Temp("Bad.pmf"), Temp("Other.pmf"), Temp("U2.pmf"));
                 List<string> said = Modal.Answer(() => main.Click("fileMultiConfig"), f =>
                 {
                     if (!(f is DXMultiConfigDlg))
@@ -364,26 +389,23 @@ namespace PowerCode.Tests
                         MainWindow.Find<CheckEdit>(f, "xv2LoadCheck").Checked = true;
                         MainWindow.Find<SimpleButton>(f, "loadDataButton").PerformClick();
                         log = MainWindow.Find<ListBoxControl>(f, "loadStatusList").Items.Cast<object>().Select(o => o.ToString()).ToList();
-                        f.Close();
+                        seen.Add(Read(0x40, 0x20, 0x03).ToString("X"));
+                        try { BrowseAgain(f, pmf, seen); }
+                        finally { f.Close(); }   // a step that throws fails the test, not hangs it
                     }));
                     return DialogResult.None;
                 });
-                Assert.Equal(new[] { "DXMultiConfigDlg: Multi-Config File Functions", "ConfigAddressesDlg: Select Device", "ConfigAddressesDlg: Select Device" },
+                Assert.Equal(new[] { "DXMultiConfigDlg: Multi-Config File Functions", "ConfigAddressesDlg: Select Device", "ConfigAddressesDlg: Select Device",
+                    "The file contains errors and cannot be loaded.", "The selected Device Type and the Device Type in the Multi-config file are not compatible." },
                     said.Where(x => !x.StartsWith("DialogForm")));
                 Assert.Contains("%config_table", File.ReadAllText(pmf).ToLower());
                 Assert.Equal(new[] { "The Multi-configuration file was successfully loaded into the operation registers." }, log);
-                Assert.Equal(0x34u, Read(0x40, 0x20, 0x03));
+                Assert.Equal(new[] { "34", "34", "False False", "18", "False False" }, seen);
 
                 // The same load through DXMultiConfigLoadDlg, which MainDlg opens from engMultiConfigLoad_ItemClick
-                // (no menu item calls it): the XADDR choice of the first file; after a cancelled browse Load writes it
-                // again; a file with errors or for another device type leaves no choice and no Load; a second file's
-                // configuration replaces the first's.
-                string bad = Temp("Bad.pmf"), other = Temp("Other.pmf"), u2 = Temp("U2.pmf");
-                File.WriteAllText(bad, "not a multi-config file");
-                File.WriteAllText(other, File.ReadAllText(pmf).Replace("4003\t0000000000010010", "4003\t0000000000011000"));
-                File.WriteAllText(u2, File.ReadAllText(pmf).Replace("0x40", "0x44"));
-                List<string> seen = new List<string>();
-                files = Files(pmf, null, bad, other, u2);
+                // (no menu item calls it): the XADDR choice of the first file.
+                seen.Clear();
+                files = Files(pmf, null, Temp("Bad.pmf"), Temp("Other.pmf"), Temp("U2.pmf"));
                 said = Modal.Answer(() => typeof(Startup.MainDlg).GetMethod("engMultiConfigLoad_ItemClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
                     .Invoke(main.Dlg, new object[] { null, null }), f =>
                 {
@@ -391,29 +413,13 @@ namespace PowerCode.Tests
                         return files(f);
                     f.BeginInvoke((Action)(() =>
                     {
-                        SimpleButton browse = MainWindow.Find<SimpleButton>(f, "fileBrowseButton"), load = MainWindow.Find<SimpleButton>(f, "loadDataButton");
-                        CheckEdit xv1 = MainWindow.Find<CheckEdit>(f, "xv1LoadCheck");
-                        try
-                        {
-                            browse.PerformClick();
-                            xv1.Checked = true;
-                            load.PerformClick();
-                            log = MainWindow.Find<ListBoxControl>(f, "loadStatusList").Items.Cast<object>().Select(o => o.ToString()).ToList();
-                            seen.Add(Read(0x40, 0x20, 0x03).ToString("X"));
-                            Assign(0x40, "lp0_atrh1_gain", 0x56);
-                            browse.PerformClick();   // cancelled
-                            load.PerformClick();
-                            seen.Add(Read(0x40, 0x20, 0x03).ToString("X"));
-                            browse.PerformClick();   // errors
-                            seen.Add(load.Enabled + " " + xv1.Enabled);
-                            browse.PerformClick();
-                            xv1.Checked = true;
-                            load.PerformClick();
-                            seen.Add(Read(0x40, 0x20, 0x03).ToString("X"));
-                            browse.PerformClick();   // U2: another device type
-                            seen.Add(load.Enabled + " " + xv1.Enabled);
-                        }
-                        finally { f.Close(); }   // a step that throws fails the test, not hangs it
+                        MainWindow.Find<SimpleButton>(f, "fileBrowseButton").PerformClick();
+                        MainWindow.Find<CheckEdit>(f, "xv1LoadCheck").Checked = true;
+                        MainWindow.Find<SimpleButton>(f, "loadDataButton").PerformClick();
+                        log = MainWindow.Find<ListBoxControl>(f, "loadStatusList").Items.Cast<object>().Select(o => o.ToString()).ToList();
+                        seen.Add(Read(0x40, 0x20, 0x03).ToString("X"));
+                        try { BrowseAgain(f, pmf, seen); }
+                        finally { f.Close(); }
                     }));
                     return DialogResult.None;
                 });
