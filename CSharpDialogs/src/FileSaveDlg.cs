@@ -131,6 +131,7 @@ namespace CSharpDialogs
             // 
             // mCloseButton
             // 
+            this.mCloseButton.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.mCloseButton.Enabled = false;
             this.mCloseButton.Location = new System.Drawing.Point(290, 5);
             this.mCloseButton.Name = "mCloseButton";
@@ -778,7 +779,7 @@ namespace CSharpDialogs
                     }
 
                     // The format follows the chosen extension; a name with neither ".xml" nor
-                    // ".psf" writes nothing yet still reports success.
+                    // ".psf" writes nothing and fails.
                     if (FileName.ToLower().IndexOf(".xml") >= 0)
                     {
                         pwrSystemData.WriteXml(newFileName, System.Data.XmlWriteMode.WriteSchema);
@@ -787,6 +788,8 @@ namespace CSharpDialogs
                     {
                         SaveConfiguration(pwrSystemData, newFileName);
                     }
+                    else
+                        throw new InvalidOperationException("The file name has neither an .xml nor a .psf extension.");
                     rslt = DataStatus.SUCCESS;
                     mStatusText.Text = "Success";
                     Application.DoEvents();

@@ -204,6 +204,31 @@ namespace PowerCode.Tests
                 Assert.False(File.Exists(file));
                 Assert.Equal(new[] { "U1 - 40 (PXE1610B)", "U2 - 44 (PXC1211B)" }, Devices(main));
                 Assert.NotNull(DiPolCore.the().hDeviceMgr.getItemAtSlaveAddress(0x44, 0));
+
+                // A name with neither a .xml nor a .psf extension writes nothing, so the save fails; the failed save's
+                // Close button, enabled once the save has ended, closes its window.
+                bool closedByItsButton = false;
+                Modal.Answer(() => main.Click("fileSaveWholeSystemAs"), f =>
+                {
+                    if (!(f is FileSaveDlg))
+                        return User(Temp("Saved.txt"))(f);
+                    Button close = MainWindow.Find<Button>(f, "mCloseButton");
+                    Timer press = new Timer { Interval = 100 };
+                    press.Tick += (s, e) =>
+                    {
+                        if (!close.Enabled)
+                            return;
+                        press.Dispose();
+                        close.PerformClick();
+                        closedByItsButton = f.DialogResult != DialogResult.None;
+                        f.Close();
+                    };
+                    press.Start();
+                    return DialogResult.None;
+                });
+                Assert.True(closedByItsButton);
+                Assert.Equal("Failed", ((ToolStripItem)typeof(FileSaveDlg).GetField("mStatusText", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .GetValue(main.Field<FileSaveDlg>("fileSaveDlg"))).Text);
             }
         }
     
