@@ -106,6 +106,9 @@ namespace PowerCode.Tests
             DiPolCore.the().hDeviceMgr.clear();
             Assert.True(DiPolCore.the().hDeviceMgr.append(chip));
             Assert.Equal(OfflineStatus.OnLine, chip.status());
+            // A loop without a status register (-1) is asked through the parallel interface.
+            bool refresh = false;
+            Assert.Equal(OfflineStatus.OfflineChip, new Chip("G", "R", "D", 0x40, -1, ChipType.eTypeE1610, true).status(true, ref refresh));
             ChipHandle h = chip.getChipHandle();
             Register r = h.RegFactory.getRegister("lp0_vboot");
             uint v = 0;

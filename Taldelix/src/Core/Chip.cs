@@ -202,110 +202,121 @@ namespace Taldelix.Core
             m_bFromOffline = false;
             m_bToOffline = false;
 
-            if (bRefresh || (m_eLastStatus == OfflineStatus.OfflineUnknown))
+            // A status read or handler that throws must not leave the mutex held by this thread.
+            try
             {
-                OfflineStatus prev = m_eLastStatus;
+                if (bRefresh || (m_eLastStatus == OfflineStatus.OfflineUnknown))
+                {
+                    OfflineStatus prev = m_eLastStatus;
                 
-                if (DiPolCore.the().hDongle.Simulated)
-                {
-                    m_eLastStatus = OfflineStatus.OfflineSimulated;
-                    #if !HEADLESS                    
-                    m_statusMutex.ReleaseMutex();
-                    #endif
-                    return m_eLastStatus;
-                }
-
-                if (DiPolCore.the().hDongle.ForcedOffline)
-                {
-                    m_eLastStatus = OfflineStatus.OfflineForce;
-                    #if !HEADLESS                    
-                    m_statusMutex.ReleaseMutex();
-                    #endif
-                    return m_eLastStatus;
-                }
-
-                Register hRegPath = null;
-
-                switch (m_iLoop)
-                {
-                    case 0:
-                        hRegPath = regFac().getRegister("lp0_status_byte");
-                        break;
-                    case 1:
-                        hRegPath = regFac().getRegister("lp1_status_byte");
-                        break;
-                    case 2:
-                        hRegPath = regFac().getRegister("lp2_status_byte");
-                        break;
-                }
-
-                if (hRegPath.IsValid)
-                {
-                    pwd = 0;
-                    // FYI: reading status byte counts as loop fault
-                    ChipHandle hChipHandle = new ChipHandle(this);
-                    m_eLastStatus = hRegPath.asUint(ref pwd, hChipHandle);
-                }
-
-                if (m_eLastStatus == OfflineStatus.OfflineGood)
-                {
-                        // check mask
-                    if ((~DiPolCore.the().StatusMask & pwd) != 0) // just true for opus
+                    if (DiPolCore.the().hDongle.Simulated)
                     {
-                        getImpl().getFaultBitsExtended(m_iLoop, ref cmlStatus, ref mfrSpecStatus, ref statusWord);
-                        if (cmlStatus != 0 || mfrSpecStatus != 0 || statusWord != 0)
-                            m_eLastStatus = OfflineStatus.OfflineFault;
+                        m_eLastStatus = OfflineStatus.OfflineSimulated;
+                        #if !HEADLESS                    
+                        m_statusMutex.ReleaseMutex();
+                        #endif
+                        return m_eLastStatus;
                     }
 
-                    if (m_eLastStatus != prev)
+                    if (DiPolCore.the().hDongle.ForcedOffline)
                     {
-                        reset();
-                        Context context = new Context(this.m_uSlaveAddress, this.m_iLoop);
-                        DiPolCore.the().hDongle.hPMBus.refresh(context);
-                        bNeedDlgRefresh = true;
-                        if ((prev == OfflineStatus.OfflineChip) || (prev == OfflineStatus.OfflineHardware))
+                        m_eLastStatus = OfflineStatus.OfflineForce;
+                        #if !HEADLESS                    
+                        m_statusMutex.ReleaseMutex();
+                        #endif
+                        return m_eLastStatus;
+                    }
+
+                    Register hRegPath = null;
+
+                    switch (m_iLoop)
+                    {
+                        case 0:
+                            hRegPath = regFac().getRegister("lp0_status_byte");
+                            break;
+                        case 1:
+                            hRegPath = regFac().getRegister("lp1_status_byte");
+                            break;
+                        case 2:
+                            hRegPath = regFac().getRegister("lp2_status_byte");
+                            break;
+                    }
+
+                    if (hRegPath != null && hRegPath.IsValid)
+                    {
+                        pwd = 0;
+                        // FYI: reading status byte counts as loop fault
+                        ChipHandle hChipHandle = new ChipHandle(this);
+                        m_eLastStatus = hRegPath.asUint(ref pwd, hChipHandle);
+                    }
+
+                    if (m_eLastStatus == OfflineStatus.OfflineGood)
+                    {
+                            // check mask
+                        if ((~DiPolCore.the().StatusMask & pwd) != 0) // just true for opus
                         {
-                            switch (m_eLastStatus)
+                            getImpl().getFaultBitsExtended(m_iLoop, ref cmlStatus, ref mfrSpecStatus, ref statusWord);
+                            if (cmlStatus != 0 || mfrSpecStatus != 0 || statusWord != 0)
+                                m_eLastStatus = OfflineStatus.OfflineFault;
+                        }
+
+                        if (m_eLastStatus != prev)
+                        {
+                            reset();
+                            Context context = new Context(this.m_uSlaveAddress, this.m_iLoop);
+                            DiPolCore.the().hDongle.hPMBus.refresh(context);
+                            bNeedDlgRefresh = true;
+                            if ((prev == OfflineStatus.OfflineChip) || (prev == OfflineStatus.OfflineHardware))
                             {
-                                case OfflineStatus.OfflineFault:
-                                case OfflineStatus.OfflineGood:
-                                case OfflineStatus.OfflineGoodIllegal:
-                                    m_bFromOffline = true;
-                                    break;
+                                switch (m_eLastStatus)
+                                {
+                                    case OfflineStatus.OfflineFault:
+                                    case OfflineStatus.OfflineGood:
+                                    case OfflineStatus.OfflineGoodIllegal:
+                                        m_bFromOffline = true;
+                                        break;
+                                }
                             }
                         }
+                        #if HEADLESS
+    #else
+                        m_statusMutex.ReleaseMutex();
+                        #endif
+                        return m_eLastStatus;
                     }
-                    #if HEADLESS
-#else
-                    m_statusMutex.ReleaseMutex();
-                    #endif
-                    return m_eLastStatus;
-                }
 
-                // didn't find a loop status, try the parallel interface to see if it's there
-                m_eLastStatus = DiPolCore.the().hDongle.hParallel.read_parallel();
+                    // didn't find a loop status, try the parallel interface to see if it's there
+                    m_eLastStatus = DiPolCore.the().hDongle.hParallel.read_parallel();
 
-                if (m_eLastStatus == OfflineStatus.OfflineGood)
-                {
-                    // we found cpu
-                    m_eLastStatus = OfflineStatus.OfflineChip;
-                }
-                    
-                // check for offline transistions, but only do this if prev is not a simulated status
-                if (prev != OfflineStatus.OfflineSimulated)
-                {
-                    switch (m_eLastStatus)
+                    if (m_eLastStatus == OfflineStatus.OfflineGood)
                     {
-                        case OfflineStatus.OfflineChip:
-                            if (prev != OfflineStatus.OfflineChip)
-                                m_bToOffline = true;
-                            break;
-                        case OfflineStatus.OfflineHardware:
-                            if (prev != OfflineStatus.OfflineHardware)
-                                m_bToOffline = true;
-                            break;
+                        // we found cpu
+                        m_eLastStatus = OfflineStatus.OfflineChip;
+                    }
+                    
+                    // check for offline transistions, but only do this if prev is not a simulated status
+                    if (prev != OfflineStatus.OfflineSimulated)
+                    {
+                        switch (m_eLastStatus)
+                        {
+                            case OfflineStatus.OfflineChip:
+                                if (prev != OfflineStatus.OfflineChip)
+                                    m_bToOffline = true;
+                                break;
+                            case OfflineStatus.OfflineHardware:
+                                if (prev != OfflineStatus.OfflineHardware)
+                                    m_bToOffline = true;
+                                break;
+                        }
                     }
                 }
+            }
+            catch
+            {
+#if !HEADLESS
+                m_statusMutex.ReleaseMutex();
+#endif
+                throw;
             }
 
             #if HEADLESS
