@@ -717,10 +717,10 @@ namespace Taldelix.Core
                     {
                         case PMBusCommandProtocol.Word:
                         case PMBusCommandProtocol.Extend:
-                            // For a VID-table field, a value equal to the offset is written as raw
-                            // code 0. This keeps the write symmetric with getI(ref double), which
-                            // reads raw 0 back as 0.
-                            if (m_bVID && data == m_dOffset)
+                            // For a VID-table field, the value 0 is written as raw code 0. This
+                            // keeps the write symmetric with getI(ref double), which reads raw 0
+                            // back as 0.
+                            if (m_bVID && data == 0)
                                 u = 0;
                             else
                                 u = Double2Unsigned(data, m_dOffset, m_dDelta);
@@ -1126,8 +1126,8 @@ namespace Taldelix.Core
                     }
 
                     // For a VID-table field, a raw code of 0 reads back as 0 instead of Offset.
-                    // assign(double, Context) applies the reverse rule, writing raw 0 when the
-                    // value equals the offset.
+                    // assign(double, Context) applies the reverse rule, writing raw 0 for the
+                    // value 0.
                     if (m_bVID && data == 0)
                         data = 0; 
                     else
