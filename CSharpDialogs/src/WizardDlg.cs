@@ -67,6 +67,7 @@ namespace CSharpDialogs
             // had before its layout was applied. VisibleChanged moves the form back to this point.
             m_startPos = Location; // Get our starting position!
             InitializeComponent(); // Create the wizard.
+            DevicesList.Items.Clear(); // The designer's sample rows are no devices.
         }
 
         public WizardDlg(List<AbstractDevice> current, List<Rail> currentRails, List<Group> currentGroups)
@@ -74,6 +75,7 @@ namespace CSharpDialogs
             PARENT_NODE.SortChildren = true;
             m_startPos = Location; // Get our starting position!
             InitializeComponent(); // Create the wizard.
+            DevicesList.Items.Clear(); // The designer's sample rows are no devices.
             // The caller's lists are taken as they are, not copied. Every add, remove and save
             // filter in this dialog changes them.
             devices = current;
