@@ -1098,7 +1098,7 @@ namespace CSharpDialogs
 
                 if (this.saveDiffDlg.ShowDialog() == DialogResult.OK)
                 {
-                    // Any write failure is caught by the outer handler, which shows no message.
+                    // Any write failure is caught by the outer handler, which shows its message.
                     StreamWriter sw = new StreamWriter(this.saveDiffDlg.FileName);
 
                     for (int registerIndex = 0; registerIndex < this.fileCompareTable.Rows.Count; registerIndex++)
@@ -1120,6 +1120,7 @@ namespace CSharpDialogs
             }
             catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
