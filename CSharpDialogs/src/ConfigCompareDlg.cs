@@ -545,8 +545,8 @@ namespace CSharpDialogs
                 if (returnValue == (int)eRC.SUCCESS)
                 {
                     string lastUsedGroup = "";
-                    // Chips are appended to the existing list, which is not cleared here, so each
-                    // load adds to the chips already held for that side.
+                    // The list is cleared, so it holds only this file's chips.
+                    chipList.Clear();
                     returnValue = ParseLayoutData(ref fileHolder, ref chipList, ref lastUsedGroup, ref fileCombo);
                     if (returnValue == (int)eRC.INVALID_FILE_FORMAT)
                     {
@@ -729,12 +729,11 @@ namespace CSharpDialogs
                                                     loop, chipType, true);
                                                 chipList.Add(chip);
                                             }
-                                            // The result reflects the last chip seen, so an
-                                            // unsupported chip late in the file overrides an
-                                            // earlier success.
+                                            // Any supported chip makes the result a success;
+                                            // an unsupported chip does not override it.
                                             returnValue = (int)eRC.SUCCESS;
                                         }
-                                        else
+                                        else if (returnValue != (int)eRC.SUCCESS)
                                         {
                                             returnValue = (int)eRC.UNSUPPORTED_CHIP;
                                         }
