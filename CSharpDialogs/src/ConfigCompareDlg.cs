@@ -788,9 +788,9 @@ namespace CSharpDialogs
             Chip chip1 = getChip(slaveAddress1, ref chipList1);
             Chip chip2 = getChip(slaveAddress2, ref chipList2);
 
-            // If either address has no matching loop-0 chip, the comparison ends silently, with
-            // the grid already cleared.
-            if (chip1 != null && chip2 != null)
+            // If either address has no matching loop-0 chip, or either file no loop-0 DEVICE row
+            // for it, the comparison ends silently, with the grid already cleared.
+            if (chip1 != null && chip2 != null && fileRows1 != null && fileRows2 != null)
             {
                 // Field layouts come from each chip's spec, so a comparison only makes sense
                 // between devices of the same type.
