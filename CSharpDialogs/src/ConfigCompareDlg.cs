@@ -647,6 +647,10 @@ namespace CSharpDialogs
             #endregion
 
             #region layouts
+            // The combo is cleared once, so after the loop it lists the addresses of every
+            // layout. One address dialog is shown after all layouts.
+            fileCombo.Properties.Items.Clear();
+            ArrayList tempList = new ArrayList();
             for (int layoutIndex = 0; layoutIndex < chipLayoutData.Rows.Count; layoutIndex++)
             {
                 DataRow layoutRow = chipLayoutData.Rows[layoutIndex];
@@ -663,11 +667,6 @@ namespace CSharpDialogs
                 // dot. A name with no dot makes Substring throw.
                 currentCfgFileName = currentCfgFileName.Substring(currentCfgFileName.LastIndexOf('\\') + 1);
                 currentCfgFileName = currentCfgFileName.Substring(0, currentCfgFileName.LastIndexOf("."));
-
-                // The combo is cleared for every layout, so after the loop it lists only the last
-                // layout's addresses. One address dialog is shown per layout.
-                fileCombo.Properties.Items.Clear();
-                ArrayList tempList = new ArrayList();
 
                 #region Compare Groups
                 DataRelation layoutResolver = layoutRow.Table.ChildRelations["LAYOUT-GROUP"];
@@ -754,17 +753,15 @@ namespace CSharpDialogs
                     }
                 }
                 #endregion
-
-                ConfigAddressesDlg dlg = new ConfigAddressesDlg(tempList);
-                dlg.ShowDialog(this);
-
-                selectedAddress = dlg.selectedAddress;
-                // IndexOf returns -1 when the chosen address is not in the list, which leaves the
-                // combo with no selection.
-                fileCombo.SelectedIndex = fileCombo.Properties.Items.IndexOf(selectedAddress);
-
-
             }
+
+            ConfigAddressesDlg dlg = new ConfigAddressesDlg(tempList);
+            dlg.ShowDialog(this);
+
+            selectedAddress = dlg.selectedAddress;
+            // IndexOf returns -1 when the chosen address is not in the list, which leaves the
+            // combo with no selection.
+            fileCombo.SelectedIndex = fileCombo.Properties.Items.IndexOf(selectedAddress);
             #endregion
             return returnValue;
         }
