@@ -664,9 +664,9 @@ namespace CSharpDialogs
                 }
                 string currentCfgFileName = dhConfiguration.FileName;
                 // The file name is cut down to the text between the last backslash and the last
-                // dot. A name with no dot makes Substring throw.
+                // dot. A name with no dot is kept whole.
                 currentCfgFileName = currentCfgFileName.Substring(currentCfgFileName.LastIndexOf('\\') + 1);
-                currentCfgFileName = currentCfgFileName.Substring(0, currentCfgFileName.LastIndexOf("."));
+                currentCfgFileName = currentCfgFileName.LastIndexOf(".") < 0 ? currentCfgFileName : currentCfgFileName.Substring(0, currentCfgFileName.LastIndexOf("."));
 
                 #region Compare Groups
                 DataRelation layoutResolver = layoutRow.Table.ChildRelations["LAYOUT-GROUP"];
