@@ -648,7 +648,7 @@ namespace CSharpDialogs
 
             #region layouts
             // The combo is cleared once, so after the loop it lists the addresses of every
-            // layout. One address dialog is shown after all layouts.
+            // layout. One address dialog is shown after all layouts, if the file has any.
             fileCombo.Properties.Items.Clear();
             ArrayList tempList = new ArrayList();
             for (int layoutIndex = 0; layoutIndex < chipLayoutData.Rows.Count; layoutIndex++)
@@ -755,13 +755,16 @@ namespace CSharpDialogs
                 #endregion
             }
 
-            ConfigAddressesDlg dlg = new ConfigAddressesDlg(tempList);
-            dlg.ShowDialog(this);
+            if (chipLayoutData.Rows.Count > 0)
+            {
+                ConfigAddressesDlg dlg = new ConfigAddressesDlg(tempList);
+                dlg.ShowDialog(this);
 
-            selectedAddress = dlg.selectedAddress;
-            // IndexOf returns -1 when the chosen address is not in the list, which leaves the
-            // combo with no selection.
-            fileCombo.SelectedIndex = fileCombo.Properties.Items.IndexOf(selectedAddress);
+                selectedAddress = dlg.selectedAddress;
+                // IndexOf returns -1 when the chosen address is not in the list, which leaves the
+                // combo with no selection.
+                fileCombo.SelectedIndex = fileCombo.Properties.Items.IndexOf(selectedAddress);
+            }
             #endregion
             return returnValue;
         }
