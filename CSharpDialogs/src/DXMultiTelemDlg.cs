@@ -676,14 +676,18 @@ namespace CSharpDialogs
                     try
                     {
                         // Holds the hi/lo lock while both bound arrays are updated, so a Trigger
-                        // Hi/Lo reset cannot interleave with them.
+                        // Hi/Lo reset cannot interleave with them. The finally releases it even
+                        // when a read throws.
                         this.m_triggerDataMutex.WaitOne();
                         this.ReadVoltageValues(chip, chipIndex);
                         this.ReadCurrentValues(hChip_1, chipIndex);
-                        this.m_triggerDataMutex.ReleaseMutex();
                     }
                     catch (Exception)
                     { }
+                    finally
+                    {
+                        this.m_triggerDataMutex.ReleaseMutex();
+                    }
 
                     uint Nph = 0;
 
