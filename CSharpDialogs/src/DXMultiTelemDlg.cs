@@ -483,15 +483,21 @@ namespace CSharpDialogs
 
             // Getting chip list does not throw mutex for TriggerHiLo array sizes, so guard it here
             {
-                // Array.Resize keeps the values at indices that survive and zero-fills new slots.
-                // The worker and the trigger button take the same mutex before touching these
-                // arrays.
+                // Array.Resize keeps the values at indices that survive and zero-fills new slots;
+                // the new Lo slots are then set to double.MaxValue, so the first reading replaces
+                // them. The worker and the trigger button take the same mutex before touching
+                // these arrays.
                 this.m_triggerDataMutex.WaitOne();
 
+                int oldCount = this.m_voutLoList == null ? 0 : this.m_voutLoList.Length;
                 Array.Resize<double>(ref this.m_ioutHiList, this.m_ChipList.Count);
                 Array.Resize<double>(ref this.m_ioutLoList, this.m_ChipList.Count);
                 Array.Resize<double>(ref this.m_voutHiList, this.m_ChipList.Count);
                 Array.Resize<double>(ref this.m_voutLoList, this.m_ChipList.Count);
+                for (int ctr = oldCount; ctr < this.m_ChipList.Count; ++ctr)
+                {
+                    this.m_ioutLoList[ctr] = this.m_voutLoList[ctr] = double.MaxValue;
+                }
 
                 this.m_triggerDataMutex.ReleaseMutex();
             }
@@ -928,8 +934,8 @@ namespace CSharpDialogs
                 this.RegisterToData(this.slow ? "lp2_vout_slow" : "lp2_vout_fast", out Voltage, chip.getChipHandle());
             }
 
-            // Bounds only widen. After a reset to zero, the next readings are compared against
-            // zero.
+            // Bounds only widen. After a reset the Hi bound is zero and the Lo bound
+            // double.MaxValue, so the next reading replaces the Lo bound.
             if (Voltage > this.m_voutHiList[col])
             {
                 this.m_voutHiList[col] = Voltage;
@@ -1238,11 +1244,12 @@ namespace CSharpDialogs
                 {
                     Chip chip = (Chip)m_ChipList[ctr];
                     ioutHi = 0;
-                    ioutLo = 0;
+                    ioutLo = double.MaxValue;
                     voutHi = 0;
-                    voutLo = 0;
+                    voutLo = double.MaxValue;
 
-                    // Both bounds restart at zero for every listed chip.
+                    // For every listed chip the Hi bounds restart at zero and the Lo bounds at
+                    // double.MaxValue, so the next reading replaces the Lo bounds.
                     this.m_ioutHiList[ctr] = ioutHi;
                     this.m_ioutLoList[ctr] = ioutLo;
                     this.m_voutHiList[ctr] = voutHi;
