@@ -429,6 +429,7 @@ namespace CSharpDialogs
                 {
                     this.triggerHiLoButton.Visible = false;
                 }
+                this.clearFaultsButton.Enabled = true;
 
                 this.m_pTelemOptionsDlg = null;
                 this.prevWidestField = 0;
