@@ -626,7 +626,7 @@ namespace CSharpDialogs
                     // 0x5A. parseConfigData compares it with SLAVE_ADDRESS ignoring case.
                     String slaveAddressL = "0x" + ((Chip)chipList[0]).SlaveAddress.ToString("X2");
 
-                    DataRow[] fileRowsL = null;
+                    DataRow[] fileRowsL = new DataRow[0];
 
                     parseConfigData(ref fileData, slaveAddressL, ref fileRowsL);
 
@@ -1129,8 +1129,9 @@ namespace CSharpDialogs
             }
             catch (Exception Ex)
             {
-                // A lookup error is only written to the console. fileRowsL then keeps whatever
-                // value it had before the error.
+                // A lookup error is only written to the console. fileRowsL then keeps the value it
+                // had before the error: the caller's empty array when no device had matched yet,
+                // so the file is taken with no base rows.
                 Console.WriteLine(Ex.Message);
             }
 

@@ -430,7 +430,7 @@ namespace PowerCode.Tests
                 // The same load through DXMultiConfigLoadDlg, which MainDlg opens from engMultiConfigLoad_ItemClick
                 // (no menu item calls it): the XADDR choice of the first file.
                 seen.Clear();
-                files = Files(pmf, null, Temp("Bad.pmf"), Temp("Other.pmf"), Temp("U2.pmf"));
+                files = Files(pmf, null, Temp("Bad.pmf"), Temp("Other.pmf"), Temp("U2.pmf"), Temp("NoBase.pmf"));
                 said = Modal.Answer(() => typeof(Startup.MainDlg).GetMethod("engMultiConfigLoad_ItemClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
                     .Invoke(main.Dlg, new object[] { null, null }), f =>
                 {
@@ -443,13 +443,21 @@ namespace PowerCode.Tests
                         MainWindow.Find<SimpleButton>(f, "loadDataButton").PerformClick();
                         log = MainWindow.Find<ListBoxControl>(f, "loadStatusList").Items.Cast<object>().Select(o => o.ToString()).ToList();
                         seen.Add(Read(0x40, 0x20, 0x03).ToString("X"));
-                        try { BrowseAgain(f, pmf, seen); }
+                        try
+                        {
+                            BrowseAgain(f, pmf, seen);
+                            // a device line with its address written without 0x: no base rows for the first chip
+                            File.WriteAllText(Temp("NoBase.pmf"), File.ReadAllText(pmf).Replace("|0x40|", "|40|"));
+                            MainWindow.Find<SimpleButton>(f, "fileBrowseButton").PerformClick();
+                            seen.Add(Path.GetFileName(MainWindow.Find<TextEdit>(f, "fileNameText").Text) + " " + MainWindow.Find<CheckEdit>(f, "xv1LoadCheck").Enabled + " "
+                                + string.Join("|", MainWindow.Find<ListBoxControl>(f, "loadStatusList").Items.Cast<object>()));
+                        }
                         finally { f.Close(); }
                     }));
                     return DialogResult.None;
                 });
                 Assert.Equal(new[] { "The Multi-configuration file was successfully loaded into the operation registers." }, log);
-                Assert.Equal(new[] { "12", "12", "False False", "18", "False False" }, seen);
+                Assert.Equal(new[] { "12", "12", "False False", "18", "False False", "NoBase.pmf True The file was read successfully." }, seen);
             }
         }
     
