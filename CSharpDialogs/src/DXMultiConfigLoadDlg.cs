@@ -1584,7 +1584,7 @@ namespace CSharpDialogs
                         Application.DoEvents();
                     }
 
-                    status = DataStatus.Success;
+                    status = statusLog.Count == 0 ? DataStatus.Success : DataStatus.UnspecifiedError;
 
                 }
 
