@@ -258,7 +258,7 @@ namespace CSharpDialogs
                     // parseConfigData is keyed by the slave address as "0x" plus two upper-case
                     // hex digits. Address 0x40 gives "0x40".
                     string ret = "0x" + ((Chip)chipList[0]).SlaveAddress.ToString("X2");
-                    DataRow[] configData=null;
+                    DataRow[] configData=new DataRow[0];
                     
                     parseConfigData(ref fileData, ret, ref configData);
                     fileNameText.Text = openMultiConfigDlg.FileName;

@@ -362,7 +362,8 @@ namespace PowerCode.Tests
         /// <summary>Browses again in a multi-config load dialog f after its first load of pmf, and notes in seen the register
         /// or whether Load and the XADDR 1 choice can be used: Load after a cancelled browse writes the same again; a file
         /// with errors or for U2, another device type, leaves no choice and no Load; a second file's Config 1 replaces the
-        /// first's. The file dialogs answer null (cancel), Bad.pmf, Other.pmf, U2.pmf.</summary>
+        /// first's; a file without base rows for the first chip is still read. The file dialogs answer null (cancel), Bad.pmf,
+        /// Other.pmf, U2.pmf, NoBase.pmf.</summary>
         static void BrowseAgain(Form f, string pmf, List<string> seen)
         {
             File.WriteAllText(Temp("Bad.pmf"), "not a multi-config file");
@@ -382,6 +383,11 @@ namespace PowerCode.Tests
             seen.Add(Read(0x40, 0x20, 0x03).ToString("X"));
             browse.PerformClick();   // U2.pmf
             seen.Add(load.Enabled + " " + xv1.Enabled);
+            // a device line with its address written without 0x: no base rows for the first chip
+            File.WriteAllText(Temp("NoBase.pmf"), File.ReadAllText(pmf).Replace("|0x40|", "|40|"));
+            browse.PerformClick();   // NoBase.pmf
+            seen.Add(Path.GetFileName(MainWindow.Find<TextEdit>(f, "fileNameText").Text) + " " + xv1.Enabled + " "
+                + string.Join("|", MainWindow.Find<ListBoxControl>(f, "loadStatusList").Items.Cast<object>()));
         }
 
         [Fact]
@@ -400,7 +406,7 @@ namespace PowerCode.Tests
                 Assign(0x40, "lp0_atrh1_gain", 0x56);
 
                 List<string> log = null, seen = new List<string>();
-                Func<Form, DialogResult> files = Files(a, b, pmf, pmf, null, Temp("Bad.pmf"), Temp("Other.pmf"), Temp("U2.pmf"));
+                Func<Form, DialogResult> files = Files(a, b, pmf, pmf, null, Temp("Bad.pmf"), Temp("Other.pmf"), Temp("U2.pmf"), Temp("NoBase.pmf"));
                 List<string> said = Modal.Answer(() => main.Click("fileMultiConfig"), f =>
                 {
                     if (!(f is DXMultiConfigDlg))
@@ -425,7 +431,7 @@ namespace PowerCode.Tests
                     said.Where(x => !x.StartsWith("DialogForm")));
                 Assert.Contains("%config_table", File.ReadAllText(pmf).ToLower());
                 Assert.Equal(new[] { "The Multi-configuration file was successfully loaded into the operation registers." }, log);
-                Assert.Equal(new[] { "34", "34", "False False", "18", "False False" }, seen);
+                Assert.Equal(new[] { "34", "34", "False False", "18", "False False", "NoBase.pmf True The file was read successfully." }, seen);
 
                 // The same load through DXMultiConfigLoadDlg, which MainDlg opens from engMultiConfigLoad_ItemClick
                 // (no menu item calls it): the XADDR choice of the first file.
@@ -443,15 +449,7 @@ namespace PowerCode.Tests
                         MainWindow.Find<SimpleButton>(f, "loadDataButton").PerformClick();
                         log = MainWindow.Find<ListBoxControl>(f, "loadStatusList").Items.Cast<object>().Select(o => o.ToString()).ToList();
                         seen.Add(Read(0x40, 0x20, 0x03).ToString("X"));
-                        try
-                        {
-                            BrowseAgain(f, pmf, seen);
-                            // a device line with its address written without 0x: no base rows for the first chip
-                            File.WriteAllText(Temp("NoBase.pmf"), File.ReadAllText(pmf).Replace("|0x40|", "|40|"));
-                            MainWindow.Find<SimpleButton>(f, "fileBrowseButton").PerformClick();
-                            seen.Add(Path.GetFileName(MainWindow.Find<TextEdit>(f, "fileNameText").Text) + " " + MainWindow.Find<CheckEdit>(f, "xv1LoadCheck").Enabled + " "
-                                + string.Join("|", MainWindow.Find<ListBoxControl>(f, "loadStatusList").Items.Cast<object>()));
-                        }
+                        try { BrowseAgain(f, pmf, seen); }
                         finally { f.Close(); }
                     }));
                     return DialogResult.None;
