@@ -1195,9 +1195,10 @@ namespace CSharpDialogs
 
                 String fileName = dhConfiguration.FileName;
 
-                // Reduces a full path to the bare name, for example C:\cfg\board.pmf gives board.
+                // Reduces a full path to the bare name, for example C:\cfg\board.pmf gives board. A
+                // name with no dot is kept whole.
                 fileName = fileName.Substring(fileName.LastIndexOf('\\') + 1);
-                fileName = fileName.Substring(0, fileName.LastIndexOf("."));
+                fileName = fileName.LastIndexOf(".") < 0 ? fileName : fileName.Substring(0, fileName.LastIndexOf("."));
 
                 ArrayList deviceAddressList = new ArrayList();
 
