@@ -1442,9 +1442,9 @@ public partial class PmbServer: IDisposable
         if (m_hUSBRead != ((IntPtr)(0)) && m_hUSBRead != ((IntPtr)(-1)))
         {
             m_status = Status.Bundle;
-            // This read adds 8 + 2*iBytes bytes, so it fits while outBufPos + 7 + 2*iBytes is at most
-            // 63, the last index. With iBytes = 4 that is outBufPos 48.
-            if (outBufPos > 56 - 2 * iBytes)
+            // This read adds 8 + 2*iBytes bytes. With iBytes = 4 that is 16 bytes, and 48 + 15 =
+            // 63 is the last index that fits; a longer block is sent from a lower position.
+            if (outBufPos > Math.Min(48, 56 - 2 * iBytes))
                 flushOutputBuf_Bundle(data, ref nextIndex);
 
             int index = outBufPos;
