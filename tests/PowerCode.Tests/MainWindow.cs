@@ -170,6 +170,8 @@ namespace PowerCode.Tests
 
         public void Dispose()
         {
+            // Closing stops the heartbeat and the dialogs' timers; a disposed window's timer would go on ticking in later tests.
+            Call("SetTimers", false);
             foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != Dlg).ToArray())
                 f.Dispose();
             Dlg.Dispose();
